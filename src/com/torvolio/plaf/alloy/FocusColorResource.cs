@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+
+using IKVM.Attributes;
+
+namespace com.torvolio.plaf.alloy
+{
+	[Serializable]
+	[SourceFile(null)]
+	[Modifiers(Modifiers.Super)]
+	internal sealed class FocusColorResource : com.torvolio.plaf.BasePainter
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void InitializeStatics()
+		{
+		}
+
+		/// <summary>
+		/// Fills dsg, dsm and dsk from one color taken from a(). All three share color and color3,
+		/// and only dsk uses color4.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public FocusColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.a())
+		{
+			this.theme = o;
+			// Read once, before dsg is replaced. Every blend and all three composites use this
+			// color.
+			java.awt.Color color = dsg;
+			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 48);
+			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.n(), color, 32);
+			// color4 blends the same m() color as color2 and differs only in the third BlendColors
+			// argument.
+			java.awt.Color color4 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 80);
+			com.torvolio.plaf.MultiStopGradient.dtq();
+			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
+			{
+				color,
+				color2,
+				color3
+			}, new float[]
+			{
+				0f,
+				0.2f,
+				1f
+			});
+			dsg = new com.torvolio.plaf.CompositePaint(color, l);
+			com.torvolio.plaf.MultiStopGradient.dtq();
+			// Mirrors l: the same colors in reverse, with the middle stop at 0.8 since 1 - 0.2 =
+			// 0.8. The fill runs the other way.
+			com.torvolio.plaf.MultiStopGradient l2 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
+			{
+				color3,
+				color2,
+				color
+			}, new float[]
+			{
+				0f,
+				0.8f,
+				1f
+			});
+			dsm = new com.torvolio.plaf.CompositePaint(color, l2);
+			dsh = o.colorSource.j();
+			com.torvolio.plaf.MultiStopGradient.dtq();
+			// Same layout as l, but color4 sits at the 0.2 stop in place of color2.
+			com.torvolio.plaf.MultiStopGradient l3 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
+			{
+				color,
+				color4,
+				color3
+			}, new float[]
+			{
+				0f,
+				0.2f,
+				1f
+			});
+			dsk = new com.torvolio.plaf.CompositePaint(color, l3);
+		}
+
+		[HideFromJava]
+		static FocusColorResource()
+		{
+			com.torvolio.plaf.BasePainter.dsn();
+		}
+
+		[HideFromJava]
+		protected FocusColorResource(SerializationInfo o, StreamingContext aa) : base(o, aa)
+		{
+		}
+
+		[Modifiers(Modifiers.Private | Modifiers.Final)]
+		private readonly AlloyTheme2 theme;
+	}
+}

@@ -1,0 +1,49 @@
+using java.awt;
+using java.awt.@event;
+using System.Runtime.CompilerServices;
+
+namespace com.torvolio.plaf.alloy
+{
+	internal sealed class WindowStateAdapter : WindowAdapter
+	{
+		private readonly AlloyTitlePane titlePane;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal WindowStateAdapter(AlloyTitlePane titlePane, StaticHolder holder)
+			: this(titlePane)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private WindowStateAdapter(AlloyTitlePane titlePane)
+		{
+			this.titlePane = titlePane;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void windowDeiconified(WindowEvent we)
+		{
+			// Only frames carry maximized bounds, so dialogs and other windows are skipped.
+			if (AlloyTitlePane.GetWindow(titlePane) is Frame && titlePane.IsMaximizable())
+			{
+				// Copy the bounds first, so the comparison sees the value from before adjustment.
+				Rectangle rectangle = new Rectangle(((Frame)AlloyTitlePane.GetWindow(titlePane)).getMaximizedBounds());
+				BorderPainter.AdjustMaximizedBounds((Frame)AlloyTitlePane.GetWindow(titlePane));
+				// Re-apply maximisation only when adjustment changed the bounds, such as after a
+				// screen change while minimised.
+				if (!rectangle.equals(((Frame)AlloyTitlePane.GetWindow(titlePane)).getMaximizedBounds()))
+				{
+					// Iconify before maximizing so the new bounds take effect on restore.
+					titlePane.IconifyFrame();
+					titlePane.MaximizeFrame();
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void windowStateChanged(WindowEvent we)
+		{
+			titlePane.UpdateButtons();
+		}
+	}
+}

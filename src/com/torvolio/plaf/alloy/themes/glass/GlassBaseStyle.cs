@@ -1,0 +1,27 @@
+using System;
+using com.torvolio.plaf;
+using IKVM.Attributes;
+
+namespace com.torvolio.plaf.alloy.themes.glass
+{
+	/// <summary>
+	/// Glass style painter with no fill of its own; its only instance constructor is the
+	/// serialization one.
+	/// </summary>
+	[Serializable]
+	internal sealed class GlassBaseStyle : BasePainter
+	{
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public static void InitializeDefaults()
+		{
+		}
+
+		private readonly GlassColorTheme theme;
+
+		[HideFromJava] static GlassBaseStyle() => BasePainter.dsn();
+
+		[HideFromJava] protected GlassBaseStyle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

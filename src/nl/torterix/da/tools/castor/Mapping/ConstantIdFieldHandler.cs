@@ -1,0 +1,81 @@
+using System;
+
+namespace nl.torterix.da.tools.castor.Mapping
+{
+	/// <summary>
+	/// Castor field handler that reads and writes the identifier text of a ConstantComplexType
+	/// during XML marshalling and unmarshalling.
+	/// </summary>
+	[IKVM.Attributes.InnerClass(null, 0)]
+	[IKVM.Attributes.SourceFile("ConstantComplexTypeDescriptor.java")]
+	[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Super)]
+	sealed class ConstantIdFieldHandler : org.exolab.castor.xml.XMLFieldHandler
+	{
+		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Final)]
+		private ConstantComplexTypeDescriptor descriptor;
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		
+		[IKVM.Attributes.LineNumberTable(68)]
+		internal ConstantIdFieldHandler(ConstantComplexTypeDescriptor cctd)
+		{
+			this.descriptor = cctd;
+			return ;
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.Throws(new string[] { "java.lang.IllegalStateException" })]
+		
+		[IKVM.Attributes.LineNumberTable(new byte[]
+			{
+				159, 124, 66, 104
+			})]
+		public override object getValue(object @object)
+		{
+			// The object must be a ConstantComplexType; any other type fails the cast.
+			ConstantComplexType constantComplexType = (ConstantComplexType) @object;
+			return constantComplexType.getId();
+		}
+		
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[IKVM.Attributes.Throws(new string[] { "java.lang.IllegalStateException", "java.lang.IllegalArgumentException" })]
+		
+		[IKVM.Attributes.LineNumberTable(new byte[]
+			{
+				159, 123, 162, 104, 223, 5, 
+				3, 98, 146
+			})]
+		public override void setValue(object @object, object value)
+		{
+			try
+			{
+				ConstantComplexType constantComplexType = (ConstantComplexType) @object;
+				// A null value passes the string cast and is handed to the setter as is.
+				constantComplexType.setId((string) value);
+			}
+			catch (System.Exception exception)
+			{
+				// MapException returns null when the caught exception does not map to a Java
+				// exception; that case is rethrown unchanged.
+				java.lang.Exception exception2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				if ((object) exception2 == null)
+				{
+					throw;
+				}
+				
+				java.lang.Exception exception3 = exception2;
+				// Every mapped failure, including a wrong object type or a non-string value, is
+				// reported as IllegalStateException carrying the original exception's text.
+				string message = java.lang.Throwable.instancehelper_toString((System.Exception) exception3);
+				throw new java.lang.IllegalStateException(message);
+			}
+		}
+		
+		[IKVM.Attributes.LineNumberTable(87)]
+		public override object newInstance(object parent)
+		{
+			// Returns null, so this handler never creates the field value itself.
+			return null;
+		}
+	}
+}

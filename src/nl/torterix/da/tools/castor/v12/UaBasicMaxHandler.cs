@@ -1,0 +1,58 @@
+using IKVM.Runtime;
+using org.exolab.castor.xml;
+
+namespace nl.torterix.da.tools.castor.v12
+{
+	/// <summary>
+	/// Maps the optional maximum to and from a boxed Double; null always means no maximum.
+	/// </summary>
+	internal sealed class UaBasicMaxHandler : XMLFieldHandler
+	{
+		private UaBasicValueComplexTypeDescriptor descriptor;
+		internal UaBasicMaxHandler(UaBasicValueComplexTypeDescriptor ubvctd)
+		{
+			this.descriptor = ubvctd;
+		}
+		public override object getValue(object @object)
+		{
+			UaBasicValueComplexType uaBasicValueComplexType = (UaBasicValueComplexType)@object;
+			// Returning null here keeps an unset maximum from being written as a default number.
+			if (!uaBasicValueComplexType.hasMax())
+			{
+				return null;
+			}
+			return new global::java.lang.Double(uaBasicValueComplexType.getMax());
+		}
+		public override void setValue(object @object, object value)
+		{
+			try
+			{
+				UaBasicValueComplexType uaBasicValueComplexType = (UaBasicValueComplexType)@object;
+				// Null deletes the maximum; any other input must be a java.lang.Double.
+				if (value == null)
+				{
+					uaBasicValueComplexType.deleteMax();
+				}
+				else
+				{
+					uaBasicValueComplexType.setMax(((global::java.lang.Double)value).doubleValue());
+				}
+			}
+			catch (System.Exception inner_cause_ex)
+			{
+				// Only mapped Java exceptions are wrapped as IllegalStateException; the rest
+				// propagate as thrown.
+				global::java.lang.Exception cause_ex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(inner_cause_ex, ByteCodeHelper.MapFlags.None);
+				if (cause_ex == null)
+				{
+					throw;
+				}
+				throw new global::java.lang.IllegalStateException(global::java.lang.Throwable.instancehelper_toString(cause_ex));
+			}
+		}
+		public override object newInstance(object parent)
+		{
+			return null;
+		}
+	}
+}

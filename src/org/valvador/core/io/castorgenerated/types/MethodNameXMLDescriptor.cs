@@ -1,0 +1,82 @@
+namespace org.valvador.core.io.castorgenerated.types {
+    
+    
+    public class MethodNameXMLDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+[global::System.Runtime.CompilerServices.SpecialName()]
+        public static void RunStaticInit() {
+        }
+        
+        /// <summary>
+        /// Never assigned here, so getNameSpacePrefix returns null and no prefix is written.
+        /// </summary>
+        private string nsPrefix;
+        
+        private string nsURI;
+        
+        private string xmlName;
+        
+        /// <summary>
+        /// Never assigned here, so getIdentity always returns null.
+        /// </summary>
+        private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 128, 98, 105, 108, 108})]
+        public MethodNameXMLDescriptor() : 
+                base() {
+            this.nsURI = "http://www.valvador.org";
+            this.xmlName = "MethodNameXML";
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(72)]
+        public override global::org.exolab.castor.mapping.AccessMode getAccessMode() {
+            return null;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(80)]
+        public override global::org.exolab.castor.mapping.ClassDescriptor getExtends() {
+            return null;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(88)]
+        public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity() {
+            return this.identity;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(96)]
+        public override global::java.lang.Class getJavaClass() {
+            // Binds this descriptor to the MethodNameXML class; the descriptor is only useful when
+            // that class is the type being read or written.
+            return global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.types.MethodNameXML>.Value;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(104)]
+        public override string getNameSpacePrefix() {
+            return this.nsPrefix;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(112)]
+        public override string getNameSpaceURI() {
+            return this.nsURI;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(120)]
+        public override global::org.exolab.castor.xml.TypeValidator getValidator() {
+            // The descriptor acts as its own validator, so validation goes through the inherited
+            // checks.
+            return this;
+        }
+        
+        [global::IKVM.Attributes.LineNumberTable(128)]
+        public override string getXMLName() {
+            return this.xmlName;
+        }
+        [global::IKVM.Attributes.HideFromJava()]
+        static MethodNameXMLDescriptor() {
+            // Runs the base class static setup before any descriptor member is used.
+            org.exolab.castor.xml.util.XMLClassDescriptorImpl.jpa();
+        }
+        
+    }
+}
