@@ -6,7 +6,7 @@ namespace org.apache.xalan.processor
 	/// rather than strip it.
 	/// </summary>
 	[global::System.Serializable]
-	internal class ProcessorPreserveSpace : XSLTElementProcessor
+	internal class ProcessorPreserveSpace : XSLTElementProcessor, global::org.w3c.dom.Node, global::org.w3c.dom.Element, global::org.w3c.dom.Document
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ProcessorPreserveSpace()

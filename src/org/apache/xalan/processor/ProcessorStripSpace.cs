@@ -7,7 +7,7 @@ namespace org.apache.xalan.processor
 	/// </summary>
 	[global::System.Serializable]
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super)]
-	internal sealed class ProcessorStripSpace : ProcessorPreserveSpace
+	internal sealed class ProcessorStripSpace : ProcessorPreserveSpace, global::org.w3c.dom.Node, global::org.w3c.dom.Element, global::org.w3c.dom.Document
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal ProcessorStripSpace()

@@ -5,7 +5,7 @@ namespace org.apache.xalan.processor
 	/// every callback it receives runs as inherited from XSLTElementProcessor.
 	/// </summary>
 	[global::System.Serializable]
-	public class ProcessorStylesheetDoc : XSLTElementProcessor
+	public class ProcessorStylesheetDoc : XSLTElementProcessor, global::org.w3c.dom.Node, global::org.w3c.dom.Element, global::org.w3c.dom.Document
 	{
 		/// <summary>
 		/// Public, unlike the whitespace processors. This processor can be constructed outside this

@@ -11,7 +11,7 @@ namespace org.apache.xalan.templates
     /// runtime uses to rebuild it.
     /// </summary>
     [Serializable]
-    public class ElemEmpty : ElemTemplateElement
+    public class ElemEmpty : ElemTemplateElement, global::org.w3c.dom.Node, global::org.w3c.dom.Element, global::org.w3c.dom.Document
     {
         /// <summary>
         /// Takes no arguments and sets nothing, so a new instance starts with whatever state the

@@ -9,7 +9,7 @@ namespace org.apache.xalan.templates
     /// of binding a variable. A function may receive at most one result.
     /// </summary>
     [Serializable]
-    public class ElemExsltFuncResult : ElemVariable
+    public class ElemExsltFuncResult : ElemVariable, global::org.w3c.dom.Node, global::org.w3c.dom.Element, global::org.w3c.dom.Document
     {
         /// <summary>
         /// Walks up from this element through getParentElem until it meets an ElemExsltFunction. It
