@@ -27,6 +27,11 @@ namespace Example
 			for (int i = 1; i < args.Length; i++)
 			{
 				int eq = args[i].IndexOf('=');
+				if (eq < 1)
+				{
+					err.WriteLine("usage: xslt <stylesheet.xsl> [name=value ...]");
+					return 2;
+				}
 				callerValues[args[i].Substring(0, eq)] = new XObject(args[i].Substring(eq + 1));
 			}
 			StylesheetRoot root = new StylesheetRoot();

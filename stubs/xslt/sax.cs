@@ -1,4 +1,5 @@
 // Stand-in for org.xml.sax.Attributes: the SAX2 attribute list that element processors receive.
+// The Castor stand-in (stubs/castor/sax.cs) declares the same interface; where both land, keep that one.
 namespace org.xml.sax
 {
 	public interface Attributes
