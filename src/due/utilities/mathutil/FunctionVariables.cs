@@ -1,7 +1,7 @@
 namespace due.utilities.mathutil
 {
     [System.Serializable]
-    public abstract class FunctionVariables : java.lang.Object, java.io.Serializable.__Interface, DeepCopy
+    public abstract class FunctionVariables : java.lang.Object, java.io.Serializable.__Interface, DeepCopy, System.Runtime.Serialization.ISerializable
     {
         /// <summary>
         /// Subclasses must keep this in step with their element count; size() reports it unchanged.
@@ -23,6 +23,17 @@ namespace due.utilities.mathutil
         public FunctionVariables()
         {
             ElementCount = 0;
+        }
+
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        [IKVM.Attributes.HideFromJava]
+        protected FunctionVariables(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

@@ -256,7 +256,7 @@ namespace due.utilities.mathutil
 			}
 			
 			// The mean is updated in place; the returned reference is the same object as a.
-			return a;
+			return (Matrix)a;
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace due.utilities.mathutil
 		    {
 		        // The element-wise combination is delegated to assign with the ignore value, so
 		        // cells holding it are handled by the matrix rather than here.
-		        return ((DoubleMatrix) a).assign((DoubleMatrix) b, f, true, ignore.doubleValue());
+		        return (Matrix)((DoubleMatrix) a).assign((DoubleMatrix) b, f, true, ignore.doubleValue());
 		    }
 
 		    string str = "Only double matrices are currently supported for incremental statistics.";
@@ -649,12 +649,12 @@ namespace due.utilities.mathutil
 			{
 				// Minimum and maximum combine the new data into a element by element through the
 				// function library, so a and b must be double matrices of the same shape.
-				return incrementStatistic(a, b, FunctionLibrary.pej, ignore);
+				return incrementStatistic((Matrix)a, b, FunctionLibrary.pej, ignore);
 			}
 			
             if (statistic.Equals("MAXIMUM", StringComparison.OrdinalIgnoreCase))
 			{
-				return incrementStatistic(a, b, FunctionLibrary.pei, ignore);
+				return incrementStatistic((Matrix)a, b, FunctionLibrary.pei, ignore);
 			}
 			
             if (statistic.Equals("SSQ", StringComparison.OrdinalIgnoreCase))
@@ -662,7 +662,7 @@ namespace due.utilities.mathutil
 				// The new data is first combined with itself to form per-cell squares in b's own
 				// storage, so b is modified. The squares are then added into the running sum in a.
 				Matrix matrix = incrementStatistic(b, b, FunctionLibrary.pen, ignore);
-				return incrementStatistic(a, matrix, FunctionLibrary.peo, ignore);
+				return incrementStatistic((Matrix)a, matrix, FunctionLibrary.peo, ignore);
 			}
 			
             if (statistic.Equals("STDEV", StringComparison.OrdinalIgnoreCase))
@@ -813,7 +813,7 @@ namespace due.utilities.mathutil
 			
 			// The standard deviation overwrites the sum-of-squares matrix in place, so the running
 			// sum is lost once this returns.
-			return stDev;
+			return (Matrix)stDev;
 		}
 
 	    /// <param name="count">A matirx containing counts of data samples for each array unit.</param>

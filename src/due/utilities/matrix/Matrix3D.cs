@@ -13,7 +13,7 @@ namespace due.utilities.matrix
 	/// Abstract 3-D matrix holding each axis size and an optional java.util.Vector of keys per
 	/// axis. All key setters require the same key class, taken from the inherited keyData.
 	/// </summary>
-	[System.Serializable]
+	[global::System.Serializable]
 	public abstract class Matrix3D : Matrix
 	{
 		protected internal Vector rowKeys;
