@@ -24,7 +24,7 @@ namespace due.utilities
 		/// Ordered from the longest pattern to the shortest, so the first pattern that accepts a
 		/// token keeps the most fields. A full timestamp never stops early at the bare year.
 		/// </summary>
-		private static readonly string[] dateFormats = new string[] {"yyyy.MM.dd'+'HH:mm:ss:M", "yyyy.MM.dd'+'HH:mm:ss", "yyyy.MM.dd'+'HH", "yyyy.MM.dd", "yyyy.MM", "yyyy"};
+		private static readonly string[] dateFormats = new string[] {"yyyy.MM.dd'+'HH:mm:ss:S", "yyyy.MM.dd'+'HH:mm:ss", "yyyy.MM.dd'+'HH", "yyyy.MM.dd", "yyyy.MM", "yyyy"};
 
 		/// <summary>
 		/// This method makes it easier to read in resources (for example config) files. Given a relativePath (path should
@@ -122,8 +122,11 @@ namespace due.utilities
 			else
 			{
 				date = StringUtilities.simple.parse(token, pos);
-				if (date == null)
+				// The cached pattern counts only when it reads the whole token; otherwise the list is
+				// tried from the start, as for the first call.
+				if (date == null || pos.getIndex() != token.Length)
 				{
+					pos.setIndex(0);
 					for (int i = 0; i < dateFormats.Length; i++)
 					{
 						StringUtilities.simple = new SimpleDateFormat(dateFormats[i]);

@@ -13,6 +13,7 @@ namespace due.utilities.mathutil
 		{
 			this.variables = null;
 			this.variables = variables;
+			ElementCount = variables.Length;
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -31,6 +32,7 @@ namespace due.utilities.mathutil
 			variables = null;
 			// Every element starts at zero; a negative size throws.
 			variables = new int[size];
+			ElementCount = size;
 		}
 
 		[IKVM.Attributes.LineNumberTable(72)]

@@ -138,9 +138,8 @@ namespace due.utilities.mathutil
 		}
 		else
 		{
-			// java.util.Arrays.binarySearch needs the array sorted in natural order with mutually
-			// comparable elements. It returns a negative value when the object is absent.
-			int index = java.util.Arrays.binarySearch(variables, input);
+			// A linear search with equals, since the array is in insertion order; -1 when absent.
+			int index = global::System.Array.IndexOf(variables, input);
 			return index;
 		}
 	  }

@@ -579,10 +579,9 @@ namespace due.utilities.mathutil
 			
             if (vector.size() > 0)
 			{
-			    // Pooling starts at the second set-aside index; the first set-aside category is
-			    // never added into any pooled group.
-			    int index = 1;
-				int num2 = 1;
+			    // Pooling starts at the first set-aside index.
+			    int index = 0;
+				int num2 = 0;
 
                 while (index < vector.size())
 				{
@@ -729,10 +728,10 @@ namespace due.utilities.mathutil
 					if (sampleCount > (float)0)
 					{
 						double num6 = (double)doubleMatrix1D.internalGetElement(index);
-						// Variance from running sums: (sum of squares - n * mean^2) / n. Example:
-						// values 1, 2, 3 give SSQ 14, mean 2, n 3, so (14 - 12) / 3 = 0.667 and a
-						// root of about 0.816. The division is by n, not n - 1.
-						double square = (double)((double)(doubleMatrix1D2.internalGetElement(index) - (double)(sampleCount * (double)(num6 * num6))) / (double)sampleCount);
+						// Variance from running sums: (sum of squares - n * mean^2) / (n - 1).
+						// Example: values 1, 2, 3 give SSQ 14, mean 2, n 3, so (14 - 12) / 2 = 1
+						// and a root of 1. A single sample divides by zero.
+						double square = (double)((double)(doubleMatrix1D2.internalGetElement(index) - (double)(sampleCount * (double)(num6 * num6))) / (double)(sampleCount - 1));
 						// If the mean itself equals the ignore value, the cell keeps its sum of
 						// squares unchanged rather than being replaced by a root.
 						if (num6 != num)
@@ -764,7 +763,7 @@ namespace due.utilities.mathutil
 						if (sampleCount > (float)0)
 						{
 							double num7 = (double)doubleMatrix2D.internalGetElement(index, i);
-							double square = (double)((double)(doubleMatrix2D2.internalGetElement(index, i) - (double)(sampleCount * (double)(num7 * num7))) / (double)sampleCount);
+							double square = (double)((double)(doubleMatrix2D2.internalGetElement(index, i) - (double)(sampleCount * (double)(num7 * num7))) / (double)(sampleCount - 1));
 							if (num7 != num)
 							{
 								doubleMatrix2D2.internalSetElement(index, i, java.lang.Math.sqrt(square));
@@ -796,7 +795,7 @@ namespace due.utilities.mathutil
 							if (sampleCount > (float)0)
 							{
 								double num8 = (double)doubleMatrix3D.internalGetElement(index, i, j);
-								double square = (double)((double)(doubleMatrix3D2.internalGetElement(index, i, j) - (double)(sampleCount * (double)(num8 * num8))) / (double)sampleCount);
+								double square = (double)((double)(doubleMatrix3D2.internalGetElement(index, i, j) - (double)(sampleCount * (double)(num8 * num8))) / (double)(sampleCount - 1));
 								if (num8 != num)
 								{
 									doubleMatrix3D2.internalSetElement(index, i, j, java.lang.Math.sqrt(square));

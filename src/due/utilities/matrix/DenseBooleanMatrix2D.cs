@@ -145,8 +145,8 @@ namespace due.utilities.matrix
 			denseBooleanMatrix2D.regularMatrix = this.regularMatrix;
 			denseBooleanMatrix2D.keyData = denseBooleanMatrix2D.rowKeys.get(0);
 			denseBooleanMatrix2D.transposed = true;
-			denseBooleanMatrix2D.nRows = this.nRows;
-			denseBooleanMatrix2D.nColumns = this.nColumns;
+			denseBooleanMatrix2D.nRows = this.nColumns;
+			denseBooleanMatrix2D.nColumns = this.nRows;
 			return denseBooleanMatrix2D;
 		}
 

@@ -202,8 +202,8 @@ namespace due.utilities.matrix
 			denseBooleanMatrix3D.regularMatrix = this.regularMatrix;
 			denseBooleanMatrix3D.keyData = denseBooleanMatrix3D.rowKeys.get(0);
 			denseBooleanMatrix3D.transposed = true;
-			denseBooleanMatrix3D.nRows = this.nRows;
-			denseBooleanMatrix3D.nColumns = this.nColumns;
+			denseBooleanMatrix3D.nRows = this.nColumns;
+			denseBooleanMatrix3D.nColumns = this.nRows;
 			denseBooleanMatrix3D.nDepth = this.nDepth;
 			return denseBooleanMatrix3D;
 		}

@@ -237,8 +237,8 @@ namespace due.utilities.matrix
 			denseCharacterMatrix2D.regularMatrix = this.regularMatrix;
 			denseCharacterMatrix2D.keyData = denseCharacterMatrix2D.rowKeys.@get(0);
 			denseCharacterMatrix2D.transposed = true;
-			denseCharacterMatrix2D.nRows = this.nRows;
-			denseCharacterMatrix2D.nColumns = this.nColumns;
+			denseCharacterMatrix2D.nRows = this.nColumns;
+			denseCharacterMatrix2D.nColumns = this.nRows;
 			return denseCharacterMatrix2D;
 		}
 		

@@ -233,8 +233,8 @@ namespace due.utilities.matrix
 			matrix2D.regularMatrix = this.regularMatrix;
 			matrix2D.keyData = matrix2D.rowKeys.get(0);
 			matrix2D.transposed = true;
-			matrix2D.nRows = this.nRows;
-			matrix2D.nColumns = this.nColumns;
+			matrix2D.nRows = this.nColumns;
+			matrix2D.nColumns = this.nRows;
 			return matrix2D;
 		}
 		

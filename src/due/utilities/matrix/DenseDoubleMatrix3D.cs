@@ -499,8 +499,8 @@ namespace due.utilities.matrix
 			transposedMatrix.keyData = transposedMatrix.rowKeys.get(0);
 			// Set to true whatever the source's flag was.
 			transposedMatrix.transposed = true;
-			transposedMatrix.nRows = nRows;
-			transposedMatrix.nColumns = nColumns;
+			transposedMatrix.nRows = nColumns;
+			transposedMatrix.nColumns = nRows;
 			transposedMatrix.nDepth = nDepth;
 			return transposedMatrix;
 		}

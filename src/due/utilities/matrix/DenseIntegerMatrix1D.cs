@@ -211,7 +211,10 @@ namespace due.utilities.matrix
 						{
 							break;
 						}
-						result.internalSetElement(rowIndex, columnIndex, matrixValues[sourceIndex]);
+						if (sourceIndex < nRows)
+						{
+							result.internalSetElement(rowIndex, columnIndex, matrixValues[sourceIndex]);
+						}
 						sourceIndex++;
 						columnIndex++;
 					}

@@ -232,8 +232,8 @@ namespace due.utilities.matrix
 			// matrix.
 			newMatrix.keyData = newMatrix.rowKeys.get(0);
 			newMatrix.transposed = true;
-			newMatrix.nRows = this.nRows;
-			newMatrix.nColumns = this.nColumns;
+			newMatrix.nRows = this.nColumns;
+			newMatrix.nColumns = this.nRows;
 			return newMatrix;
 		}
 		

@@ -296,8 +296,8 @@ namespace due.utilities.matrix
 			newMatrix.regularMatrix = regularMatrix;
 			newMatrix.keyData = newMatrix.rowKeys.get(0);
 			newMatrix.transposed = true;
-			newMatrix.nRows = nRows;
-			newMatrix.nColumns = nColumns;
+			newMatrix.nRows = nColumns;
+			newMatrix.nColumns = nRows;
 			newMatrix.nDepth = nDepth;
 			return newMatrix;
 		}

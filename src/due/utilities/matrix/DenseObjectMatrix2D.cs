@@ -252,8 +252,8 @@ namespace due.utilities.matrix
 			o.regularMatrix = regularMatrix;
 			o.keyData = o.rowKeys.get(0);
 			o.transposed = true;
-			o.nRows = nRows;
-			o.nColumns = nColumns;
+			o.nRows = nColumns;
+			o.nColumns = nRows;
 			
 			return o;
 		}

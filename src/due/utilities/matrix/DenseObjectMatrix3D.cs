@@ -302,8 +302,8 @@ namespace due.utilities.matrix
 			// key.
 			denseObjectMatrix3D.keyData = denseObjectMatrix3D.rowKeys.get(0);
 			denseObjectMatrix3D.transposed = true;
-			denseObjectMatrix3D.nRows = nRows;
-			denseObjectMatrix3D.nColumns = nColumns;
+			denseObjectMatrix3D.nRows = nColumns;
+			denseObjectMatrix3D.nColumns = nRows;
 			denseObjectMatrix3D.nDepth = nDepth;
 			return denseObjectMatrix3D;
 		}

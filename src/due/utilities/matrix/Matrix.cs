@@ -115,8 +115,8 @@ namespace due.utilities.matrix
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public static Matrix createNewDenseMatrix(object input)
 		{
-			// Checks run from one to three dimensions; a jagged array is never a one-dimensional
-			// array of its element type, so each input matches only one branch.
+			// Checks run from one to three dimensions; the object array checks come last and
+			// deepest first, because every jagged array is also an object array.
 			if (input is double[])
 			{
 				return new DenseDoubleMatrix1D((double[])(double[])input);
@@ -133,14 +133,6 @@ namespace due.utilities.matrix
 			{
 				return new DenseBooleanMatrix1D((bool[])(bool[])input);
 			}
-			// A string array is also an object array here and becomes an object matrix. Null input
-			// matches no check and throws.
-			if (input is object[])
-			{
-				// The array length is passed as the element count, so an empty array gives a
-				// zero-length matrix.
-				return new DenseObjectMatrix1D((object[])(object[])input, ((object[])(object[])input).Length);
-			}
 			if (input is double[][])
 			{
 				return new DenseDoubleMatrix2D((double[][])(double[][])input);
@@ -156,10 +148,6 @@ namespace due.utilities.matrix
 			if (input is bool[][])
 			{
 				return new DenseBooleanMatrix2D((bool[][])(bool[][])input);
-			}
-			if (input is object[][])
-			{
-				return new DenseObjectMatrix2D((object[][])(object[][])input);
 			}
 			if (input is double[][][])
 			{
@@ -180,6 +168,18 @@ namespace due.utilities.matrix
 			if (input is object[][][])
 			{
 				return new DenseObjectMatrix3D((object[][][])(object[][][])input);
+			}
+			if (input is object[][])
+			{
+				return new DenseObjectMatrix2D((object[][])(object[][])input);
+			}
+			// A string array is also an object array here and becomes an object matrix. Null input
+			// matches no check and throws.
+			if (input is object[])
+			{
+				// The array length is passed as the element count, so an empty array gives a
+				// zero-length matrix.
+				return new DenseObjectMatrix1D((object[])(object[])input, ((object[])(object[])input).Length);
 			}
 			string message = "Cannot create a new dense matrix with the specified input: the input is of unrecognised type.";
 			throw new java.lang.IllegalArgumentException(message);

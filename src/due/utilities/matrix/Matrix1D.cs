@@ -138,9 +138,7 @@ namespace due.utilities.matrix
 				string message = "Mixed types are not allowed for key data.  Use type: '" + global::java.lang.Object.instancehelper_getClass(keyData) + "'.";
 				throw new IllegalArgumentException(message);
 			}
-			// Vector.add(index, element) inserts, so later keys shift up one place and the list
-			// grows by one.
-			rowKeys.add(i, o);
+			rowKeys.set(i, o);
 		}
 
 		[LineNumberTable(new byte[]

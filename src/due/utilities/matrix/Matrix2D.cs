@@ -152,9 +152,7 @@ namespace due.utilities.matrix
 				string message = "Mixed types are not allowed for key data.  Use type: '" + global::java.lang.Object.instancehelper_getClass(keyData) + "'.";
 				throw new IllegalArgumentException(message);
 			}
-			// Vector.add(index, element) inserts, so later row keys shift up one place and the
-			// list grows by one.
-			rowKeys.add(i, o);
+			rowKeys.set(i, o);
 		}
 
 		[Throws(new string[] { "java.lang.ArrayIndexOutOfBoundsException" })]
@@ -169,8 +167,7 @@ namespace due.utilities.matrix
 				string message = "Mixed types are not allowed for key data.  Use type: '" + global::java.lang.Object.instancehelper_getClass(keyData) + "'.";
 				throw new IllegalArgumentException(message);
 			}
-			// This also inserts, so the column key list grows by one.
-			columnKeys.add(i, o);
+			columnKeys.set(i, o);
 		}
 
 		[Throws(new string[] { "java.lang.IllegalArgumentException" })]

@@ -102,9 +102,9 @@ namespace due.utilities.matrix
 			{
 				return false;
 			}
-			// Two regular matrices match on size alone. A regular and a keyed matrix never match.
-			// Only two keyed matrices go on to compare keys.
-			if (regularMatrix && matrix.isRegularMatrix())
+			// Without checkKeys, or for two regular matrices, size alone decides. A regular and a
+			// keyed matrix never match otherwise. Only two keyed matrices go on to compare keys.
+			if (!checkKeys || (regularMatrix && matrix.isRegularMatrix()))
 			{
 				return true;
 			}
@@ -124,7 +124,7 @@ namespace due.utilities.matrix
 			// key, which matches only Integer keys.
 			if (regularMatrix)
 			{
-				return i > 0 && i < nRows && j > 0 && j < nColumns && k > 0 && k < nDepth;
+				return i >= 0 && i < nRows && j >= 0 && j < nColumns && k >= 0 && k < nDepth;
 			}
 			return rowKeys.contains(new Integer(i)) && columnKeys.contains(new Integer(j)) && depthKeys.contains(new Integer(k));
 		}
@@ -219,7 +219,7 @@ namespace due.utilities.matrix
 				string message = new StringBuilder().append("Mixed types are not allowed for key data.  Use type: '").append(Object.instancehelper_getClass(keyData)).append("'.").toString();
 				throw new IllegalArgumentException(message);
 			}
-			rowKeys.add(i, o);
+			rowKeys.set(i, o);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -230,7 +230,7 @@ namespace due.utilities.matrix
 				string message = new StringBuilder().append("Mixed types are not allowed for key data.  Use type: '").append(Object.instancehelper_getClass(keyData)).append("'.").toString();
 				throw new IllegalArgumentException(message);
 			}
-			columnKeys.add(i, o);
+			columnKeys.set(i, o);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -241,7 +241,7 @@ namespace due.utilities.matrix
 				string message = new StringBuilder().append("Mixed types are not allowed for key data.  Use type: '").append(Object.instancehelper_getClass(keyData)).append("'.").toString();
 				throw new IllegalArgumentException(message);
 			}
-			depthKeys.add(i, o);
+			depthKeys.set(i, o);
 		}
 	}
 }

@@ -110,10 +110,8 @@ namespace due.utilities.matrix
 			int leftRows = leftHandSide.getNumberOfRows();
 			int rightColumns = rightHandSide.getNumberOfColumns();
 			// For a vector on the left, its row count is taken as its length and must equal the
-			// matrix's column count; the loop then reads rightValues[j][i], so a square matrix is
-			// effectively used transposed. Example: length 3 with a 3x2 matrix is rejected, with a
-			// 2x3 matrix it passes.
-			if (leftRows != rightColumns && (((Matrix1D)leftHandSide).getNumberOfElements() != 1 || ((Matrix2D)rightHandSide).getNumberOfElements() != 1))
+			// matrix's row count; the loop then reads rightValues[j][i] with j along the vector.
+			if (leftRows != rightRows && (((Matrix1D)leftHandSide).getNumberOfElements() != 1 || ((Matrix2D)rightHandSide).getNumberOfElements() != 1))
 			{
 				string message = "Error: the dimensions of the input matrices are incompatible.";
 				throw new java.lang.IllegalArgumentException(message);
@@ -175,10 +173,8 @@ namespace due.utilities.matrix
 			int rightRows = rightHandSide.getNumberOfRows();
 			int rightColumns = rightHandSide.getNumberOfColumns();
 			int leftColumns = leftHandSide.getNumberOfColumns();
-			// Only the element counts are compared, so a 2x3 and a 3x2 matrix pass this check; the
-			// loops then index the left operand by the right operand's column count and may read
-			// past a row or leave entries at zero.
-			if (leftColumns * leftRows != rightColumns * rightRows)
+			// Both shapes must be equal.
+			if (leftColumns != rightColumns || leftRows != rightRows)
 			{
 				string message = "Error: the dimensions of the input matrices are incompatible.";
 				throw new java.lang.IllegalArgumentException(message);
@@ -198,8 +194,8 @@ namespace due.utilities.matrix
 				}
 				return new DenseDoubleMatrix2D(result);
 			}
-			// The result takes the left row count and the right column count, which agree with the
-			// left shape only when both shapes are equal.
+			// The result takes the left row count and the right column count, which are the shape
+			// of both operands.
 			SparseDoubleMatrix2D_Old sparseResult = new SparseDoubleMatrix2D_Old(leftRows, rightColumns);
 			for (int row = 0; row < leftRows; row++)
 			{
@@ -220,8 +216,8 @@ namespace due.utilities.matrix
 			int rightRows = rightHandSide.getNumberOfRows();
 			int rightColumns = rightHandSide.getNumberOfColumns();
 			int leftColumns = leftHandSide.getNumberOfColumns();
-			// As in add, only the products rows*columns must match, not the shapes themselves.
-			if (leftColumns * leftRows != rightColumns * rightRows)
+			// As in add, both shapes must be equal.
+			if (leftColumns != rightColumns || leftRows != rightRows)
 			{
 				string message = "Error: the dimensions of the input matrices are incompatible.";
 				throw new java.lang.IllegalArgumentException(message);

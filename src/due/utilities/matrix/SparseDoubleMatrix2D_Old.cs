@@ -309,8 +309,8 @@ namespace due.utilities.matrix
 			sparseDoubleMatrix2D.keyData = sparseDoubleMatrix2D.rowKeys.get(0);
 			sparseDoubleMatrix2D.transposed = true;
 			sparseDoubleMatrix2D.symmetric = symmetric;
-			sparseDoubleMatrix2D.nRows = nRows;
-			sparseDoubleMatrix2D.nColumns = nColumns;
+			sparseDoubleMatrix2D.nRows = nColumns;
+			sparseDoubleMatrix2D.nColumns = nRows;
 			return sparseDoubleMatrix2D;
 		}
 
