@@ -32,7 +32,7 @@ namespace due.utilities.mathutil
 		public static readonly DoubleFunction LN = new NaturalLogFunction();
 		public static readonly DoubleFunction LOG10 = new Log10Function();
 		public static readonly DoubleFunction LOG2 = new Log2Function();
-		public static readonly DoubleFunction LOG_GAMMA = new LogGammaFunction();
+		public static readonly DoubleFunction LOGGAMMA = new LogGammaFunction();
 		public static readonly DoubleFunction NEG = new NegateFunction();
 		public static readonly DoubleFunction RINT = new RoundHalfEvenFunction();
 		public static readonly DoubleFunction SIGN = new SignFunction();
@@ -46,7 +46,7 @@ namespace due.utilities.mathutil
 		public static readonly DoubleFunction TANH = new TanhFunction();
 
 		public static readonly DoubleDoubleFunction ATAN2 = new Atan2Function();
-		public static readonly DoubleDoubleFunction LOG_BETA = new LogBetaFunction();
+		public static readonly DoubleDoubleFunction LOGBETA = new LogBetaFunction();
 		public static readonly DoubleDoubleFunction COMPARE = new CompareFunction();
 		public static readonly DoubleDoubleFunction DIV = new DivideFunction();
 		public static readonly DoubleDoubleFunction EQUALS = new EqualityFunction();
