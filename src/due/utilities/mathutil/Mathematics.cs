@@ -6,8 +6,8 @@ namespace due.utilities.mathutil
 	public class Mathematics : java.lang.Object
 	{
 		/// <summary>
-		/// Rounds a value to the given number of decimal places (half away from zero); a negative
-		/// count rounds to tens, hundreds and so on.
+		/// Rounds a value to the given number of decimal places, halves upwards as Java's
+		/// Math.round does; a negative count rounds to tens, hundreds and so on.
 		/// </summary>
 		public static double round(double value, int digits)
 		{
@@ -16,7 +16,7 @@ namespace due.utilities.mathutil
 				return value;
 			}
 			double scale = global::System.Math.Pow(10.0, digits);
-			return global::System.Math.Round(value * scale, global::System.MidpointRounding.AwayFromZero) / scale;
+			return global::System.Math.Floor(value * scale + 0.5) / scale;
 		}
 	}
 }
