@@ -246,7 +246,7 @@ namespace Example
 			const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
 			if (parts.Length == 1)
 			{
-				var field = typeof(FunctionLibrary).GetField(parts[0], flags);
+				var field = typeof(FunctionLibrary).GetField(parts[0].ToUpperInvariant(), flags);
 				if (field != null && field.GetValue(null) is Function f) return f;
 			}
 			else

@@ -256,7 +256,7 @@ namespace due.utilities.mathutil
 			}
 			
 			// The mean is updated in place; the returned reference is the same object as a.
-			return a;
+			return (Matrix)a;
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ namespace due.utilities.mathutil
 		    {
 		        // The element-wise combination is delegated to assign with the ignore value, so
 		        // cells holding it are handled by the matrix rather than here.
-		        return ((DoubleMatrix) a).assign((DoubleMatrix) b, f, true, ignore.doubleValue());
+		        return (Matrix)((DoubleMatrix) a).assign((DoubleMatrix) b, f, true, ignore.doubleValue());
 		    }
 
 		    string str = "Only double matrices are currently supported for incremental statistics.";
@@ -579,10 +579,9 @@ namespace due.utilities.mathutil
 			
             if (vector.size() > 0)
 			{
-			    // Pooling starts at the second set-aside index; the first set-aside category is
-			    // never added into any pooled group.
-			    int index = 1;
-				int num2 = 1;
+			    // Pooling starts at the first set-aside index.
+			    int index = 0;
+				int num2 = 0;
 
                 while (index < vector.size())
 				{
@@ -649,12 +648,12 @@ namespace due.utilities.mathutil
 			{
 				// Minimum and maximum combine the new data into a element by element through the
 				// function library, so a and b must be double matrices of the same shape.
-				return incrementStatistic(a, b, FunctionLibrary.pej, ignore);
+				return incrementStatistic((Matrix)a, b, FunctionLibrary.pej, ignore);
 			}
 			
             if (statistic.Equals("MAXIMUM", StringComparison.OrdinalIgnoreCase))
 			{
-				return incrementStatistic(a, b, FunctionLibrary.pei, ignore);
+				return incrementStatistic((Matrix)a, b, FunctionLibrary.pei, ignore);
 			}
 			
             if (statistic.Equals("SSQ", StringComparison.OrdinalIgnoreCase))
@@ -662,7 +661,7 @@ namespace due.utilities.mathutil
 				// The new data is first combined with itself to form per-cell squares in b's own
 				// storage, so b is modified. The squares are then added into the running sum in a.
 				Matrix matrix = incrementStatistic(b, b, FunctionLibrary.pen, ignore);
-				return incrementStatistic(a, matrix, FunctionLibrary.peo, ignore);
+				return incrementStatistic((Matrix)a, matrix, FunctionLibrary.peo, ignore);
 			}
 			
             if (statistic.Equals("STDEV", StringComparison.OrdinalIgnoreCase))
@@ -729,10 +728,10 @@ namespace due.utilities.mathutil
 					if (sampleCount > (float)0)
 					{
 						double num6 = (double)doubleMatrix1D.internalGetElement(index);
-						// Variance from running sums: (sum of squares - n * mean^2) / n. Example:
-						// values 1, 2, 3 give SSQ 14, mean 2, n 3, so (14 - 12) / 3 = 0.667 and a
-						// root of about 0.816. The division is by n, not n - 1.
-						double square = (double)((double)(doubleMatrix1D2.internalGetElement(index) - (double)(sampleCount * (double)(num6 * num6))) / (double)sampleCount);
+						// Variance from running sums: (sum of squares - n * mean^2) / (n - 1).
+						// Example: values 1, 2, 3 give SSQ 14, mean 2, n 3, so (14 - 12) / 2 = 1
+						// and a root of 1. A single sample divides by zero.
+						double square = (double)((double)(doubleMatrix1D2.internalGetElement(index) - (double)(sampleCount * (double)(num6 * num6))) / (double)(sampleCount - 1));
 						// If the mean itself equals the ignore value, the cell keeps its sum of
 						// squares unchanged rather than being replaced by a root.
 						if (num6 != num)
@@ -764,7 +763,7 @@ namespace due.utilities.mathutil
 						if (sampleCount > (float)0)
 						{
 							double num7 = (double)doubleMatrix2D.internalGetElement(index, i);
-							double square = (double)((double)(doubleMatrix2D2.internalGetElement(index, i) - (double)(sampleCount * (double)(num7 * num7))) / (double)sampleCount);
+							double square = (double)((double)(doubleMatrix2D2.internalGetElement(index, i) - (double)(sampleCount * (double)(num7 * num7))) / (double)(sampleCount - 1));
 							if (num7 != num)
 							{
 								doubleMatrix2D2.internalSetElement(index, i, java.lang.Math.sqrt(square));
@@ -796,7 +795,7 @@ namespace due.utilities.mathutil
 							if (sampleCount > (float)0)
 							{
 								double num8 = (double)doubleMatrix3D.internalGetElement(index, i, j);
-								double square = (double)((double)(doubleMatrix3D2.internalGetElement(index, i, j) - (double)(sampleCount * (double)(num8 * num8))) / (double)sampleCount);
+								double square = (double)((double)(doubleMatrix3D2.internalGetElement(index, i, j) - (double)(sampleCount * (double)(num8 * num8))) / (double)(sampleCount - 1));
 								if (num8 != num)
 								{
 									doubleMatrix3D2.internalSetElement(index, i, j, java.lang.Math.sqrt(square));
@@ -813,7 +812,7 @@ namespace due.utilities.mathutil
 			
 			// The standard deviation overwrites the sum-of-squares matrix in place, so the running
 			// sum is lost once this returns.
-			return stDev;
+			return (Matrix)stDev;
 		}
 
 	    /// <param name="count">A matirx containing counts of data samples for each array unit.</param>
