@@ -69,6 +69,8 @@ namespace Example
 			return m;
 		}
 
+		private static string Text(bool b) => b ? "true" : "false";
+
 		private static string[] Split(string s) => s.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 
 		private static java.util.Vector KeyVector(string[] keys)
@@ -114,7 +116,7 @@ namespace Example
 		}
 
 		/// <summary>A key as the matrix holds it: the text for a keyed matrix, an Integer index otherwise.</summary>
-		private static object Key(Matrix m, string text) => m.isRegularMatrix() ? (object)new java.lang.Integer(int.Parse(text, CultureInfo.InvariantCulture)) : text;
+		private static object Key(Matrix m, string text) => m.getIndexKey() is java.lang.Integer ? (object)new java.lang.Integer(int.Parse(text, CultureInfo.InvariantCulture)) : text;
 
 		public static string Print(Matrix m)
 		{
@@ -125,11 +127,11 @@ namespace Example
 				{
 					object depthKey = m3.getDepthKey(k);
 					text.Append("depth ").Append(java.lang.Object.instancehelper_toString(depthKey)).Append(':').AppendLine();
-					text.Append(((dynamic)m3).toString(depthKey)).AppendLine();
+					text.Append((string)((dynamic)m3).toString(depthKey)).AppendLine();
 				}
 				return text.ToString();
 			}
-			return m.toString();
+			return m.toString() + Environment.NewLine;
 		}
 
 		[Command("matrix", "<double|integer|boolean|character|object> <file> [get:k1[,k2[,k3]]] [set:k1[,k2[,k3]]:value] [transpose] [concat:<file>:<North|South|East|West|NorthEast|NorthWest|SouthEast|SouthWest>]")]
@@ -220,21 +222,21 @@ namespace Example
 			if (args[0] == "template")
 			{
 				double[] variances = args.Skip(1).Select(s => double.Parse(s, CultureInfo.InvariantCulture)).ToArray();
-				Console.Write(CovarianceMatrix.getTemplateMatrix(new DenseDoubleMatrix1D(variances)).toString());
+				Console.WriteLine(CovarianceMatrix.getTemplateMatrix(new DenseDoubleMatrix1D(variances)).toString());
 				return 0;
 			}
 			var covariance = new CovarianceMatrix((DoubleMatrix2D)ReadMatrix("double", args[0]));
 			Console.WriteLine("factorise and validate: " + covariance.factoriseAndValidate());
-			Console.WriteLine("valid: " + covariance.isValid() + ", symmetric positive definite: " + covariance.isSymmetricPositiveDefinite() + ", factorised: " + covariance.isFactorised());
+			Console.WriteLine("valid: " + Text(covariance.isValid()) + ", symmetric positive definite: " + Text(covariance.isSymmetricPositiveDefinite()) + ", factorised: " + Text(covariance.isFactorised()));
 			Console.WriteLine("diagnostics: " + covariance.matrixDiagnostics());
 			if (!covariance.isValid())
 			{
 				return 1;
 			}
 			Console.WriteLine("factor:");
-			Console.Write(covariance.accessFactorisedMatrix().toString());
-			Console.WriteLine("correlation:");
-			Console.Write(covariance.covarianceToCorrelationMatrix().toString());
+			Console.WriteLine(covariance.accessFactorisedMatrix().toString());
+			// CorrelationMatrix holds no values: its constructor was empty in the original too.
+			Console.WriteLine("correlation matrix: " + covariance.covarianceToCorrelationMatrix().getClass().getName());
 			return 0;
 		}
 
@@ -293,7 +295,10 @@ namespace Example
 			}
 			double ignore = double.Parse(args[1], CultureInfo.InvariantCulture);
 			Matrix[] inputs = args.Skip(2).Select(f => ReadMatrix("double", f)).ToArray();
-			Matrix output = (Matrix)((dynamic)inputs[0]).deepCopy();
+			// The output starts as no-data everywhere: a cell where an input holds no-data is left as it is.
+			Matrix output = inputs[0].deepCopy();
+			((DoubleMatrix)output).assign(FunctionLibrary.mult(0), true);
+			((DoubleMatrix)output).assign(FunctionLibrary.plus(ignore), true);
 			Statistics.getStatistic(args[0], output, inputs, new java.lang.Double(ignore));
 			Console.Write(Print(output));
 			return 0;

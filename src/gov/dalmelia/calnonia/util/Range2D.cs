@@ -47,20 +47,5 @@ namespace gov.dalmelia.calnonia.util
 				end = global::System.Math.Min(end, low);
 			}
 		}
-
-		public override bool equals(object o)
-		{
-			return o is Range2D r && r.start.Equals(start) && r.end.Equals(end);
-		}
-
-		public override int hashCode()
-		{
-			return start.GetHashCode() * 31 + end.GetHashCode();
-		}
-
-		public override string toString()
-		{
-			return "[" + global::java.lang.Double.toString(start) + ";" + global::java.lang.Double.toString(end) + "]";
-		}
 	}
 }
