@@ -50,7 +50,7 @@ namespace org.valvador.core.io.castorgenerated
 			// Immutable descriptors tell Castor to set the value through the handler rather than
 			// replace a live object.
 			fieldDescriptor.setImmutable(true);
-			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ClassNameFieldHandler(this);
+			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ClassNameFieldHandler2(this);
 			fieldDescriptor.setHandler(handler);
 			// Required together with minOccurs 1 makes validation fail when className is absent.
 			fieldDescriptor.setRequired(true);
@@ -67,7 +67,7 @@ namespace org.valvador.core.io.castorgenerated
 			// must be fully configured before the next reassignment.
 			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configFile", "configFile", global::org.exolab.castor.xml.NodeType.jke);
 			fieldDescriptor.setImmutable(true);
-			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ConfigFileFieldHandler(this);
+			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ConfigFileFieldHandler2(this);
 			fieldDescriptor.setHandler(handler);
 			fieldDescriptor.setNameSpaceURI("http://www.valvador.org");
 			fieldDescriptor.setRequired(true);

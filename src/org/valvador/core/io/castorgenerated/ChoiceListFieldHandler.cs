@@ -27,9 +27,8 @@ namespace org.valvador.core.io.castorgenerated
 		public override object getValue(object A_1)
 		{
 			global::org.valvador.core.io.castorgenerated.RegularisationConstantXML regularisationConstantXML = (global::org.valvador.core.io.castorgenerated.RegularisationConstantXML)A_1;
-			// Reads through the singular accessor, while setValue appends to a list. The read and
-			// write paths therefore do not mirror each other.
-			global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice2 regularisationConstantXMLChoice = regularisationConstantXML.getRegularisationConstantXMLChoice2();
+			// Reads the whole list as an array, while setValue appends one entry per call.
+			global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice2[] regularisationConstantXMLChoice = regularisationConstantXML.getRegularisationConstantXMLChoice2();
 			return regularisationConstantXMLChoice;
 		}
 

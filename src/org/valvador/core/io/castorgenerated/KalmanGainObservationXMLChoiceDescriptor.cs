@@ -45,7 +45,7 @@ namespace org.valvador.core.io.castorgenerated
 			// Immutable because a string value is replaced whole through the handler rather than
 			// changed in place.
 			xMLFieldDescriptorImpl.setImmutable(true);
-			xMLFieldHandler = new VectorFieldHandler(this);
+			xMLFieldHandler = new VectorFieldHandler2(this);
 			xMLFieldDescriptorImpl.setHandler(xMLFieldHandler);
 			xMLFieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");
 			xMLFieldDescriptorImpl.setMultivalued(false);
