@@ -10,7 +10,8 @@ namespace org.exolab.castor.xml
 {
 	/// <summary>Describes a class that has no descriptor, as the framework does: each property with getX and
 	/// setX (or getX returning an array and addX) is a field named x; simple single values are attributes,
-	/// everything else elements. A class named ...Choice or ...ChoiceN is a choice group (no element of its own),
+	/// everything else elements. A class named ...Choice or ...ChoiceN is a choice group (no element of its own, its
+	/// fields all elements),
 	/// and a field of such a type is a container. The root element name is the class name; there is no namespace.</summary>
 	internal sealed class IntrospectedDescriptor : XMLClassDescriptorImpl
 	{
@@ -73,7 +74,7 @@ namespace org.exolab.castor.xml
 				string xmlName = char.ToLowerInvariant(property[0]) + property.Substring(1);
 				bool simple = XmlBinding.IsSimple(valueType);
 				bool container = !simple && ChoiceGroup.IsMatch(valueType.Name) && valueType.Assembly.GetType(valueType.FullName + "Descriptor", false) == null;
-				var field = new XMLFieldDescriptorImpl(java.lang.Class.forType(valueType), "_" + xmlName, container ? null : xmlName, simple && add == null ? NodeType.Attribute : NodeType.Element);
+				var field = new XMLFieldDescriptorImpl(java.lang.Class.forType(valueType), "_" + xmlName, container ? null : xmlName, simple && add == null && !group ? NodeType.Attribute : NodeType.Element);
 				field.setHandler(new MethodHandler(get, set, add, has, valueType));
 				field.setMultivalued(add != null);
 				field.setContainer(container);

@@ -693,7 +693,12 @@ namespace org.exolab.castor.xml
 			XMLClassDescriptorImpl desc = FindDescriptor(obj.GetType());
 			string ns = desc.getNameSpaceURI() ?? "";
 			XElement root = ToElement(obj, desc, XName.Get(XmlNameOf(desc, obj.GetType()), ns));
-			return new XDocument(new XDeclaration("1.0", "UTF-8", null), root);
+			if (ns.Length > 0)
+			{
+				// Declared first, so that the default namespace comes before the attributes.
+				root.ReplaceAttributes(new object[] { new XAttribute("xmlns", ns) }.Concat(root.Attributes().ToArray()));
+			}
+			return new XDocument(root);
 		}
 
 		private static XElement ToElement(object obj, XMLClassDescriptorImpl desc, XName name)
@@ -764,8 +769,9 @@ namespace org.exolab.castor.xml
 				throw new MarshalException("marshal needs a writer");
 			}
 			XDocument doc = ToDocument(obj);
-			var text = new Utf8StringWriter();
-			using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true, IndentChars = "  ", NewLineChars = "\n" }))
+			var text = new System.IO.StringWriter(Invariant.InvariantCulture);
+			text.Write("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n");
+			using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true, IndentChars = "  ", NewLineChars = "\n", OmitXmlDeclaration = true }))
 			{
 				doc.Save(writer);
 			}
@@ -823,13 +829,6 @@ namespace org.exolab.castor.xml
 			{
 				handler.endPrefixMapping("");
 			}
-		}
-
-		private sealed class Utf8StringWriter : System.IO.StringWriter
-		{
-			public Utf8StringWriter() : base(Invariant.InvariantCulture) { }
-
-			public override Encoding Encoding => new UTF8Encoding(false);
 		}
 	}
 }

@@ -418,7 +418,7 @@ namespace org.valvador.core.io.castorgenerated
         public BlackBoxStochModelVectorXMLDescriptor() {
             // Marshalled elements are written in this namespace, and unmarshalling matches on it
             // together with xmlName. Changing either stops existing documents from being read.
-            nsURI = "http://www.assimilation.example";
+            nsURI = "http://www.valvador.org";
             xmlName = "BlackBoxStochModelVectorXML";
             // These three locals are reused for both fields. Each descriptor must be fully
             // configured before the variable is reassigned to the next one.

@@ -248,7 +248,7 @@ namespace org.valvador.core.io.castorgenerated {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 128, 98, 105, 108, 172, 103, 99, 99, 227, 70, 123, 232, 86, 104, 108, 104, 104, 168, 103, 168, 106})]
         public PhysicalSpaceXMLDescriptor() : base() {
-            this.nsURI = "http://www.valvador.example";
+            this.nsURI = "http://www.valvador.org";
             this.xmlName = "PhysicalSpaceXML";
             // With a sequence compositor, child elements are expected in the declared order. This
             // class declares only the dimension field.
@@ -261,7 +261,7 @@ namespace org.valvador.core.io.castorgenerated {
             fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.PhysicalDimensionXML>.Value, "_dimensionList", "dimension", global::org.exolab.castor.xml.NodeType.@Element);
             handler = new global::org.valvador.core.io.castorgenerated.PhysicalDimensionFieldHandler(this);
             fieldDescriptor.setHandler((global::org.exolab.castor.xml.XMLFieldHandler)handler);
-            fieldDescriptor.setNameSpaceURI("http://www.valvador.example");
+            fieldDescriptor.setNameSpaceURI("http://www.valvador.org");
             // Because the field is required and has a minimum of one occurrence, validate() fails
             // while the list is empty. Marshalling also declares ValidationException, so a space
             // with no dimensions cannot be written out.
