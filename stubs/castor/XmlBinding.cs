@@ -807,7 +807,7 @@ namespace org.exolab.castor.xml
 				handler.startPrefixMapping("", ns);
 			}
 			var attributes = new org.xml.sax.AttributeList();
-			foreach (XAttribute a in element.Attributes())
+			foreach (XAttribute a in element.Attributes().Where(a => !a.IsNamespaceDeclaration))
 			{
 				attributes.Add(a.Name.NamespaceName, a.Name.LocalName, a.Name.LocalName, a.Value);
 			}
