@@ -357,7 +357,8 @@ namespace org.exolab.castor.xml
 		{
 			List<object> items = Items(SafeGet(obj, field));
 			FieldValidator rules = field.getValidator();
-			string what = "the field '" + field.getFieldName() + "' (xml name '" + FieldName(field) + "') of class " + ClassName(obj, desc);
+			string named = field.isContainer() || field.getXMLName() == null ? "" : " (xml name '" + field.getXMLName() + "')";
+			string what = "the field '" + field.getFieldName() + "'" + named + " of class " + ClassName(obj, desc);
 			if (field.isRequired() && items.Count == 0)
 			{
 				throw new ValidationException(what + " is a required field");
