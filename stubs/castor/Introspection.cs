@@ -160,6 +160,10 @@ namespace org.exolab.castor.xml
 						return (float)n.doubleValue();
 					case java.lang.Boolean b when type == typeof(bool):
 						return b.booleanValue();
+					case string s when type == typeof(types.Date):
+						return types.Date.parseDate(s);
+					case string s when type == typeof(types.Time):
+						return types.Time.parseTime(s);
 					default:
 						return value;
 				}

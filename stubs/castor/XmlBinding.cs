@@ -483,7 +483,7 @@ namespace org.exolab.castor.xml
 			var containers = new Dictionary<(object, XMLFieldDescriptorImpl), object>(new PairComparer());
 			foreach (XElement child in element.Elements())
 			{
-				List<XMLFieldDescriptorImpl> path = FindPath(desc, child.Name, element.Name.NamespaceName);
+				List<XMLFieldDescriptorImpl> path = FindPath(desc, child.Name);
 				if (path == null)
 				{
 					throw new MarshalException("no field for element " + Describe(child.Name) + " in " + Describe(element.Name) + " (class " + obj.GetType().FullName + ")" + Where(child));
@@ -523,7 +523,7 @@ namespace org.exolab.castor.xml
 		}
 
 		/// <summary>The chain of fields that leads to a child element: container fields, then the element's field.</summary>
-		private static List<XMLFieldDescriptorImpl> FindPath(XMLClassDescriptorImpl desc, XName name, string inherited)
+		private static List<XMLFieldDescriptorImpl> FindPath(XMLClassDescriptorImpl desc, XName name)
 		{
 			foreach (XMLFieldDescriptorImpl field in desc.Fields)
 			{
@@ -542,7 +542,7 @@ namespace org.exolab.castor.xml
 				if (field.getNodeType() == NodeType.Element && field.isContainer())
 				{
 					XMLClassDescriptorImpl inner = DescriptorOf(field);
-					List<XMLFieldDescriptorImpl> path = inner == null || inner == desc ? null : FindPath(inner, name, inherited);
+					List<XMLFieldDescriptorImpl> path = inner == null || inner == desc ? null : FindPath(inner, name);
 					if (path != null)
 					{
 						path.Insert(0, field);
