@@ -28,7 +28,7 @@ namespace nl.torterix.da.tools.castor.Mapping
                 autoCorrelationComplexType.setLinear(
                     (CorrelationLinearComplexType) value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // Maps the CLR exception to its Java form so that Java exceptions become an
                 // IllegalStateException carrying their text, while anything unmapped is rethrown

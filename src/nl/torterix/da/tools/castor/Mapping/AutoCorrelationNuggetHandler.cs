@@ -28,7 +28,7 @@ namespace nl.torterix.da.tools.castor.Mapping
                 autoCorrelationComplexType.setNugget(
                     (CorrelationNuggetComplexType) value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // A wrong parent or value type throws a cast exception, which becomes an
                 // IllegalStateException with its text; an exception with no Java mapping is

@@ -28,7 +28,7 @@ namespace nl.torterix.da.tools.castor.Mapping
                 autoCorrelationComplexType.setPentaSpherical(
                     (CorrelationPentasphericalComplexType) value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // Failures of the cast or the setter come back as an IllegalStateException holding
                 // the text of the Java exception; exceptions that do not map are rethrown.

@@ -27,7 +27,7 @@ namespace nl.torterix.da.tools.castor.Mapping
                 AutoCorrelationComplexType autoCorrelationComplexType = (AutoCorrelationComplexType) @object;
                 autoCorrelationComplexType.setPeriodic((CorrelationPeriodicComplexType) value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 // Java-mapped failures, such as a cast of the wrong type, are rethrown as an
                 // IllegalStateException with their text; other exceptions pass through unchanged.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using org.exolab.castor.xml;
-using nl.torterix.da.tools.castor.v13.types;
+using nl.torterix.da.tools.castor.Mapping.types;
 using java.lang;
 namespace nl.torterix.da.tools.castor.Mapping
 {

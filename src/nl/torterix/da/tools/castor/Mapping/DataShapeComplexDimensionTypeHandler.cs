@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
-using nl.torterix.da.tools.castor.v13.types;
+using nl.torterix.da.tools.castor.Mapping.types;
 using org.exolab.castor.xml;
 
 

@@ -1,7 +1,7 @@
 using System;
 
 using IKVM.Runtime;
-using nl.torterix.da.tools.castor.v13.types;
+using nl.torterix.da.tools.castor.Mapping.types;
 
 namespace nl.torterix.da.tools.castor.Mapping
 {

@@ -40,7 +40,7 @@ namespace nl.torterix.da.tools.castor.Mapping
                 DimensionSizeComplexType complexType = (DimensionSizeComplexType)@object;
                 // The value must already be a DimensionIndexEnumStringType, not its string form. A
                 // string here fails the cast and surfaces as IllegalStateException.
-                complexType.setDimensionIndex((nl.torterix.da.tools.castor.v13.types.DimensionIndexEnumStringType)value);
+                complexType.setDimensionIndex((nl.torterix.da.tools.castor.Mapping.types.DimensionIndexEnumStringType)value);
             }
             catch (System.Exception e)
             {

@@ -29,7 +29,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 			try
 			{
 				TimeSpanComplexType timeSpanComplexType = (TimeSpanComplexType)@object;
-				timeSpanComplexType.setUnit((nl.torterix.da.tools.castor.v13.types.TimeUnitEnumStringType)value);
+				timeSpanComplexType.setUnit((nl.torterix.da.tools.castor.Mapping.types.TimeUnitEnumStringType)value);
 			}
 			catch (System.Exception exception)
 			{

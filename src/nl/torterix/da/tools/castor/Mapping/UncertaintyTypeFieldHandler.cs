@@ -51,7 +51,7 @@ internal sealed class UncertaintyTypeFieldHandler : org.exolab.castor.xml.XMLFie
             field = (UncertaintiesComplexType)@object;
             // The value must already be an UncertaintyEnumStringType; a raw string fails this
             // cast.
-            field.setUncertaintyType((nl.torterix.da.tools.castor.v13.types.UncertaintyEnumStringType)value);
+            field.setUncertaintyType((nl.torterix.da.tools.castor.Mapping.types.UncertaintyEnumStringType)value);
         } catch(System.Exception caught) {
             java.lang.Exception exception = ByteCodeHelper.MapException<java.lang.Exception>(caught, ByteCodeHelper.MapFlags.None);
             if (exception == null) throw;

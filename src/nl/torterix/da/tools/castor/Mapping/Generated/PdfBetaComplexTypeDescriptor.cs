@@ -1,0 +1,117 @@
+namespace nl.torterix.da.tools.castor.Mapping
+{
+	/// <summary>
+	/// Class PdfBetaComplexTypeDescriptor: registers the field handlers of PdfBetaComplexType.
+	/// </summary>
+	public class PdfBetaComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
+
+		private string nsURI;
+
+		private string xmlName;
+
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public PdfBetaComplexTypeDescriptor()
+		{
+			this.xmlName = "PdfBetaComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _max
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_max", "max", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new BetaMaxFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _alpha
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_alpha", "alpha", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new AlphaFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _beta
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_beta", "beta", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new BetaFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _min
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_min", "min", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new MinFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
+
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<PdfBetaComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
+}

@@ -1,0 +1,104 @@
+namespace nl.torterix.da.tools.castor.Mapping
+{
+	/// <summary>
+	/// Class PdfTriangularComplexTypeDescriptor: registers the field handlers of PdfTriangularComplexType.
+	/// </summary>
+	public class PdfTriangularComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
+
+		private string nsURI;
+
+		private string xmlName;
+
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public PdfTriangularComplexTypeDescriptor()
+		{
+			this.xmlName = "PdfTriangularComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _max
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_max", "max", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new MaxFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _min
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_min", "min", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new MinFieldHandler2(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _mode
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_mode", "mode", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new ModeFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
+
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<PdfTriangularComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
+}
