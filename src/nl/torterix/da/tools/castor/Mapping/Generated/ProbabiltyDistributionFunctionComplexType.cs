@@ -1,7 +1,7 @@
 namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
-	/// Class ProbabiltyDistributionFunctionComplexType: basicValue, id, isActive, gumbelminimum, beta, cauchy, chisquare, exponential, gamma, gumbelmaximum, lognormal, normal, triangular, uniform, weibull.
+	/// Class ProbabiltyDistributionFunctionComplexType: basicValue, id, isActive, beta, cauchy, chisquare, exponential, gamma, gumbelmaximum, gumbelminimum, lognormal, normal, triangular, uniform, weibull.
 	/// </summary>
 	[global::System.Serializable]
 	public class ProbabiltyDistributionFunctionComplexType : global::java.lang.Object, global::java.io.Serializable.__Interface
@@ -16,8 +16,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 
 		private bool _has_isActive;
 
-		private PdfGumbelMinimumComplexType _gumbelminimum;
-
 		private PdfBetaComplexType _beta;
 
 		private PdfCauchyComplexType _cauchy;
@@ -29,6 +27,8 @@ namespace nl.torterix.da.tools.castor.Mapping
 		private PdfGammaComplexType _gamma;
 
 		private PdfGumbelMaximumComplexType _gumbelmaximum;
+
+		private PdfGumbelMinimumComplexType _gumbelminimum;
 
 		private PdfLognormalComplexType _lognormal;
 

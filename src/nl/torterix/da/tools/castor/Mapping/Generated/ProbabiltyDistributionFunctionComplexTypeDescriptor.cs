@@ -51,16 +51,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 			this.addFieldDescriptor(desc);
 			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			desc.setValidator(fieldValidator);
-			//-- _gumbelminimum
-			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGumbelMinimumComplexType>.Value, "_gumbelminimum", "gumbelminimum", global::org.exolab.castor.xml.NodeType.Element);
-			handler = new PdfGumbelMinimumFieldHandler(this);
-			desc.setHandler(handler);
-			desc.setRequired(true);
-			desc.setMultivalued(false);
-			this.addFieldDescriptor(desc);
-			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
-			fieldValidator.setMinOccurs(1);
-			desc.setValidator(fieldValidator);
 			//-- _beta
 			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfBetaComplexType>.Value, "_beta", "beta", global::org.exolab.castor.xml.NodeType.Element);
 			handler = new BetaFieldHandler2(this);
@@ -114,6 +104,16 @@ namespace nl.torterix.da.tools.castor.Mapping
 			//-- _gumbelmaximum
 			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGumbelMaximumComplexType>.Value, "_gumbelmaximum", "gumbelmaximum", global::org.exolab.castor.xml.NodeType.Element);
 			handler = new GumbelMaximumFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _gumbelminimum
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGumbelMinimumComplexType>.Value, "_gumbelminimum", "gumbelminimum", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new PdfGumbelMinimumFieldHandler(this);
 			desc.setHandler(handler);
 			desc.setRequired(true);
 			desc.setMultivalued(false);
