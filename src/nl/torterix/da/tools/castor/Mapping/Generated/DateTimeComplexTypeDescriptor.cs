@@ -22,17 +22,15 @@ namespace nl.torterix.da.tools.castor.Mapping
 			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
 			//-- _date
 			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.exolab.castor.types.Date>.Value, "_date", "date", global::org.exolab.castor.xml.NodeType.Attribute);
-			desc.setImmutable(true);
 			handler = new DateTimeComplexDateHandler(this);
-			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(global::ikvm.@internal.ClassLiteral<global::org.exolab.castor.types.Date>.Value, handler));
+			desc.setHandler(handler);
 			this.addFieldDescriptor(desc);
 			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			desc.setValidator(fieldValidator);
 			//-- _time
 			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.exolab.castor.types.Time>.Value, "_time", "time", global::org.exolab.castor.xml.NodeType.Attribute);
-			desc.setImmutable(true);
 			handler = new DateTimeComplexTypeFieldHandler(this);
-			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(global::ikvm.@internal.ClassLiteral<global::org.exolab.castor.types.Time>.Value, handler));
+			desc.setHandler(handler);
 			this.addFieldDescriptor(desc);
 			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			desc.setValidator(fieldValidator);
