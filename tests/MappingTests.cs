@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using nl.torterix.da.tools.castor.Mapping;
 using org.exolab.castor.xml;
 using Xunit;
@@ -12,7 +15,7 @@ namespace Tests
 
 		private static string Root()
 		{
-			string dir = System.AppContext.BaseDirectory;
+			string dir = AppContext.BaseDirectory;
 			while (!File.Exists(Path.Combine(dir, "Valvador.sln")))
 			{
 				dir = Path.GetDirectoryName(dir);
@@ -32,20 +35,92 @@ namespace Tests
 			return w.toString();
 		}
 
-		[Theory]
-		[InlineData("DataClusterComplexType")]
-		[InlineData("DataClusterDefinitionComplexType")]
-		[InlineData("ModelRunInfoComplexType")]
-		[InlineData("UncertaintiesComplexType")]
-		public void Explore(string root)
+		/// <summary>The same attributes, texts and child elements, in the same order; dateTimes compare as instants.</summary>
+		private static void AssertSameDocument(XElement expected, XElement actual)
 		{
-			string text = File.ReadAllText(Path.Combine(Samples, root + ".xml"));
-			System.Type t = typeof(DataClusterComplexType).Assembly.GetType("nl.torterix.da.tools.castor.Mapping." + root);
-			object o = Unmarshaller.unmarshal(java.lang.Class.forType(t), new java.io.StringReader(text));
-			string written = Write(o);
-			System.Console.WriteLine(written);
-			object again = Unmarshaller.unmarshal(java.lang.Class.forType(t), new java.io.StringReader(written));
-			Assert.Equal(written, Write(again));
+			Assert.Equal(expected.Name.LocalName, actual.Name.LocalName);
+			var want = expected.Attributes().ToDictionary(a => a.Name.LocalName, a => a.Value);
+			var got = actual.Attributes().Where(a => !a.IsNamespaceDeclaration).ToDictionary(a => a.Name.LocalName, a => a.Value);
+			Assert.Equal(want.Keys.OrderBy(k => k), got.Keys.OrderBy(k => k));
+			foreach (var a in want)
+			{
+				if (a.Value.Contains('T') && DateTimeOffset.TryParse(a.Value, null, System.Globalization.DateTimeStyles.AssumeUniversal, out var when))
+				{
+					Assert.Equal(when, DateTimeOffset.Parse(got[a.Key], null, System.Globalization.DateTimeStyles.AssumeUniversal));
+				}
+				else
+				{
+					Assert.Equal(a.Value, got[a.Key]);
+				}
+			}
+			Assert.Equal(expected.Nodes().OfType<XText>().Select(t => t.Value.Trim()).FirstOrDefault() ?? "", actual.Nodes().OfType<XText>().Select(t => t.Value.Trim()).FirstOrDefault() ?? "");
+			var we = expected.Elements().ToList();
+			var ge = actual.Elements().ToList();
+			Assert.Equal(we.Count, ge.Count);
+			for (int i = 0; i < we.Count; i++)
+			{
+				AssertSameDocument(we[i], ge[i]);
+			}
+		}
+
+		[Theory]
+		[InlineData(typeof(DataClusterComplexType))]
+		[InlineData(typeof(DataClusterDefinitionComplexType))]
+		[InlineData(typeof(ModelRunInfoComplexType))]
+		[InlineData(typeof(UncertaintiesComplexType))]
+		public void EachRootReadsValidatesAndWritesItsDocument(Type root)
+		{
+			string text = File.ReadAllText(Path.Combine(Samples, root.Name + ".xml"));
+			object read = root.GetMethod("unmarshal" + root.Name).Invoke(null, new object[] { new java.io.StringReader(text) });
+			Assert.True((bool)root.GetMethod("isValid").Invoke(read, null));
+			java.io.StringWriter w = new java.io.StringWriter();
+			root.GetMethod("marshal").Invoke(read, new object[] { w });
+			AssertSameDocument(XDocument.Parse(text).Root, XDocument.Parse(w.toString()).Root);
+		}
+			[Fact]
+		public void DistributionAndCorrelationAreReadWithTheirValues()
+		{
+			var pdf = Read<ProbabiltyDistributionFunctionComplexType>(File.ReadAllText(Path.Combine(Samples, "ProbabiltyDistributionFunctionComplexType.xml")));
+			Assert.Equal("roughness", pdf.getId());
+			Assert.True(pdf.hasIsActive() && pdf.getIsActive());
+			Assert.Equal(0.03f, pdf.getBasicValue());
+			PdfNormalComplexType normal = pdf.getNormal();
+			Assert.Equal(0.03f, normal.getMean());
+			Assert.Equal(0.1f, normal.getStdv());
+			Assert.True(normal.hasStdvIsFactor() && normal.getStdvIsFactor());
+			Assert.Null(pdf.getUniform());
+
+			var correlation = Read<AutoCorrelationComplexType>(File.ReadAllText(Path.Combine(Samples, "AutoCorrelationComplexType.xml")));
+			Assert.Equal("roughness-in-space", correlation.getId());
+			Assert.True(correlation.hasIsActive());
+			Assert.False(correlation.getIsActive());
+			Assert.Equal(0.8f, correlation.getSpherical().getSill());
+			Assert.Equal(1500f, correlation.getSpherical().getRange());
+			Assert.Null(correlation.getGaussian());
+		}
+
+		[Fact]
+		public void BrokenDocumentsAreRefused()
+		{
+			// a required float left out
+			var missing = Assert.Throws<ValidationException>(() => Read<ProbabiltyDistributionFunctionComplexType>(
+				"<ProbabiltyDistributionFunctionComplexType id='p'><normal mean='1'/></ProbabiltyDistributionFunctionComplexType>"));
+			Assert.Contains("stdv", missing.getMessage());
+			// a value outside its enumerated type
+			var unit = Assert.Throws<MarshalException>(() => ModelRunInfoComplexType.unmarshalModelRunInfoComplexType(
+				new java.io.StringReader(File.ReadAllText(Path.Combine(Samples, "broken-ModelRunInfoComplexType.xml")))));
+			Assert.Contains("fortnight", unit.getMessage());
+			Assert.Throws<MarshalException>(() => Read<UncertaintiesComplexType>("<UncertaintiesComplexType uncertaintyType='Normal'/>"));
+			// a distribution holds exactly one of its kinds
+			Assert.Throws<ValidationException>(() => Read<ProbabiltyDistributionFunctionComplexType>(
+				"<ProbabiltyDistributionFunctionComplexType><uniform min='0' max='1'/><cauchy location='0' scale='1'/></ProbabiltyDistributionFunctionComplexType>"));
+			Assert.Throws<ValidationException>(() => Read<AutoCorrelationComplexType>("<AutoCorrelationComplexType id='a'/>"));
+			// an invalid object is not written
+			var range = new VariationRangeComplexType();
+			range.setMin(1f);
+			var variation = new VariationPerParameterComplexType();
+			variation.setRange(range);
+			Assert.Throws<ValidationException>(() => Write(variation));
 		}
 	}
 }
