@@ -2,6 +2,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class ArgumentsComplexTypeDescriptor: registers the field handlers of ArgumentsComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
 	public class ArgumentsComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

@@ -2,6 +2,8 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class AutoCorrelationComplexTypeDescriptor: registers the field handlers of AutoCorrelationComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// Exactly one of the elements may appear (choice).
 	/// </summary>
 	public class AutoCorrelationComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

@@ -2,6 +2,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class CommandComplexTypeDescriptor: registers the field handlers of CommandComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
 	public class CommandComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

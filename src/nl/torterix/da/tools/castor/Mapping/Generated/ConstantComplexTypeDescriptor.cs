@@ -2,6 +2,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class ConstantComplexTypeDescriptor: registers the field handlers of ConstantComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
 	public class ConstantComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

@@ -2,6 +2,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class ContentComplexTypeDescriptor: registers the field handlers of ContentComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
 	public class ContentComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

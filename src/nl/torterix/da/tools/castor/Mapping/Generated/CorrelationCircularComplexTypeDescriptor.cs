@@ -2,6 +2,7 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class CorrelationCircularComplexTypeDescriptor: registers the field handlers of CorrelationCircularComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
 	public class CorrelationCircularComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{

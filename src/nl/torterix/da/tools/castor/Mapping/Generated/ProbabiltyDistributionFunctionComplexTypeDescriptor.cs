@@ -2,6 +2,8 @@ namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
 	/// Class ProbabiltyDistributionFunctionComplexTypeDescriptor: registers the field handlers of ProbabiltyDistributionFunctionComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// Exactly one of the elements may appear (choice).
 	/// </summary>
 	public class ProbabiltyDistributionFunctionComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
