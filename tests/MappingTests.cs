@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -63,21 +64,43 @@ namespace Tests
 			}
 		}
 
-		[Theory]
-		[InlineData(typeof(DataClusterComplexType))]
-		[InlineData(typeof(DataClusterDefinitionComplexType))]
-		[InlineData(typeof(ModelRunInfoComplexType))]
-		[InlineData(typeof(UncertaintiesComplexType))]
-		public void EachRootReadsValidatesAndWritesItsDocument(Type root)
+		/// <summary>Runs the example's xml command in its own process (it prints to the console).</summary>
+		private static (int code, string output) RunXmlCommand(string className, string file)
 		{
-			string text = File.ReadAllText(Path.Combine(Samples, root.Name + ".xml"));
-			object read = root.GetMethod("unmarshal" + root.Name).Invoke(null, new object[] { new java.io.StringReader(text) });
-			Assert.True((bool)root.GetMethod("isValid").Invoke(read, null));
-			java.io.StringWriter w = new java.io.StringWriter();
-			root.GetMethod("marshal").Invoke(read, new object[] { w });
-			AssertSameDocument(XDocument.Parse(text).Root, XDocument.Parse(w.toString()).Root);
+			var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+			start.ArgumentList.Add(typeof(Example.XmlCommands).Assembly.Location);
+			start.ArgumentList.Add("xml");
+			start.ArgumentList.Add("nl.torterix.da.tools.castor.Mapping." + className);
+			start.ArgumentList.Add(Path.Combine(Samples, file));
+			using Process run = Process.Start(start);
+			string output = run.StandardOutput.ReadToEnd();
+			run.StandardError.ReadToEnd();
+			run.WaitForExit();
+			return (run.ExitCode, output);
 		}
-			[Fact]
+
+		[Theory]
+		[InlineData("DataClusterComplexType")]
+		[InlineData("DataClusterDefinitionComplexType")]
+		[InlineData("ModelRunInfoComplexType")]
+		[InlineData("UncertaintiesComplexType")]
+		public void XmlCommandReadsValidatesAndWritesEachRoot(string root)
+		{
+			var (code, output) = RunXmlCommand(root, root + ".xml");
+			Assert.Equal(0, code);
+			AssertSameDocument(XDocument.Load(Path.Combine(Samples, root + ".xml")).Root, XDocument.Parse(output).Root);
+		}
+
+		[Fact]
+		public void XmlCommandRefusesABrokenDocument()
+		{
+			var (code, output) = RunXmlCommand("ModelRunInfoComplexType", "broken-ModelRunInfoComplexType.xml");
+			Assert.Equal(1, code);
+			Assert.Contains("MarshalException", output);
+			Assert.Contains("'fortnight' is not a valid TimeStepUnitEnumStringType", output);
+		}
+
+		[Fact]
 		public void DistributionAndCorrelationAreReadWithTheirValues()
 		{
 			var pdf = Read<ProbabiltyDistributionFunctionComplexType>(File.ReadAllText(Path.Combine(Samples, "ProbabiltyDistributionFunctionComplexType.xml")));
@@ -106,10 +129,7 @@ namespace Tests
 			var missing = Assert.Throws<ValidationException>(() => Read<ProbabiltyDistributionFunctionComplexType>(
 				"<ProbabiltyDistributionFunctionComplexType id='p'><normal mean='1'/></ProbabiltyDistributionFunctionComplexType>"));
 			Assert.Contains("stdv", missing.getMessage());
-			// a value outside its enumerated type
-			var unit = Assert.Throws<MarshalException>(() => ModelRunInfoComplexType.unmarshalModelRunInfoComplexType(
-				new java.io.StringReader(File.ReadAllText(Path.Combine(Samples, "broken-ModelRunInfoComplexType.xml")))));
-			Assert.Contains("fortnight", unit.getMessage());
+			// a value outside its enumerated type (the time-step unit is the xml command's broken sample)
 			Assert.Throws<MarshalException>(() => Read<UncertaintiesComplexType>("<UncertaintiesComplexType uncertaintyType='Normal'/>"));
 			// a distribution holds exactly one of its kinds
 			Assert.Throws<ValidationException>(() => Read<ProbabiltyDistributionFunctionComplexType>(
