@@ -121,19 +121,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 			return this._has_timeZone;
 		}
 
-		public virtual bool isValid()
-		{
-			try
-			{
-				this.validate();
-			}
-			catch (global::org.exolab.castor.xml.ValidationException)
-			{
-				return false;
-			}
-			return true;
-		}
-
 		public virtual void marshal(global::java.io.Writer @out)
 		{
 			global::org.exolab.castor.xml.Marshaller.marshal(this, @out);
