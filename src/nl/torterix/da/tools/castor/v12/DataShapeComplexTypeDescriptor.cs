@@ -26,7 +26,7 @@ namespace nl.torterix.da.tools.castor.v12 {
             try {
                 DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
                 dataShapeComplexType.setId((string)value);
-            } catch (System.Exception ___exception) {
+            } catch (global::System.Exception ___exception) {
                 // Maps the caught .NET exception to its Java form; when no Java exception results,
                 // the original is rethrown unchanged rather than wrapped.
                 java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
@@ -60,7 +60,7 @@ namespace nl.torterix.da.tools.castor.v12 {
             try {
                 DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
                 dataShapeComplexType.setName((string)value);
-            } catch (System.Exception ___exception) {
+            } catch (global::System.Exception ___exception) {
                 java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                 if (exception == null)
                     throw;
@@ -92,7 +92,7 @@ namespace nl.torterix.da.tools.castor.v12 {
                 // The value must already be the enum type; a raw string is not converted here and
                 // fails the cast.
                 dataShapeComplexType.setDimensionType((nl.torterix.da.tools.castor.v12.types.DataShapeTypeEnumStringType)value);
-            } catch (System.Exception ___exception) {
+            } catch (global::System.Exception ___exception) {
                 java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                 if (exception == null)
                     throw;
@@ -127,7 +127,7 @@ namespace nl.torterix.da.tools.castor.v12 {
                 // layer calls this once per dimension element read; calling it twice with the same
                 // value adds it twice.
                 dataShapeComplexType.addDimension((DimensionSizeComplexType)value);
-            } catch (System.Exception ___exception) {
+            } catch (global::System.Exception ___exception) {
                 java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
                 if (exception == null)
                     throw;

@@ -1,6 +1,5 @@
 using IKVM.Runtime;
 using java.lang;
-using nl.torterix.da.type;
 using org.exolab.castor.xml;
 
 namespace nl.torterix.da.tools.castor.v12

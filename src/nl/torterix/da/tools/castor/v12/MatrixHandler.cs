@@ -35,7 +35,7 @@ namespace nl.torterix.da.tools.castor.v12
                 ObservationMappingComplexType omct = (ObservationMappingComplexType)@object;
                 omct.setMatrix((MappingMatrixComplexType)value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 throw new IllegalStateException(Throwable.instancehelper_toString(ex));
             }

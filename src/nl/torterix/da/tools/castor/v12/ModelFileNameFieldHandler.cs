@@ -30,7 +30,7 @@ namespace nl.torterix.da.tools.castor.v12
                 DaModelFileComplexType type = (DaModelFileComplexType) @object;
                 type.setModelFileName((string) value);
             }
-            catch (System.Exception exception2)
+            catch (global::System.Exception exception2)
             {
                 // Any failure while setting, including a bad cast, is rethrown as
                 // IllegalStateException carrying its text; exceptions that do not map to a Java

@@ -36,7 +36,7 @@ namespace nl.torterix.da.tools.castor.v12
                 ObservationMappingComplexType omct = (ObservationMappingComplexType)@object;
                 omct.setObsDescriptionsFileName((string)value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 throw new IllegalStateException(Throwable.instancehelper_toString(ex));
             }

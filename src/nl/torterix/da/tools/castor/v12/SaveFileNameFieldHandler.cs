@@ -30,7 +30,7 @@ namespace nl.torterix.da.tools.castor.v12
                 DaModelFileComplexType type = (DaModelFileComplexType) @object;
                 type.setSaveFileName((string) value);
             }
-            catch (System.Exception exception2)
+            catch (global::System.Exception exception2)
             {
                 // That cast failure, like any other mapped error, surfaces as
                 // IllegalStateException; unmapped exceptions escape as thrown.

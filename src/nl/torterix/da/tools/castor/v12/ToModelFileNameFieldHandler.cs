@@ -30,7 +30,7 @@ namespace nl.torterix.da.tools.castor.v12
                 DaModelFileComplexType type = (DaModelFileComplexType) @object;
                 type.setToModelFileName((string) value);
             }
-            catch (System.Exception exception2)
+            catch (global::System.Exception exception2)
             {
                 // When mapping yields no Java exception the original is rethrown untouched;
                 // otherwise callers see only IllegalStateException with its text.

@@ -37,7 +37,7 @@ namespace nl.torterix.da.tools.castor.v12
                 ObservationMappingComplexType omct = (ObservationMappingComplexType)@object;
                 omct.setType((MappingTypeEnumStringType)value);
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 throw new IllegalStateException(Throwable.instancehelper_toString(ex));
             }

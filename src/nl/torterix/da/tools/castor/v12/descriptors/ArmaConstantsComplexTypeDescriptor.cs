@@ -1,0 +1,70 @@
+namespace nl.torterix.da.tools.castor.v12
+{
+	/// <summary>
+	/// Class ArmaConstantsComplexTypeDescriptor. Registers the field handlers of ArmaConstantsComplexType.
+	/// </summary>
+	public class ArmaConstantsComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
+
+		private string nsURI;
+
+		private string xmlName;
+
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public ArmaConstantsComplexTypeDescriptor()
+		{
+			this.xmlName = "ArmaConstantsComplexType";
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _armaConstantList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.ArmaConstantComplexType>.Value, "_armaConstantList", "armaConstant", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ArmaConstantsComplexFieldHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+		}
+
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.ArmaConstantsComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
+}
