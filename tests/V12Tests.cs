@@ -31,15 +31,14 @@ namespace Valvador.Tests
 			return writer.toString();
 		}
 
-		/// <summary>Read, validate, write, and read again: the second writing equals the first.</summary>
+		/// <summary>Read, validate and write: the sample is written as it was read.</summary>
 		private static T RoundTrip<T>(string name)
 		{
-			T first = Read<T>(Sample(name));
-			new Validator().validate(first);
-			string written = Write(first);
-			T second = Read<T>(written);
-			Assert.Equal(written, Write(second));
-			return second;
+			string sample = Sample(name);
+			T read = Read<T>(sample);
+			new Validator().validate(read);
+			Assert.Equal(sample, Write(read));
+			return read;
 		}
 
 		[Fact]
