@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -64,19 +63,9 @@ namespace Tests
 			}
 		}
 
-		/// <summary>Runs the example's xml command in its own process (it prints to the console).</summary>
 		private static (int code, string output) RunXmlCommand(string className, string file)
 		{
-			var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
-			start.ArgumentList.Add(typeof(Example.XmlCommands).Assembly.Location);
-			start.ArgumentList.Add("xml");
-			start.ArgumentList.Add("nl.torterix.da.tools.castor.Mapping." + className);
-			start.ArgumentList.Add(Path.Combine(Samples, file));
-			using Process run = Process.Start(start);
-			string output = run.StandardOutput.ReadToEnd();
-			run.StandardError.ReadToEnd();
-			run.WaitForExit();
-			return (run.ExitCode, output);
+			return DueUtilitiesTests.Run("xml", "nl.torterix.da.tools.castor.Mapping." + className, Path.Combine(Samples, file));
 		}
 
 		[Theory]
