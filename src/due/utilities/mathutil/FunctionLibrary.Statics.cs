@@ -317,8 +317,7 @@ namespace due.utilities.mathutil
 		/// <summary>
 		/// The statistic of the given name over a vector, skipping values equal to the ignore value.
 		/// Names (any case): stdev (divides by n-1), mean, max, min, median, mode (smallest value among
-		/// the most frequent), sum, range (max - min), moment (central moment of order 2; "momentK"
-		/// gives order K, order 1 gives the mean), skew (mean / max), skewness (third central moment
+		/// the most frequent), sum, range (max - min), moment (central moment of order 2), skew (mean / max), skewness (third central moment
 		/// over the 3/2 power of the second, over every value) and SSQ (sum of squares).
 		/// </summary>
 		/// <exception cref="java.lang.IllegalArgumentException"> for any other name. </exception>
@@ -340,18 +339,9 @@ namespace due.utilities.mathutil
 				case "ssq":
 					return new VectorStatistic(name, 0);
 			}
-			if (name.StartsWith("moment"))
+			if (name == "moment")
 			{
-				int order;
-				string digits = name.Substring("moment".Length);
-				if (digits.Length == 0)
-				{
-					return new VectorStatistic("moment", 2);
-				}
-				if (int.TryParse(digits, global::System.Globalization.NumberStyles.None, global::System.Globalization.CultureInfo.InvariantCulture, out order) && order >= 1)
-				{
-					return new VectorStatistic("moment", order);
-				}
+				return new VectorStatistic("moment", 2);
 			}
 			throw new IllegalArgumentException(new StringBuilder().append("Unsupported statistic '").append(statistic).append("'.").toString());
 		}
@@ -418,7 +408,7 @@ namespace due.utilities.mathutil
 					case "stdev":
 						return global::System.Math.Sqrt(centralSum(values, 2) / (n - 1));
 					case "moment":
-						return order == 1 ? sum(values) / n : centralSum(values, order) / n;
+						return centralSum(values, order) / n;
 					case "skewness":
 					{
 						double m2 = centralSum(values, 2) / n;
