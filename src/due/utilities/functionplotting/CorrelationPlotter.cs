@@ -19,6 +19,8 @@ namespace due.utilities.functionplotting
 
     using VariableAttribute = due.datamodel.objectsattributes.VariableAttribute;
 
+    using due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence;
+
 
     [System.Serializable]
     public class CorrelationPlotter : FunctionPlotter
@@ -87,7 +89,10 @@ namespace due.utilities.functionplotting
             samplesDefined = false;
             elements = 0;
             sampled = new global::java.util.HashMap();
-            throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.jointpdfs.GStat");
+            this.view = view;
+            SampleCount = N;
+            components = new java.util.Vector();
+            gstat = new due.uncertaintymodel.pdfs.jointpdfs.GStat();
         }
 
         protected CorrelationPlotter(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
@@ -173,7 +178,7 @@ namespace due.utilities.functionplotting
                 if (components.@get(i) is SimpleModel)
                 {
                     SimpleModel simpleModel = (SimpleModel)components.@get(i);
-                    throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.SimpleModel");
+                    num += simpleModel.getSill();
                 }
             }
             return num;
@@ -208,11 +213,43 @@ namespace due.utilities.functionplotting
                 }
             }
             DenseDoubleMatrix2D doubleMatrix2D = new DenseDoubleMatrix2D(SampleCount, 2);
+            // The lags run from 0 to the sampled extent when samples are plotted, else to the
+            // longest range padded by 20% as the sampled extent is, in SampleCount even steps.
+            double upper = xUpperSampled;
+            if (!samplesDefined)
+            {
+                for (int i = 0; i < objectVariables.size(); i++)
+                {
+                    upper = System.Math.Max(upper, ((SimpleModel)objectVariables.@get(i)).getRange() * 1.2);
+                }
+            }
+            xLowerLimit = 0.0;
+            xUpperLimit = upper;
+            // The structures are isotropic, so each axis gives the same curve.
             if (view == VARIOGRAM || view == COVARIANCE)
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.VariographyModelled");
+                VariographyModelled variogram = new VariographyModelled(objectVariables);
+                for (int i = 0; i < SampleCount; i++)
+                {
+                    double lag = upper * i / (SampleCount - 1);
+                    double value = variogram.getVariogram(lag);
+                    doubleMatrix2D.internalSetElement(i, 0, lag);
+                    doubleMatrix2D.internalSetElement(i, 1, view == COVARIANCE ? variogram.getSill() - value : value);
+                }
+                yLowerLimit = 0.0;
+                yUpperLimit = variogram.getSill();
+                return doubleMatrix2D;
             }
-            throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.CorrelationModelled");
+            CorrelationModelled correlogram = new CorrelationModelled(objectVariables);
+            for (int i = 0; i < SampleCount; i++)
+            {
+                double lag = upper * i / (SampleCount - 1);
+                doubleMatrix2D.internalSetElement(i, 0, lag);
+                doubleMatrix2D.internalSetElement(i, 1, correlogram.getCorrelation(lag));
+            }
+            yLowerLimit = 0.0;
+            yUpperLimit = 1.0;
+            return doubleMatrix2D;
         }
 
         /// <summary>
@@ -242,7 +279,19 @@ namespace due.utilities.functionplotting
         {
             FunctionalDependence functionalDependence = (FunctionalDependence)dependence;
             components.clear();
-            throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.FunctionalDependence");
+            components.addAll(functionalDependence.getComponents());
+            // A correlogram takes the correlation slot and a variogram the variogram slot; the
+            // other is cleared, since getDependenceFunction prefers complexCor.
+            if (dependence is CorrelationModelled)
+            {
+                complexCor = dependence;
+                complexVar = null;
+            }
+            else
+            {
+                complexVar = dependence;
+                complexCor = null;
+            }
         }
 
         /// <summary>
@@ -310,41 +359,50 @@ namespace due.utilities.functionplotting
 
         /// <summary>
         /// Names are compared case-sensitively against the spellings in longNames, and any other
-        /// string is rejected.
+        /// string is rejected. The structure is inserted at index; variables are {sill, range},
+        /// and {sill} for a Nugget.
         /// </summary>
         public virtual void addComponent(int index, string s, double[] variables)
         {
             if (s.Equals("Circular"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Circular");
+                components.@add(index, new Circular(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Exponential"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Exponential");
+                components.@add(index, new Exponential(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Linear"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.LinearWithSill");
+                components.@add(index, new LinearWithSill(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Gaussian"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Gaussian");
+                components.@add(index, new Gaussian(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Nugget"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Nugget");
+                components.@add(index, new Nugget(variables[0]));
+                return;
             }
             if (s.Equals("Pentaspherical"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Pentaspherical");
+                components.@add(index, new Pentaspherical(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Periodic"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Periodic");
+                components.@add(index, new Periodic(variables[0], variables[1]));
+                return;
             }
             if (s.Equals("Spherical"))
             {
-                throw new global::java.lang.NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.Spherical");
+                components.@add(index, new Spherical(variables[0], variables[1]));
+                return;
             }
             throw new global::java.lang.IllegalArgumentException("Error: model type not recognised.");
         }

@@ -78,7 +78,7 @@ namespace due.utilities.mathutil
 			  exLower[(nbins - 1) - i][1] = System.Math.Pow((valLower - dmin) / (zScores[0][0] - dmin), w1) * zScores[0][1];
 			  // With maximum 10 with score 0.9, dmax 20, w2 0.5 and step 0.5: the value 10.5 gets
 			  // 0.9 + (1 - (9.5 / 10)^0.5) * 0.1, about 0.90253.
-			  exUpper[i][1] = maxCDF + (1 - (System.Math.Pow(((dmax - valUpper) / (dmax - maxZ)), w2)) * (1 - maxCDF));
+			  exUpper[i][1] = maxCDF + (1 - System.Math.Pow(((dmax - valUpper) / (dmax - maxZ)), w2)) * (1 - maxCDF);
 		  }
 	  }
 
@@ -92,7 +92,28 @@ namespace due.utilities.mathutil
 		  due.utilities.matrix.DoubleMatrix1D tmpMat = (due.utilities.matrix.DoubleMatrix1D)input.deepCopy();
 		  double[] tmp = tmpMat.toArray();
 		  System.Array.Sort(tmp);
-		  throw new TypeLoadException("due.uncertaintymodel.pdfs.marginalpdfs.Normal");
+		  // The sample mean and standard deviation (n - 1) standardise each sorted value; its
+		  // score is the standard normal cumulative probability of that standardised value, so
+		  // the scores ascend within (0, 1) as the tail tables need.
+		  double mean = 0.0;
+		  for (int i = 0; i < tmp.Length; i++)
+		  {
+			  mean += tmp[i];
+		  }
+		  mean /= tmp.Length;
+		  double ssq = 0.0;
+		  for (int i = 0; i < tmp.Length; i++)
+		  {
+			  ssq += (tmp[i] - mean) * (tmp[i] - mean);
+		  }
+		  double stdev = System.Math.Sqrt(ssq / (tmp.Length - 1));
+		  due.uncertaintymodel.pdfs.marginalpdfs.Normal standard = new due.uncertaintymodel.pdfs.marginalpdfs.Normal(0.0, 1.0);
+		  norm = standard;
+		  zScores = new double[tmp.Length][];
+		  for (int i = 0; i < tmp.Length; i++)
+		  {
+			  zScores[i] = new double[] { tmp[i], standard.getCumulation((tmp[i] - mean) / stdev) };
+		  }
 	  }
 
 	  /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using java.lang;
 using due.uncertaintymodel.pdfs.statisticaldependence;
+using due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence;
 
 namespace due.utilities.matrix
 {
@@ -174,22 +175,20 @@ namespace due.utilities.matrix
 		}
 
 		/// <summary>
-		/// Constructs the covariance matrix from a variogram model and a matrix of lag distances.  The variogram model
-		/// types are not available, so construction always fails.
+		/// Constructs the covariance matrix from a variogram model and a matrix of lag distances: each covariance is the
+		/// sill less the variogram at that lag.
 		/// </summary>
 		/// <param name="variogram"> An object which can be represented in terms of the predefined variogram models.
 		/// </param>
 		/// <param name="distances"> A matrix which specifies the distances between the variables.
 		/// </param>
-		/// <exception cref="java.lang.NoClassDefFoundError"> always. </exception>
-		public CovarianceMatrix(object variogram, DoubleMatrix2D distances)
+		public CovarianceMatrix(object variogram, DoubleMatrix2D distances) : this(fromModel(variogram, null, distances, null))
 		{
-			throw new NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.VariographyModelled");
 		}
 
 		/// <summary>
-		/// Constructs the covariance matrix from a variogram model and matrices of x-axis and y-axis lag distances.  The
-		/// variogram model types are not available, so construction always fails.
+		/// Constructs the covariance matrix from a variogram model and matrices of x-axis and y-axis lag distances: each
+		/// covariance is the sill less the variogram at that lag.
 		/// </summary>
 		/// <param name="variogram"> An object which can be represented in terms of the predefined variogram models.
 		/// </param>
@@ -197,15 +196,13 @@ namespace due.utilities.matrix
 		/// </param>
 		/// <param name="yDistances"> A matrix which specifies the distances between the y-axis components of the variables.
 		/// </param>
-		/// <exception cref="java.lang.NoClassDefFoundError"> always. </exception>
-		public CovarianceMatrix(object variogram, DoubleMatrix2D xDistances, DoubleMatrix2D yDistances)
+		public CovarianceMatrix(object variogram, DoubleMatrix2D xDistances, DoubleMatrix2D yDistances) : this(fromModel(variogram, null, xDistances, yDistances))
 		{
-			throw new NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.VariographyModelled");
 		}
 
 		/// <summary>
 		/// Constructs the covariance matrix from a correlogram model, the standard deviations and a matrix of lag
-		/// distances.  The correlogram model types are not available, so construction always fails.
+		/// distances: each covariance is the correlation at that lag times the two standard deviations.
 		/// </summary>
 		/// <param name="correlogram"> An object which can be represented in terms of the predefined correlogram models.
 		/// </param>
@@ -214,15 +211,13 @@ namespace due.utilities.matrix
 		/// </param>
 		/// <param name="distances"> A matrix which specifies the distances between the variables.
 		/// </param>
-		/// <exception cref="java.lang.NoClassDefFoundError"> always. </exception>
-		public CovarianceMatrix(object correlogram, DoubleMatrix1D std, DoubleMatrix2D distances)
+		public CovarianceMatrix(object correlogram, DoubleMatrix1D std, DoubleMatrix2D distances) : this(fromModel(correlogram, std, distances, null))
 		{
-			throw new NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.CorrelationModelled");
 		}
 
 		/// <summary>
 		/// Constructs the covariance matrix from a correlogram model, the standard deviations and matrices of x-axis and
-		/// y-axis lag distances.  The correlogram model types are not available, so construction always fails.
+		/// y-axis lag distances: each covariance is the correlation at that lag times the two standard deviations.
 		/// </summary>
 		/// <param name="correlogram"> An object which can be represented in terms of the predefined correlogram models.
 		/// </param>
@@ -233,10 +228,42 @@ namespace due.utilities.matrix
 		/// </param>
 		/// <param name="yDistances"> A matrix which specifies the distances between the y-axis components of the variables.
 		/// </param>
-		/// <exception cref="java.lang.NoClassDefFoundError"> always. </exception>
-		public CovarianceMatrix(object correlogram, DoubleMatrix1D std, DoubleMatrix2D xDistances, DoubleMatrix2D yDistances)
+		public CovarianceMatrix(object correlogram, DoubleMatrix1D std, DoubleMatrix2D xDistances, DoubleMatrix2D yDistances) : this(fromModel(correlogram, std, xDistances, yDistances))
 		{
-			throw new NoClassDefFoundError("due.uncertaintymodel.pdfs.statisticaldependence.functionaldependence.CorrelationModelled");
+		}
+
+		/// <summary>
+		/// The covariances of a model at the lags: with no standard deviations the model is a
+		/// VariographyModelled and each covariance is its sill less its variogram; else it is a
+		/// CorrelationModelled and each covariance is the correlation times std[i] std[j]. With
+		/// yDistances the lag is the pair (x, y). The result is regular and sized as the lags.
+		/// </summary>
+		private static DoubleMatrix2D fromModel(object model, DoubleMatrix1D std, DoubleMatrix2D xDistances, DoubleMatrix2D yDistances)
+		{
+			int rows = xDistances.getNumberOfRows();
+			int columns = xDistances.getNumberOfColumns();
+			DoubleMatrix2D covariances = new DenseDoubleMatrix2D(rows, columns);
+			for (int i = 0; i < rows; i++)
+			{
+				for (int j = 0; j < columns; j++)
+				{
+					double x = xDistances.internalGetElement(i, j);
+					double covariance;
+					if (std == null)
+					{
+						VariographyModelled variogram = (VariographyModelled)model;
+						covariance = variogram.getSill() - (yDistances == null ? variogram.getVariogram(x) : variogram.getVariogram(x, yDistances.internalGetElement(i, j)));
+					}
+					else
+					{
+						CorrelationModelled correlogram = (CorrelationModelled)model;
+						double correlation = yDistances == null ? correlogram.getCorrelation(x) : correlogram.getCorrelation(x, yDistances.internalGetElement(i, j));
+						covariance = correlation * std.internalGetElement(i) * std.internalGetElement(j);
+					}
+					covariances.internalSetElement(i, j, covariance);
+				}
+			}
+			return covariances;
 		}
 
 		/// <summary>

@@ -1,0 +1,64 @@
+using System.IO;
+using due.utilities.mathutil;
+using due.utilities.matrix;
+using Xunit;
+using static Tests.DueUtilitiesTests;
+
+namespace Tests
+{
+	/// <summary>The normal-score, covariance-model, correlation-plot and generic plot jobs, run as the example runs them.</summary>
+	public class PlotTests
+	{
+		private static string Data(string name) => Path.Combine(Root(), "example", "data", "plot", name);
+
+		[Fact]
+		public void NormalScoresOfADataFileAndBack()
+		{
+			// Mean 2 and standard deviation 1: the scores are the standard normal Phi(-1), Phi(0), Phi(1).
+			var (rc, output) = Run("normalscore", Data("scores.txt"), "--tails", "2", "0", "0.5", "10", "2.5", "0.5");
+			Assert.Equal(0, rc);
+			Assert.Equal("2.5 -> 0.6706723730342715 -> 2.5\n0.5 -> 0.039663813482864255 -> 0.5\n", output);
+		}
+
+		[Fact]
+		public void UpperTailRisesFromTheLastScoreTowardOne()
+		{
+			var transform = new NormalScoreTransform(new DenseDoubleMatrix1D(new[] { 1.0, 2.0, 3.0 }));
+			transform.setExtrapolationParameters(2, 0, 0.5, 10);
+			double atMax = transform.getTransform(3.0), above = transform.getTransform(3.35);
+			Assert.Equal(0.841344746068543, atMax, 12);
+			Assert.InRange(above, atMax, 1.0);
+			Assert.Equal(3.35, transform.getBackTransform(above), 9);
+		}
+
+		[Fact]
+		public void CovarianceFromVariogramAndCorrelogramModels()
+		{
+			// Spherical, sill 2, range 10, lag 5: 2 - 2 (1.5 * 0.5 - 0.5 * 0.125) = 0.625.
+			string expected = "\t[0]\t[1]\t\n[0]\t2.0\t0.625\t\n[1]\t0.625\t2.0\t\nvalid: true\n";
+			Assert.Equal((0, expected), Run("covmodel", "variogram", "Spherical:2:10", Data("distances.txt")));
+			// Lags (3, 4) have length 5.
+			Assert.Equal((0, expected), Run("covmodel", "variogram", "Spherical:2:10", Data("xlags.txt"), Data("ylags.txt")));
+			// Exponential correlogram, range 5, lag 5: exp(-1) times the deviations 1 and 2.
+			var (rc, output) = Run("covmodel", "correlogram", "Exponential:1:5", Data("std.txt"), Data("distances.txt"));
+			Assert.Equal(0, rc);
+			Assert.StartsWith("\t[0]\t[1]\t\n[0]\t1.0\t0.7357588823428847\t\n[1]\t0.7357588823428847\t4.0\t\n", output);
+		}
+
+		[Fact]
+		public void CorrelationPlotModelledCurve()
+		{
+			// Spherical sill 1 range 10 plus a nugget of 0.5, as covariance: lags 0, 6, 12 (the range
+			// padded by 20%); at 6 the spherical variogram is 0.9 - 0.108 = 0.792 and the nugget 0.5.
+			var (rc, output) = Run("correlationplot", "covariance", "3", "1", "Spherical:1:10", "Nugget:0.5");
+			Assert.Equal(0, rc);
+			Assert.Equal("total sill: 1.5\nx: 0.0 to 12.0, y: 0.0 to 1.5\n\t[0]\t[1]\t\n[0]\t0.0\t1.5\t\n[1]\t6.0\t0.20800000000000018\t\n[2]\t12.0\t0.0\t\n", output);
+
+			Assert.Equal(1, Run("correlationplot", "variogram", "3", "4", "Spherical:1:10").rc);
+			var (none, refused) = Run("correlationplot", "variogram", "3", "1");
+			Assert.Equal(1, none);
+			Assert.Contains("Nothing to plot.", refused);
+			Assert.Contains("model type not recognised", Run("correlationplot", "variogram", "3", "1", "Cubic:1:10").output);
+		}
+	}
+}
