@@ -1,0 +1,265 @@
+// Stand-in for javax.swing.border, javax.swing.event, javax.swing.tree and javax.swing.table as the project uses them.
+using java.awt;
+
+namespace javax.swing.border
+{
+	public interface Border
+	{
+		void paintBorder(Component c, Graphics g, int x, int y, int width, int height);
+		Insets getBorderInsets(Component c);
+		bool isBorderOpaque();
+	}
+
+	public abstract class AbstractBorder : java.lang.Object, Border, java.io.Serializable.__Interface
+	{
+		public AbstractBorder() { }
+
+		protected AbstractBorder(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
+
+		public virtual void paintBorder(Component c, Graphics g, int x, int y, int width, int height) { }
+		public virtual Insets getBorderInsets(Component c) => getBorderInsets(c, new Insets(0, 0, 0, 0));
+
+		public virtual Insets getBorderInsets(Component c, Insets insets)
+		{
+			insets.set(0, 0, 0, 0);
+			return insets;
+		}
+
+		public virtual bool isBorderOpaque() => false;
+	}
+
+	public class EmptyBorder : AbstractBorder
+	{
+		protected internal int left, right, top, bottom;
+
+		public EmptyBorder(int top, int left, int bottom, int right)
+		{
+			this.top = top; this.left = left; this.bottom = bottom; this.right = right;
+		}
+
+		public EmptyBorder(Insets i) : this(i.top, i.left, i.bottom, i.right) { }
+
+		public override Insets getBorderInsets(Component c, Insets insets)
+		{
+			if (insets == null) return new Insets(top, left, bottom, right);
+			insets.set(top, left, bottom, right);
+			return insets;
+		}
+
+		public override Insets getBorderInsets(Component c) => new Insets(top, left, bottom, right);
+	}
+
+	public class LineBorder : AbstractBorder
+	{
+		protected internal Color lineColor;
+		protected internal int thickness;
+
+		public LineBorder(Color c) : this(c, 1) { }
+
+		public LineBorder(Color c, int thickness)
+		{
+			lineColor = c;
+			this.thickness = thickness;
+		}
+
+		public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
+		{
+			Color old = g.getColor();
+			g.setColor(lineColor);
+			for (int i = 0; i < thickness; i++) g.drawRect(x + i, y + i, width - i - i - 1, height - i - i - 1);
+			g.setColor(old);
+		}
+
+		public override Insets getBorderInsets(Component c, Insets insets)
+		{
+			insets.set(thickness, thickness, thickness, thickness);
+			return insets;
+		}
+	}
+}
+
+namespace javax.swing.@event
+{
+	public interface ChangeListener : java.util.EventListener { void stateChanged(ChangeEvent e); }
+
+	public class ChangeEvent : java.util.EventObject
+	{
+		public ChangeEvent(object source) : base(source) { }
+	}
+
+	public interface ListDataListener : java.util.EventListener
+	{
+		void intervalAdded(ListDataEvent e);
+		void intervalRemoved(ListDataEvent e);
+		void contentsChanged(ListDataEvent e);
+	}
+
+	public class ListDataEvent : java.util.EventObject
+	{
+		public const int CONTENTS_CHANGED = 0, INTERVAL_ADDED = 1, INTERVAL_REMOVED = 2;
+		private readonly int type, index0, index1;
+
+		public ListDataEvent(object source, int type, int index0, int index1) : base(source)
+		{
+			this.type = type; this.index0 = index0; this.index1 = index1;
+		}
+
+		public int getType() => type;
+		public int getIndex0() => index0;
+		public int getIndex1() => index1;
+	}
+
+	public interface AncestorListener : java.util.EventListener
+	{
+		void ancestorAdded(AncestorEvent e);
+		void ancestorRemoved(AncestorEvent e);
+		void ancestorMoved(AncestorEvent e);
+	}
+
+	public class AncestorEvent : java.awt.AWTEvent
+	{
+		public const int ANCESTOR_ADDED = 1, ANCESTOR_REMOVED = 2, ANCESTOR_MOVED = 3;
+		private readonly Container ancestor, ancestorParent;
+
+		public AncestorEvent(JComponent source, int id, Container ancestor, Container ancestorParent) : base(source, id)
+		{
+			this.ancestor = ancestor;
+			this.ancestorParent = ancestorParent;
+		}
+
+		public virtual JComponent getComponent() => (JComponent)getSource();
+		public virtual Container getAncestor() => ancestor;
+		public virtual Container getAncestorParent() => ancestorParent;
+	}
+
+	public interface PopupMenuListener : java.util.EventListener
+	{
+		void popupMenuWillBecomeVisible(PopupMenuEvent e);
+		void popupMenuWillBecomeInvisible(PopupMenuEvent e);
+		void popupMenuCanceled(PopupMenuEvent e);
+	}
+
+	public class PopupMenuEvent : java.util.EventObject
+	{
+		public PopupMenuEvent(object source) : base(source) { }
+	}
+
+	public interface InternalFrameListener : java.util.EventListener
+	{
+		void internalFrameOpened(InternalFrameEvent e);
+		void internalFrameClosing(InternalFrameEvent e);
+		void internalFrameClosed(InternalFrameEvent e);
+		void internalFrameIconified(InternalFrameEvent e);
+		void internalFrameDeiconified(InternalFrameEvent e);
+		void internalFrameActivated(InternalFrameEvent e);
+		void internalFrameDeactivated(InternalFrameEvent e);
+	}
+
+	public class InternalFrameEvent : java.awt.AWTEvent
+	{
+		public InternalFrameEvent(JInternalFrame source, int id) : base(source, id) { }
+
+		public virtual JInternalFrame getInternalFrame() => (JInternalFrame)getSource();
+	}
+
+	public abstract class InternalFrameAdapter : java.lang.Object, InternalFrameListener
+	{
+		public virtual void internalFrameOpened(InternalFrameEvent e) { }
+		public virtual void internalFrameClosing(InternalFrameEvent e) { }
+		public virtual void internalFrameClosed(InternalFrameEvent e) { }
+		public virtual void internalFrameIconified(InternalFrameEvent e) { }
+		public virtual void internalFrameDeiconified(InternalFrameEvent e) { }
+		public virtual void internalFrameActivated(InternalFrameEvent e) { }
+		public virtual void internalFrameDeactivated(InternalFrameEvent e) { }
+	}
+
+	public interface MouseInputListener : java.awt.@event.MouseListener, java.awt.@event.MouseMotionListener { }
+
+	public interface TreeModelListener : java.util.EventListener
+	{
+		void treeNodesChanged(TreeModelEvent e);
+		void treeNodesInserted(TreeModelEvent e);
+		void treeNodesRemoved(TreeModelEvent e);
+		void treeStructureChanged(TreeModelEvent e);
+	}
+
+	public class TreeModelEvent : java.util.EventObject
+	{
+		private readonly tree.TreePath path;
+
+		public TreeModelEvent(object source, tree.TreePath path) : base(source) { this.path = path; }
+
+		public virtual tree.TreePath getTreePath() => path;
+	}
+}
+
+namespace javax.swing.tree
+{
+	public class TreePath : java.lang.Object
+	{
+		private readonly object[] path;
+
+		public TreePath(object[] path) { this.path = path; }
+
+		public TreePath(object single) { path = new[] { single }; }
+
+		public virtual object[] getPath() => (object[])path.Clone();
+		public virtual object getLastPathComponent() => path[path.Length - 1];
+		public virtual int getPathCount() => path.Length;
+		public override bool equals(object o) => o is TreePath t && System.Linq.Enumerable.SequenceEqual(t.path, path);
+		public override int hashCode() => path.Length == 0 ? 0 : path[path.Length - 1].GetHashCode();
+	}
+
+	public interface TreeModel
+	{
+		object getRoot();
+		object getChild(object parent, int index);
+		int getChildCount(object parent);
+		bool isLeaf(object node);
+	}
+
+	/// <summary>Tracks which paths are expanded and how often the tree was told of changes.</summary>
+	public abstract class AbstractLayoutCache : java.lang.Object
+	{
+		protected internal readonly System.Collections.Generic.HashSet<TreePath> expanded = new System.Collections.Generic.HashSet<TreePath>();
+
+		/// <summary>How many change notices reached the cache (each would re-lay the rows out).</summary>
+		public int Relayouts;
+
+		public virtual bool isExpanded(TreePath path) => path != null && expanded.Contains(path);
+		public virtual void setExpandedState(TreePath path, bool b) { if (b) expanded.Add(path); else expanded.Remove(path); }
+		public virtual void treeNodesChanged(@event.TreeModelEvent e) => Relayouts++;
+		public virtual void treeNodesInserted(@event.TreeModelEvent e) => Relayouts++;
+		public virtual void treeNodesRemoved(@event.TreeModelEvent e) => Relayouts++;
+		public virtual void treeStructureChanged(@event.TreeModelEvent e) => Relayouts++;
+	}
+
+	public class VariableHeightLayoutCache : AbstractLayoutCache { }
+}
+
+namespace javax.swing.table
+{
+	public interface TableCellRenderer
+	{
+		Component getTableCellRendererComponent(object table, object value, bool isSelected, bool hasFocus, int row, int column);
+	}
+
+	public class JTableHeader : JComponent
+	{
+		internal readonly System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();
+
+		public JTableHeader() { updateUI(); }
+
+		public JTableHeader(string[] names)
+		{
+			columns.AddRange(names);
+			updateUI();
+		}
+
+		public override string getUIClassID() => "TableHeaderUI";
+
+		public override void updateUI() => setUI(UIManager.getUI(this));
+
+		public virtual string[] getColumnNames() => columns.ToArray();
+	}
+}
