@@ -421,8 +421,21 @@ namespace java.lang
 
 		public static long currentTimeMillis() => global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 
+		private static readonly global::System.Collections.Concurrent.ConcurrentDictionary<string, string> properties = new global::System.Collections.Concurrent.ConcurrentDictionary<string, string>();
+
+		/// <summary>Sets a property (as -Dkey=value would); a set key hides the built-in value.</summary>
+		public static string setProperty(string key, string value)
+		{
+			properties.TryGetValue(key, out string old);
+			properties[key] = value;
+			return old;
+		}
+
+		public static string clearProperty(string key) => properties.TryRemove(key, out string old) ? old : null;
+
 		public static string getProperty(string key)
 		{
+			if (properties.TryGetValue(key, out string set)) return set;
 			switch (key)
 			{
 				case "line.separator": return global::System.Environment.NewLine;

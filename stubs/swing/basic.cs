@@ -385,6 +385,11 @@ namespace javax.swing.plaf.basic
 		public override Dimension getMaximumSize(JComponent c) => getPreferredSize(c);
 	}
 
+	/// <summary>The list model of a file chooser's directory (the stand-in lists nothing).</summary>
+	public class BasicDirectoryModel : DefaultComboBoxModel
+	{
+	}
+
 	public class BasicPanelUI : PanelUI
 	{
 		private static PanelUI panelUI;
@@ -1780,7 +1785,7 @@ namespace javax.swing.plaf.basic
 	public class BasicColorChooserUI : ColorChooserUI
 	{
 		protected internal JColorChooser chooser;
-		protected internal colorchooser.AbstractColorChooserPanel[] defaultChoosers;
+		protected internal static colorchooser.AbstractColorChooserPanel[] defaultChoosers;
 
 		public static new ComponentUI createUI(JComponent c) => new BasicColorChooserUI();
 

@@ -369,7 +369,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void installDefaults(AbstractButton abstractbutton)
+		protected internal override void installDefaults(AbstractButton abstractbutton)
 		{
 			base.installDefaults(abstractbutton);
 			this.FocusColor = BorderPainter.GetUiColor("Button.focus");
@@ -398,7 +398,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void installListeners(AbstractButton abstractbutton)
+		protected internal override void installListeners(AbstractButton abstractbutton)
 		{
 			base.installListeners(abstractbutton);
 			// The listener is looked up as a client property keyed by this delegate. Nothing shown
@@ -411,7 +411,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void uninstallListeners(AbstractButton abstractbutton)
+		protected internal override void uninstallListeners(AbstractButton abstractbutton)
 		{
 			ButtonHierarchyListener listener = (ButtonHierarchyListener)((JComponent)abstractbutton).getClientProperty(this);
 			if (listener != null)
@@ -531,7 +531,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void paintFocus(Graphics graphics, AbstractButton abstractbutton, Rectangle rectangle, Rectangle rectangle2, Rectangle rectangle3)
+		protected internal override void paintFocus(Graphics graphics, AbstractButton abstractbutton, Rectangle rectangle, Rectangle rectangle2, Rectangle rectangle3)
 		{
 			// The default button shows focus through its indicator ring, and toolbar buttons get
 			// no ring.

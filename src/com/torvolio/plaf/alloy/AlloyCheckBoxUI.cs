@@ -51,7 +51,7 @@ namespace com.torvolio.plaf.alloy
 		/// uninstall can restore it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void installDefaults(AbstractButton ab)
+		protected internal override void installDefaults(AbstractButton ab)
 		{
 			base.installDefaults(ab);
 			rolloverStates.put(ab, ab.isRolloverEnabled() ? Boolean.TRUE : Boolean.FALSE);
@@ -64,7 +64,7 @@ namespace com.torvolio.plaf.alloy
 		/// and is left untouched.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void uninstallDefaults(AbstractButton ab)
+		protected internal override void uninstallDefaults(AbstractButton ab)
 		{
 			base.uninstallDefaults(ab);
 			Boolean previousRollover = (Boolean)rolloverStates.get(ab);

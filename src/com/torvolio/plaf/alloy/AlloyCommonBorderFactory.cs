@@ -16,19 +16,19 @@ namespace com.torvolio.plaf.alloy
 		{
 			// A new border is created on every call. Callers who want a shared border must cache
 			// it themselves.
-			return new SmallButtonBorder();
+			return new DefaultButtonBorder();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static AbstractCommonBorder createStandardComponentBorder()
 		{
-			return new StandardComponentBorder();
+			return new ControlBorder3();
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static AbstractCommonBorder createAlternativeToolBarButtonBorder()
 		{
-			return new AlternativeToolBarButtonBorder();
+			return new AlloyButtonBorder();
 		}
 	}
 }

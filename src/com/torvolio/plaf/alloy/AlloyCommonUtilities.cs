@@ -23,7 +23,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				color = ((global::com.torvolio.plaf.StatefulColor)(object)background).b();
 			}
-			global::com.torvolio.plaf.alloy.b background2 = new global::com.torvolio.plaf.alloy.b(c, color);
+			global::com.torvolio.plaf.alloy.GradientBorderScheme background2 = new global::com.torvolio.plaf.alloy.GradientBorderScheme(c, color);
 			((global::javax.swing.JComponent)ab).setBackground((global::java.awt.Color)(object)background2);
 		}
 	}

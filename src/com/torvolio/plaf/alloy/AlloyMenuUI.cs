@@ -38,7 +38,7 @@ namespace com.torvolio.plaf.alloy
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        protected override void paintBackground(java.awt.Graphics g, javax.swing.JMenuItem jmi, java.awt.Color c)
+        protected internal override void paintBackground(java.awt.Graphics g, javax.swing.JMenuItem jmi, java.awt.Color c)
         {
             if (jmi.isOpaque())
             {

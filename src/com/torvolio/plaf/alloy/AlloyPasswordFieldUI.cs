@@ -23,7 +23,7 @@ namespace com.torvolio.plaf.alloy
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static javax.swing.plaf.ComponentUI createUI(javax.swing.JComponent jc) => new AlloyPasswordFieldUI();
 
-        protected override string getPropertyPrefix() => "PasswordField";
+        protected internal override string getPropertyPrefix() => "PasswordField";
 
         /// <summary>
         /// PasswordView draws echo characters in place of the field text.
@@ -34,7 +34,7 @@ namespace com.torvolio.plaf.alloy
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        protected override void paintSafely(java.awt.Graphics g)
+        protected internal override void paintSafely(java.awt.Graphics g)
         {
             javax.swing.text.JTextComponent component = base.getComponent();
             // A non-opaque field with a translucent background gets its background filled here.

@@ -23,7 +23,7 @@ namespace com.torvolio.plaf.alloy
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        public override void installDefaults(javax.swing.JSeparator js)
+        protected internal override void installDefaults(javax.swing.JSeparator js)
         {
             base.installDefaults(js);
             this.lightShadowColor = BorderPainter.GetUiColor("Separator.lightShadow");

@@ -87,7 +87,7 @@ namespace com.torvolio.plaf.alloy
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        public override void installDefaults()
+        protected internal override void installDefaults()
         {
             base.installDefaults();
             // Opacity depends on the window the popup sits in, so it is worked out once the
@@ -98,7 +98,7 @@ namespace com.torvolio.plaf.alloy
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        public override void installListeners()
+        protected internal override void installListeners()
         {
             base.installListeners();
             // The hierarchy listener is only added when shadows are on, because only then does
@@ -113,7 +113,7 @@ namespace com.torvolio.plaf.alloy
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         
-        public override void uninstallListeners()
+        protected internal override void uninstallListeners()
         {
             base.uninstallListeners();
             popupMenu.removeHierarchyListener(this.hierarchyListener);

@@ -56,7 +56,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void paintDeterminate(global::java.awt.Graphics g, JComponent jc)
+		protected internal override void paintDeterminate(global::java.awt.Graphics g, JComponent jc)
 		{
 			global::java.awt.Insets insets = ((JComponent)progressBar).getInsets(insetsCache);
 			int x = insets.left;
@@ -220,7 +220,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void paintString(global::java.awt.Graphics g, int x, int y, int width, int height, int amountFull, global::java.awt.Insets insets)
+		protected internal override void paintString(global::java.awt.Graphics g, int x, int y, int width, int height, int amountFull, global::java.awt.Insets insets)
 		{
 			if (!g.hitClip(x, y, width, height))
 			{
@@ -270,7 +270,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void installDefaults()
+		protected internal override void installDefaults()
 		{
 			base.installDefaults();
 			cellBorderColor = UIManager.getColor((object)"ProgressBar.cellBorderColor");
@@ -278,7 +278,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void uninstallDefaults()
+		protected internal override void uninstallDefaults()
 		{
 			base.uninstallDefaults();
 			cellBorderColor = null;
@@ -328,7 +328,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override global::java.awt.Point getStringPlacement(global::java.awt.Graphics g, string str, int x, int y, int width, int height)
+		protected internal override global::java.awt.Point getStringPlacement(global::java.awt.Graphics g, string str, int x, int y, int width, int height)
 		{
 			if (OrientationHelper.dsr && progressBar.getOrientation() == HorizontalOrientation)
 			{
@@ -403,7 +403,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void incrementAnimationIndex()
+		protected internal override void incrementAnimationIndex()
 		{
 			base.incrementAnimationIndex();
 			// A hidden bar stops its timer to avoid animating off screen; the flag lets the next
@@ -416,7 +416,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void paintIndeterminate(global::java.awt.Graphics g, JComponent jc)
+		protected internal override void paintIndeterminate(global::java.awt.Graphics g, JComponent jc)
 		{
 			if (restartAnimation)
 			{

@@ -37,7 +37,7 @@ namespace com.torvolio.plaf.alloy
 		public static ComponentUI createUI(JComponent jc) => instance;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void installDefaults(AbstractButton ab)
+		protected internal override void installDefaults(AbstractButton ab)
 		{
 			base.installDefaults(ab);
 			// The original setting is saved before hover is forced on, so uninstall can restore
@@ -47,7 +47,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override void uninstallDefaults(AbstractButton ab)
+		protected internal override void uninstallDefaults(AbstractButton ab)
 		{
 			base.uninstallDefaults(ab);
 			global::java.lang.Boolean boolean = (global::java.lang.Boolean)rolloverStates.get(ab);
@@ -95,7 +95,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected override void paintFocus(global::java.awt.Graphics g, global::java.awt.Rectangle r, global::java.awt.Dimension d)
+		protected internal override void paintFocus(global::java.awt.Graphics g, global::java.awt.Rectangle r, global::java.awt.Dimension d)
 		{
 			// The focus border is widened by 3 pixels and shifted one pixel left around the text.
 			BorderPainter.DrawRoundedBorder(g, getFocusColor(), r.x - 1, r.y, r.width + 3, r.height);

@@ -108,7 +108,7 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
     return ;
   }
   [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-  public override void installListeners()
+  protected internal override void installListeners()
   {
     base.installListeners();
     // Attached after the base listeners and detached before them, so the tracker's listeners are
@@ -117,7 +117,7 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
     return ;
   }
   [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-  public override void uninstallListeners()
+  protected internal override void uninstallListeners()
   {
     hoverTracker.Detach(scrollbar);
     base.uninstallListeners();
@@ -150,13 +150,13 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
   protected internal override global::javax.swing.JButton createDecreaseButton(int orientation)
   {
     // The button reference is kept so layoutContainer can enable or disable it.
-    DecreaseButton = new ScrollButton(orientation, ScrollBarWidth, buttonRolloverEnabled);
+    DecreaseButton = new ButtonPainter(orientation, ScrollBarWidth, buttonRolloverEnabled);
     return DecreaseButton;
   }
   [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
   protected internal override global::javax.swing.JButton createIncreaseButton(int orientation)
   {
-    IncreaseButton = new ScrollButton(orientation, ScrollBarWidth, buttonRolloverEnabled);
+    IncreaseButton = new ButtonPainter(orientation, ScrollBarWidth, buttonRolloverEnabled);
     return IncreaseButton;
   }
   [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -224,7 +224,7 @@ namespace com.torvolio.plaf.alloy
         /// The focus outline is left out for buttons inside a toolbar. Elsewhere it is a rounded
         /// border inset by 3 px, so a 60x24 button gets a 54x18 outline starting at (3,3).
         /// </summary>
-        public override void paintFocus(java.awt.Graphics g, javax.swing.AbstractButton ab, java.awt.Rectangle r1,
+        protected internal override void paintFocus(java.awt.Graphics g, javax.swing.AbstractButton ab, java.awt.Rectangle r1,
             java.awt.Rectangle r2, java.awt.Rectangle r3)
         {
             var parent = ab.getParent();
@@ -311,7 +311,7 @@ namespace com.torvolio.plaf.alloy
         /// <summary>
         /// Sets the shared field read by update, as noted on the field itself.
         /// </summary>
-        public override void installDefaults(javax.swing.AbstractButton ab)
+        protected internal override void installDefaults(javax.swing.AbstractButton ab)
         {
             base.installDefaults(ab);
             toolBarSelectedBackground = javax.swing.UIManager.getColor("ToggleButton.toolBarSelectedBackground");

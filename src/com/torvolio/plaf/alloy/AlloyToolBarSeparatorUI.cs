@@ -21,7 +21,7 @@ namespace com.torvolio.plaf.alloy
             return new AlloyToolBarSeparatorUI();
         }
 
-        public override void installDefaults(javax.swing.JSeparator js)
+        protected internal override void installDefaults(javax.swing.JSeparator js)
         {
             lightShadowColor = BorderPainter.GetUiColor("Separator.lightShadow");
             highlightColor = BorderPainter.GetUiColor("Separator.highlight");

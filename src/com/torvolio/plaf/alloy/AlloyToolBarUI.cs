@@ -48,7 +48,7 @@ namespace com.torvolio.plaf.alloy
 			base.installUI(jc);
 		}
 
-		public override void installDefaults()
+		protected internal override void installDefaults()
 		{
 			base.installDefaults();
 			// Client properties already set on the toolbar win; the UIManager defaults only fill
@@ -63,7 +63,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		public override void installListeners()
+		protected internal override void installListeners()
 		{
 			base.installListeners();
 			propertyListener = new ToolBarPropertyListener(this);
@@ -74,7 +74,7 @@ namespace com.torvolio.plaf.alloy
 			toolBar.addContainerListener(containerListener);
 		}
 
-		public override void uninstallListeners()
+		protected internal override void uninstallListeners()
 		{
 			base.uninstallListeners();
 			if (propertyListener != null)

@@ -19,6 +19,8 @@ namespace com.torvolio.plaf.alloy
 			return new AlloyTreeModelHandler(this);
 		}
 
+		public static new javax.swing.plaf.ComponentUI createUI(javax.swing.JComponent jc) => new AlloyTreeUI();
+
 		public AlloyTreeUI()
 		{
 		}

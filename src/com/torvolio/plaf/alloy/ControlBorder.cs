@@ -62,6 +62,12 @@ namespace com.torvolio.plaf.alloy
     {
     }
 
+    [IKVM.Attributes.HideFromJava]
+    protected ControlBorder(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+      : base(info, context)
+    {
+    }
+
     public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
     {
       g.translate(x, y);

@@ -70,6 +70,8 @@ namespace com.torvolio.plaf.alloy
 
     public virtual Insets ComputeDefaultInsets(Component c) => this.ComputeInsets(c, (Insets) null);
 
+    Insets IBorderInsetsProvider.a(Component c, Insets i) => this.ComputeInsets(c, i);
+
     static MenuBarBorder() => MenuBarBorder.DefaultInsets = new Insets(1, 3, 1, 3);
   }
 }

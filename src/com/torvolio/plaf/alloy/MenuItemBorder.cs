@@ -78,6 +78,8 @@ namespace com.torvolio.plaf.alloy
 
     public virtual Insets ComputeDefaultInsets(Component c) => this.ComputeInsets(c, (Insets) null);
 
+    Insets IBorderInsetsProvider.a(Component c, Insets i) => this.ComputeInsets(c, i);
+
     static MenuItemBorder()
     {
       MenuItemBorder.ItemInsets = new Insets(1, 1, 1, 1);

@@ -88,6 +88,10 @@ namespace com.torvolio.plaf.alloy
       PopupBorder.ShadowColorLight = new Color(0, 0, 0, 32);
     }
 
+    public static void EnsureInitialized()
+    {
+    }
+
     [HideFromJava]
     protected PopupBorder(SerializationInfo info, StreamingContext context)
       : base(info, context)

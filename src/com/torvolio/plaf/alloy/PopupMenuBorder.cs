@@ -57,6 +57,7 @@ namespace com.torvolio.plaf.alloy {
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public override global::java.awt.Insets getBorderInsets(global::java.awt.Component component) {return getBorderInsets(component, null);}
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public virtual global::java.awt.Insets GetBaseBorderInsets(global::java.awt.Component component) {return this.GetBaseBorderInsets(component, null);}
+    global::java.awt.Insets global::com.torvolio.plaf.alloy.IBorderInsetsProvider.a(global::java.awt.Component c, global::java.awt.Insets i) => this.GetBaseBorderInsets(c, i);
     [global::IKVM.Attributes.HideFromJavaAttribute]protected PopupMenuBorder(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
             base(info, context)
 {
@@ -95,6 +96,7 @@ namespace com.torvolio.plaf.alloy {
     }
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public override global::java.awt.Insets getBorderInsets(global::java.awt.Component component) {return getBorderInsets(component, null);}
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public global::java.awt.Insets GetTextFieldInsets(global::java.awt.Component component) {return this.GetTextFieldInsets(component, null);}
+    global::java.awt.Insets global::com.torvolio.plaf.alloy.IBorderInsetsProvider.a(global::java.awt.Component c, global::java.awt.Insets i) => this.GetTextFieldInsets(c, i);
     [global::IKVM.Attributes.HideFromJavaAttribute]protected TextFieldBorder(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
             base(info, context)
 {

@@ -655,7 +655,7 @@ public abstract class TitlePane : JComponent
 		}
 	}
 
-	public override void paintComponent(Graphics g)
+	protected internal override void paintComponent(Graphics g)
 	{
 		if (IsPaletteStyle)
 		{

@@ -205,6 +205,8 @@ namespace com.torvolio.plaf.alloy
 			return this.ComputeBorderInsets(c, null);
 		}
 
+		Insets IBorderInsetsProvider.a(Component c, Insets i) => this.ComputeBorderInsets(c, i);
+
 		[HideFromJava]
 		protected ToggleButtonBorder(SerializationInfo info, StreamingContext context)
 			: base(info, context)

@@ -191,6 +191,8 @@ namespace com.torvolio.plaf.alloy
 			return this.ComputeBorderInsets(c, null);
 		}
 
+		Insets IBorderInsetsProvider.a(Component c, Insets i) => this.ComputeBorderInsets(c, i);
+
 		[HideFromJava]
 		protected ToolBarBorder(SerializationInfo info, StreamingContext context)
 			: base(info, context)

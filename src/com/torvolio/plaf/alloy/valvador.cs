@@ -15,7 +15,7 @@ namespace com.torvolio.plaf.alloy
 			return new AlloySeparatorUI();
 		}
 
-		public override void installDefaults(javax.swing.JSeparator js)
+		protected internal override void installDefaults(javax.swing.JSeparator js)
 		{
 			lightShadowColor = BorderPainter.GetUiColor("Separator.lightShadow");
 			highlightColor = BorderPainter.GetUiColor("Separator.highlight");
@@ -83,7 +83,7 @@ namespace com.torvolio.plaf.alloy
 		{
 		}
 
-		protected override int getThumbOverhang()
+		protected internal override int getThumbOverhang()
 		{
 			return 7;
 		}
@@ -93,7 +93,7 @@ namespace com.torvolio.plaf.alloy
 			return new AlloySliderUI();
 		}
 
-		public override void installDefaults(javax.swing.JSlider js)
+		protected internal override void installDefaults(javax.swing.JSlider js)
 		{
 			base.installDefaults(js);
 			highlightColor = javax.swing.UIManager.getColor("Slider.highlight");
@@ -103,7 +103,7 @@ namespace com.torvolio.plaf.alloy
 			filledBackgroundColor = javax.swing.UIManager.getColor("Slider.filledBackground");
 		}
 
-		public override void installListeners(javax.swing.JSlider js)
+		protected internal override void installListeners(javax.swing.JSlider js)
 		{
 			// Listeners are attached before base.installListeners and detached in the same order
 			// on uninstall.
@@ -111,7 +111,7 @@ namespace com.torvolio.plaf.alloy
 			base.installListeners(js);
 		}
 
-		public override void uninstallListeners(javax.swing.JSlider js)
+		protected internal override void uninstallListeners(javax.swing.JSlider js)
 		{
 			rolloverTracker.Detach(js);
 			base.uninstallListeners(js);
@@ -221,7 +221,7 @@ namespace com.torvolio.plaf.alloy
 			g.translate(-trackRect.x, -trackRect.y);
 		}
 
-		protected override void paintMinorTickForHorizSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
+		protected internal override void paintMinorTickForHorizSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
 		{
 			java.awt.Color color = slider.isEnabled() ? borderColor : borderDisabledColor;
 			// Minor ticks are half the major length, rounded up, e.g. tickLength 7 gives 4. All
@@ -229,13 +229,13 @@ namespace com.torvolio.plaf.alloy
 			BorderPainter.FillColorRect(g, color, i, 4, 1, (tickLength + 1) / 2);
 		}
 
-		protected override void paintMajorTickForHorizSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
+		protected internal override void paintMajorTickForHorizSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
 		{
 			java.awt.Color color = slider.isEnabled() ? borderColor : borderDisabledColor;
 			BorderPainter.FillColorRect(g, color, i, 4, 1, tickLength);
 		}
 
-		protected override void paintMinorTickForVertSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
+		protected internal override void paintMinorTickForVertSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
 		{
 			g.setColor(slider.isEnabled() ? borderColor : borderDisabledColor);
 			if (OrientationHelper.IsLeftToRight(slider))
@@ -248,7 +248,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override void paintMajorTickForVertSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
+		protected internal override void paintMajorTickForVertSlider(java.awt.Graphics g, java.awt.Rectangle r, int i)
 		{
 			g.setColor(slider.isEnabled() ? borderColor : borderDisabledColor);
 			if (OrientationHelper.IsLeftToRight(slider))
@@ -261,7 +261,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override void paintHorizontalLabel(java.awt.Graphics g, int i, java.awt.Component c)
+		protected internal override void paintHorizontalLabel(java.awt.Graphics g, int i, java.awt.Component c)
 		{
 			// Labels follow the slider's enabled state so disabled sliders paint dimmed labels.
 			// The state is only set when it differs.
@@ -272,7 +272,7 @@ namespace com.torvolio.plaf.alloy
 			base.paintHorizontalLabel(g, i, c);
 		}
 
-		protected override void paintVerticalLabel(java.awt.Graphics g, int i, java.awt.Component c)
+		protected internal override void paintVerticalLabel(java.awt.Graphics g, int i, java.awt.Component c)
 		{
 			if (c.isEnabled() != slider.isEnabled())
 			{
@@ -281,7 +281,7 @@ namespace com.torvolio.plaf.alloy
 			base.paintVerticalLabel(g, i, c);
 		}
 
-		protected override java.awt.Dimension getThumbSize()
+		protected internal override java.awt.Dimension getThumbSize()
 		{
 			if (slider.getOrientation() == 1)
 			{
@@ -360,7 +360,7 @@ namespace com.torvolio.plaf.alloy
 			return new AlloySpinnerUI();
 		}
 
-		public override void installDefaults()
+		protected internal override void installDefaults()
 		{
 			base.installDefaults();
 			javax.swing.JComponent editor = spinner.getEditor();
@@ -384,7 +384,7 @@ namespace com.torvolio.plaf.alloy
 			previousRepeater = null;
 		}
 
-		protected override java.awt.Component createPreviousButton()
+		protected internal override java.awt.Component createPreviousButton()
 		{
 			// The constructor argument 5 is the previous button and 1 is the next button, passed
 			// as given.
@@ -395,7 +395,7 @@ namespace com.torvolio.plaf.alloy
 			return previousButton;
 		}
 
-		protected override java.awt.Component createNextButton()
+		protected internal override java.awt.Component createNextButton()
 		{
 			nextButton = new DirectionArrowButton(1);
 			nextRepeater = new ArrowAutoRepeater(this, true);
@@ -404,7 +404,7 @@ namespace com.torvolio.plaf.alloy
 			return nextButton;
 		}
 
-		protected override javax.swing.JComponent createEditor()
+		protected internal override javax.swing.JComponent createEditor()
 		{
 			javax.swing.JComponent editor = spinner.getEditor();
 			editor.updateUI();
@@ -422,7 +422,7 @@ namespace com.torvolio.plaf.alloy
 			return editor;
 		}
 
-		protected override void replaceEditor(javax.swing.JComponent jc1, javax.swing.JComponent jc2)
+		protected internal override void replaceEditor(javax.swing.JComponent jc1, javax.swing.JComponent jc2)
 		{
 			if (jc1 is javax.swing.JSpinner.DefaultEditor)
 			{

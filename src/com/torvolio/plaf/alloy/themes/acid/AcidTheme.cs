@@ -34,11 +34,11 @@ namespace com.torvolio.plaf.alloy.themes.acid
 		/// <summary>
 		/// Built from this theme's own colors, so the background matches the color theme.
 		/// </summary>
-		public override IBackgroundTheme getBackgroundTheme()
+		public override AlloyBackgroundTheme getBackgroundTheme()
 		{
 			if (this.backgroundTheme == null)
 			{
-				this.backgroundTheme = new ColorBackgroundTheme(this.getColorTheme());
+				this.backgroundTheme = new AlloyTheme2(this.getColorTheme());
 			}
 			return this.backgroundTheme;
 		}

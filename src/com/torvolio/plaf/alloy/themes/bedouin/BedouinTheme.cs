@@ -35,11 +35,11 @@ namespace com.torvolio.plaf.alloy.themes.bedouin
 		/// <summary>
 		/// Created lazily on first use from getColorTheme, so the background follows this palette.
 		/// </summary>
-		public override IBackgroundTheme getBackgroundTheme()
+		public override AlloyBackgroundTheme getBackgroundTheme()
 		{
 			if (this.backgroundTheme == null)
 			{
-				this.backgroundTheme = new ColorBackgroundTheme(this.getColorTheme());
+				this.backgroundTheme = new AlloyTheme2(this.getColorTheme());
 			}
 			return this.backgroundTheme;
 		}

@@ -27,7 +27,7 @@ namespace com.torvolio.plaf.alloy.themes.custom
         {
             // Built on first request and then reused, so later calls return the same instance.
             if (backgroundTheme == null)
-                backgroundTheme = new global::com.torvolio.plaf.alloy.themes.custom.b(this.getColorTheme());
+                backgroundTheme = new global::com.torvolio.plaf.alloy.AlloyTheme2(this.getColorTheme());
             return backgroundTheme;
         }
     }

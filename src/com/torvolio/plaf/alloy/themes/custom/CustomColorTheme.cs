@@ -18,8 +18,8 @@ namespace com.torvolio.plaf.alloy.themes.custom
 	/// white or black overlay, and that overlay blended onto its base color into a solid color.
 	/// </summary>
 	[Serializable]
-	[SourceFile(null)]
-	public class CustomColorTheme : ColorTheme
+	[@SourceFile(null)]
+	public class CustomColorTheme : ColorSchemeBase
 	{
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
 		private ColorUIResource baseColor;
@@ -275,166 +275,166 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			// GetPrimary is virtual, so a subclass override runs here, before that subclass's
 			// constructor body has run.
-			this.focusRingColor = new ColorUIResource(ColorUtil.AdjustHsb(this.GetPrimary(), 0f, 0f, 0f, 0f, 0.02f, 0.2f));
+			this.focusRingColor = new ColorUIResource(ColorUtil.AdjustHsb(this.PrimaryColor(), 0f, 0f, 0f, 0f, 0.02f, 0.2f));
 		}
 
-		public override ColorUIResource GetPrimary()
+		public override ColorUIResource PrimaryColor()
 		{
 			return this.primary;
 		}
 
-		public override ColorUIResource GetSelection()
+		public override ColorUIResource SelectionColor()
 		{
 			return this.selection;
 		}
 
-		public override ColorUIResource GetBaseDark()
+		public override ColorUIResource DisabledColor()
 		{
 			return this.baseDark;
 		}
 
-		public override ColorUIResource GetBase()
+		public override ColorUIResource TitleColor()
 		{
 			return this.baseColor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetFallback()
+		public override ColorUIResource BlackFallback()
 		{
 			return ColorSchemeBase.DefaultBlack;
 		}
 
-		public override ColorUIResource GetBase(bool opaque)
+		public override ColorUIResource HighlightColor(bool opaque)
 		{
 			// Every getter that takes a flag follows this rule: true returns the solid blended
 			// color, and false returns the translucent overlay.
 			return (!opaque) ? this.baseHighlightAlpha : this.baseHighlight;
 		}
 
-		public override ColorUIResource GetBaseDark(bool opaque)
+		public override ColorUIResource ShadowColor(bool opaque)
 		{
 			return (!opaque) ? this.baseShadowAlpha : this.baseShadow;
 		}
 
-		public override ColorUIResource GetBaseDeep(bool opaque)
+		public override ColorUIResource BorderColor(bool opaque)
 		{
 			return (!opaque) ? this.baseDeepAlpha : this.baseDeep;
 		}
 
-		public override ColorUIResource GetPrimaryDark()
+		public override ColorUIResource DisabledTextColor()
 		{
 			return this.primaryDark;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetFallbackPrimary()
+		public override ColorUIResource ActiveFallback()
 		{
 			return ColorSchemeBase.DefaultBlack;
 		}
 
-		public override ColorUIResource GetPrimary(bool opaque)
+		public override ColorUIResource PrimaryColor(bool opaque)
 		{
 			return (!opaque) ? this.primaryHighlightAlpha : this.primaryHighlight;
 		}
 
-		public override ColorUIResource GetPrimaryDark(bool opaque)
+		public override ColorUIResource SecondaryColor(bool opaque)
 		{
 			return (!opaque) ? this.primaryShadowAlpha : this.primaryShadow;
 		}
 
-		public override ColorUIResource GetPrimaryLight(bool opaque)
+		public override ColorUIResource TertiaryColor(bool opaque)
 		{
 			// This returns the deep tone, the darkest overlay of the primary.
 			return (!opaque) ? this.primaryDeepAlpha : this.primaryDeep;
 		}
 
-		public override ColorUIResource GetTertiaryDark()
+		public override ColorUIResource InactiveColor()
 		{
 			return this.secondaryDark;
 		}
 
-		public override ColorUIResource GetSecondary()
+		public override ColorUIResource SecondaryColor()
 		{
 			return this.secondary;
 		}
 
-		public override ColorUIResource GetTertiary()
+		public override ColorUIResource TertiaryColor()
 		{
 			return this.secondaryDarker;
 		}
 
-		public override ColorUIResource GetSecondaryTint(bool opaque)
+		public override ColorUIResource PrimaryBackground(bool opaque)
 		{
 			return (!opaque) ? this.secondaryHighlightAlpha : this.secondaryHighlight;
 		}
 
-		public override ColorUIResource GetTertiaryTint(bool opaque)
+		public override ColorUIResource SecondaryBackground(bool opaque)
 		{
 			return (!opaque) ? this.secondaryShadowAlpha : this.secondaryShadow;
 		}
 
-		public override ColorUIResource GetTertiaryDeep(bool opaque)
+		public override ColorUIResource TertiaryBackground(bool opaque)
 		{
 			return (!opaque) ? this.secondaryDeepAlpha : this.secondaryDeep;
 		}
 
-		public override ColorUIResource GetAccent()
+		public override ColorUIResource AccentColor()
 		{
 			return this.accent;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetSelectionDefault()
+		public override ColorUIResource ArmedAccent()
 		{
-			return this.GetSelection();
+			return this.SelectionColor();
 		}
 
-		public override ColorUIResource GetTextSelection()
+		public override ColorUIResource HighlightColor()
 		{
 			return this.textSelectionColor;
 		}
 
-		public override ColorUIResource GetControl()
+		public override ColorUIResource ControlFill()
 		{
 			return this.controlColor;
 		}
 
-		public override ColorUIResource GetShadow()
+		public override ColorUIResource ShadowColor()
 		{
 			return this.shadowColor;
 		}
 
-		public override ColorUIResource GetSurface()
+		public override ColorUIResource HoverBackground()
 		{
 			return this.surfaceColor;
 		}
 
-		public override ColorUIResource GetBorder()
+		public override ColorUIResource BorderColor()
 		{
 			return this.borderColor;
 		}
 
-		public override ColorUIResource GetText()
+		public override ColorUIResource TextColor()
 		{
 			return this.textColor;
 		}
 
-		public override ColorUIResource GetInvertedText()
+		public override ColorUIResource TitleAccent()
 		{
 			return this.invertedTextColor;
 		}
 
-		public override ColorUIResource GetTrack()
+		public override ColorUIResource ProgressColor()
 		{
 			return this.trackColor;
 		}
 
-		public override ColorUIResource GetTrackShade()
+		public override ColorUIResource ShadowBackground()
 		{
 			return this.trackShadeColor;
 		}
 
-		public override ColorUIResource GetFocusRing()
+		public override ColorUIResource FocusAccent()
 		{
 			return this.focusRingColor;
 		}

@@ -13,7 +13,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 	/// theme that owns it.
 	/// </summary>
 	[Serializable]
-	[SourceFile(null)]
+	[@SourceFile(null)]
 	[Modifiers(Modifiers.Synchronized)]
 	internal sealed class GlassBackgroundColor : BasePainter
 	{
@@ -24,6 +24,18 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		[SpecialName]
 		public static void InitializeStatics()
 		{
+		}
+
+		/// <summary>The glass background: the painter base d() under a light top band.</summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public GlassBackgroundColor(GlassColorTheme theme) : base(GlassColorTheme.GetAlloyThemeC(theme).d())
+		{
+			this.theme = theme;
+			java.awt.Color background = dsg;
+			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeD(theme).m(), background, 48);
+			MultiStopGradient.dtq();
+			dsg = new CompositePaint(background, new MultiStopGradient(new java.awt.Color[] { light, background, background }, new float[] { 0f, 0.5f, 1f }));
+			dsh = GlassColorTheme.GetAlloyThemeE(theme).j();
 		}
 
 		[HideFromJava]

@@ -17,6 +17,15 @@ namespace com.torvolio.plaf.alloy.themes.glass
 
 		private readonly GlassColorTheme theme;
 
+		/// <summary>The glass base: the painter base d() as a flat colour, disabled in j().</summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public GlassBaseStyle(GlassColorTheme theme)
+			: base(GlassColorTheme.GetAlloyThemeA(theme).d())
+		{
+			this.theme = theme;
+			dsj = dsg;
+			dsh = GlassColorTheme.GetAlloyThemeB(theme).j();
+		}
+
 		[HideFromJava] static GlassBaseStyle() => BasePainter.dsn();
 
 		[HideFromJava] protected GlassBaseStyle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

@@ -13,8 +13,8 @@ namespace com.torvolio.plaf.alloy.themes.glass
 	/// receives this theme and is created on first request.
 	/// </summary>
 	[Serializable]
-	[SourceFile(null)]
-	public class GlassColorTheme : GlassThemeBase
+	[@SourceFile(null)]
+	public class GlassColorTheme : AlloyTheme2
 	{
 		private ColorUIResource background;
 
@@ -27,7 +27,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		public static bool initialized;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetBackground()
+		public override ColorUIResource GetBaseColor()
 		{
 			// The painter is built on the first call and then reused, so later calls return the
 			// same instance.
@@ -39,7 +39,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetSecondary()
+		public override ColorUIResource GetShadowColor()
 		{
 			if (this.secondary == null)
 			{
@@ -49,7 +49,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetHighlight()
+		public override ColorUIResource GetPrimaryGradient()
 		{
 			if (this.highlight == null)
 			{
@@ -68,40 +68,40 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		/// painter.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetBackgroundDefault()
+		public override ColorUIResource GetDefaultColor()
 		{
-			return this.GetBackground();
+			return this.GetBaseColor();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetBackgroundPrimary()
+		public override ColorUIResource GetBackgroundColor()
 		{
-			return this.GetBackground();
+			return this.GetBaseColor();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetSecondaryDefault()
+		public override ColorUIResource GetSeparatorColor()
 		{
-			return this.GetSecondary();
+			return this.GetShadowColor();
 		}
 
 		/// <summary>
 		/// Both highlight variants return the same raised-gradient instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetHighlightDefault()
+		public override ColorUIResource GetControlGradient()
 		{
-			return this.GetHighlight();
+			return this.GetPrimaryGradient();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetHighlightAlt()
+		public override ColorUIResource GetControlShadow()
 		{
-			return this.GetHighlight();
+			return this.GetPrimaryGradient();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override ColorUIResource GetShadow()
+		public override ColorUIResource GetTrackShadow()
 		{
 			if (this.shadow == null)
 			{

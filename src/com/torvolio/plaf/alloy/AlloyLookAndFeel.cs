@@ -1,0 +1,259 @@
+using java.awt;
+using javax.swing;
+using javax.swing.plaf;
+
+namespace com.torvolio.plaf.alloy
+{
+	/// <summary>
+	/// The look-and-feel: installed with UIManager.setLookAndFeel(new AlloyLookAndFeel(theme)),
+	/// it names this package's delegate for each component and fills the colours, fonts,
+	/// borders and icons the delegates read, taken from the theme (DefaultAlloyTheme when none
+	/// is given).
+	/// </summary>
+	public class AlloyLookAndFeel : javax.swing.plaf.metal.MetalLookAndFeel
+	{
+		private static bool textAntialiasing = true;
+
+		private readonly AlloyTheme theme;
+
+		public AlloyLookAndFeel() : this(null)
+		{
+		}
+
+		public AlloyLookAndFeel(AlloyTheme theme)
+		{
+			this.theme = theme ?? new DefaultAlloyTheme();
+		}
+
+		/// <summary>Whether the delegates turn text antialiasing on.</summary>
+		public static bool isTextAntialiasingEnabled() => textAntialiasing;
+
+		public static void setTextAntialiasingEnabled(bool b)
+		{
+			textAntialiasing = b;
+		}
+
+		public virtual AlloyTheme getTheme() => theme;
+
+		public override string getName() => "Alloy";
+
+		public override string getID() => "Alloy";
+
+		public override string getDescription() => "Alloy look and feel";
+
+		public override bool isNativeLookAndFeel() => false;
+
+		public override bool isSupportedLookAndFeel() => true;
+
+		public override bool getSupportsWindowDecorations() => true;
+
+		/// <summary>UIClassID -> delegate of every component this package paints.</summary>
+		protected internal override void initClassDefaults(UIDefaults table)
+		{
+			base.initClassDefaults(table);
+			string[] delegates =
+			{
+				"ButtonUI", "AlloyButtonUI", "ToggleButtonUI", "AlloyToggleButtonUI", "CheckBoxUI", "AlloyCheckBoxUI",
+				"RadioButtonUI", "AlloyRadioButtonUI", "LabelUI", "AlloyLabelUI", "ComboBoxUI", "AlloyComboBoxUI",
+				"ListUI", "AlloyListUI", "MenuBarUI", "AlloyMenuBarUI", "MenuUI", "AlloyMenuUI", "MenuItemUI", "AlloyMenuItemUI",
+				"PopupMenuUI", "AlloyPopupMenuUI", "PopupMenuSeparatorUI", "AlloyPopupMenuSeparatorUI", "SeparatorUI", "AlloySeparatorUI",
+				"ToolBarUI", "AlloyToolBarUI", "ToolBarSeparatorUI", "AlloyToolBarSeparatorUI", "PanelUI", "AlloyPanelUI",
+				"ProgressBarUI", "AlloyProgressBarUI", "ScrollBarUI", "AlloyScrollBarUI", "SliderUI", "AlloySliderUI",
+				"SpinnerUI", "AlloySpinnerUI", "TableHeaderUI", "AlloyTableHeaderUI", "TextFieldUI", "AlloyTextFieldUI",
+				"PasswordFieldUI", "AlloyPasswordFieldUI", "FormattedTextFieldUI", "AlloyFormattedTextFieldUI",
+				"TextAreaUI", "AlloyTextAreaUI", "TextPaneUI", "AlloyTextPaneUI", "EditorPaneUI", "AlloyEditorPaneUI",
+				"ColorChooserUI", "AlloyColorChooserUI", "ToolTipUI", "AlloyToolTipUI", "TreeUI", "AlloyTreeUI",
+			};
+			for (int i = 0; i < delegates.Length; i += 2)
+			{
+				table.put(delegates[i], "com.torvolio.plaf.alloy." + delegates[i + 1]);
+			}
+		}
+
+		/// <summary>Colours, fonts, borders, icons and switches, from the theme.</summary>
+		protected internal override void initComponentDefaults(UIDefaults table)
+		{
+			base.initComponentDefaults(table);
+			ColorSchemeBase cs = theme.getColorTheme();
+			AlloyBackgroundTheme bg = theme.getBackgroundTheme();
+			AlloyFontTheme ft = theme.getFontTheme();
+
+			ColorUIResource control = cs.PrimaryColor();
+			ColorUIResource text = cs.TextColor();
+			ColorUIResource white = cs.WhiteDefault();
+			ColorUIResource black = cs.BlackDefault();
+			ColorUIResource border = cs.BorderColor();
+			ColorUIResource disabledBorder = cs.DisabledColor();
+			ColorUIResource highlight = cs.PrimaryColor(true);
+			ColorUIResource shadow = cs.SecondaryColor(true);
+			ColorUIResource darkShadow = cs.TertiaryColor(true);
+			ColorUIResource select = cs.SelectionColor();
+			ColorUIResource focus = cs.FocusAccent();
+			ColorUIResource rollover = cs.HoverBackground();
+			ColorUIResource disabledText = cs.DisabledTextColor();
+			ColorUIResource selectionBackground = cs.SelectionBackground();
+			ColorUIResource textBackground = white;
+
+			FontUIResource controlFont = ft.getControlTextFont();
+			FontUIResource userFont = ft.getUserTextFont();
+			FontUIResource menuFont = ft.getMenuTextFont();
+			FontUIResource titleFont = ft.getWindowTitleFont();
+			FontUIResource subFont = ft.getSubTextFont();
+			FontUIResource systemFont = ft.getSystemTextFont();
+
+			// Every control: its foreground, font and the bevel colours its border reads.
+			string[] controls = { "Button", "ToggleButton", "CheckBox", "RadioButton", "Label", "Panel", "ComboBox", "List", "MenuBar", "Menu", "MenuItem", "PopupMenu", "Separator", "ToolBar", "ProgressBar", "ScrollBar", "Slider", "Spinner", "TableHeader", "ColorChooser", "ToolTip", "Tree", "Control", "TabbedPane", "SplitPaneDivider" };
+			foreach (string c in controls)
+			{
+				table.put(c + ".foreground", text);
+				table.put(c + ".background", control);
+				table.put(c + ".font", controlFont);
+				table.put(c + ".borderColor", border);
+				table.put(c + ".borderDisabledColor", disabledBorder);
+				table.put(c + ".highlight", highlight);
+				table.put(c + ".shadow", shadow);
+				table.put(c + ".darkShadow", darkShadow);
+				table.put(c + ".focus", focus);
+				table.put(c + ".select", select);
+				table.put(c + ".rolloverIndicator", rollover);
+				table.put(c + ".disabledText", disabledText);
+				table.put(c + ".disabledForeground", disabledText);
+			}
+			string[] texts = { "TextField", "PasswordField", "FormattedTextField", "TextArea", "TextPane", "EditorPane" };
+			foreach (string c in texts)
+			{
+				table.put(c + ".foreground", black);
+				table.put(c + ".background", textBackground);
+				table.put(c + ".font", userFont);
+				table.put(c + ".inactiveBackground", control);
+				table.put(c + ".lockedBackground", cs.InactiveColor());
+				table.put(c + ".inactiveForeground", disabledText);
+				table.put(c + ".selectionBackground", selectionBackground);
+				table.put(c + ".selectionForeground", black);
+				table.put(c + ".caretForeground", black);
+				table.put(c + ".margin", new InsetsUIResource(1, 2, 1, 2));
+				table.put(c + ".border", new TextFieldBorder(c));
+			}
+			table.put("TextArea.border", new BorderUIResource.EmptyBorderUIResource(1, 2, 1, 2));
+			table.put("TextPane.border", new BorderUIResource.EmptyBorderUIResource(1, 2, 1, 2));
+			table.put("EditorPane.border", new BorderUIResource.EmptyBorderUIResource(1, 2, 1, 2));
+
+			table.put("Control.background", control);
+			table.put("Panel.background", control);
+			table.put("Label.disabledForeground", disabledText);
+
+			table.put("Button.background", bg.GetBaseColor());
+			table.put("Button.disabledBackground", bg.GetDisabledColor());
+			table.put("Button.defaultIndicatorColor", cs.AccentColor());
+			table.put("Button.border", new DefaultButtonBorder());
+			table.put("Button.margin", new InsetsUIResource(2, 14, 2, 14));
+			table.put("Button.toolBarMargin", new InsetsUIResource(2, 2, 2, 2));
+			table.put("Button.isRollover", java.lang.Boolean.TRUE);
+			table.put("Button.rollover", java.lang.Boolean.TRUE);
+
+			table.put("ToggleButton.background", bg.GetBaseColor());
+			table.put("ToggleButton.border", new ToggleButtonBorder());
+			table.put("ToggleButton.margin", new InsetsUIResource(2, 14, 2, 14));
+			table.put("ToggleButton.toolBarMargin", new InsetsUIResource(2, 2, 2, 2));
+			table.put("ToggleButton.toolBarSelectedBackground", bg.GetSelectionColor());
+			table.put("ToggleButton.isRollover", java.lang.Boolean.TRUE);
+
+			foreach (string c in new[] { "CheckBox", "RadioButton" })
+			{
+				table.put(c + ".border", new BorderUIResource.EmptyBorderUIResource(2, 2, 2, 2));
+				table.put(c + ".margin", new InsetsUIResource(2, 2, 2, 2));
+				table.put(c + ".iconBorderColor", border);
+				table.put(c + ".iconBorderDisabledColor", disabledBorder);
+				table.put(c + ".rollover", java.lang.Boolean.TRUE);
+			}
+			table.put("CheckBox.icon", new AlloyStateIcon("icons/CheckBox", "CheckBox", 13, 13));
+			table.put("RadioButton.icon", new AlloyStateIcon("icons/RadioButton", "RadioButton", 13, 13));
+
+			table.put("ComboBox.background", white);
+			table.put("ComboBox.border", new ControlBorder("ComboBox"));
+			table.put("ComboBox.popup.border", new PopupMenuBorder());
+			table.put("ComboBox.disabledBackground", control);
+			table.put("ComboBox.disabledForeground", disabledText);
+			table.put("ComboBox.lockedBackground", cs.InactiveColor());
+			table.put("ComboBox.selectionBackground", selectionBackground);
+			table.put("ComboBox.selectionForeground", black);
+			table.put("List.background", white);
+			table.put("List.selectionBackground", selectionBackground);
+			table.put("List.selectionForeground", black);
+
+			table.put("MenuBar.background", bg.GetBackgroundColor());
+			table.put("MenuBar.border", new MenuBarBorder());
+			table.put("MenuBar.font", menuFont);
+			table.put("Menu.font", menuFont);
+			table.put("Menu.selectionBackground", bg.GetSelectionColor());
+			table.put("Menu.selectionForeground", text);
+			table.put("MenuItem.font", menuFont);
+			table.put("MenuItem.border", new MenuItemBorder());
+			table.put("MenuItem.selectionBackground", bg.GetSelectionColor());
+			table.put("MenuItem.selectionForeground", text);
+			table.put("MenuItem.acceleratorFont", subFont);
+			table.put("PopupMenu.border", new PopupMenuBorder());
+			table.put("PopupMenu.background", white);
+			table.put("Separator.foreground", shadow);
+			table.put("Separator.background", highlight);
+			table.put("Separator.lightShadow", highlight);
+
+			table.put("ToolBar.background", bg.GetBackgroundColor());
+			table.put("ToolBar.border", new ToolBarBorder());
+			table.put("ToolBar.separatorSize", new DimensionUIResource(10, 10));
+			table.put("ToolBar.isRolloverBorderEffect", java.lang.Boolean.TRUE);
+			table.put("ToolBar.isRolloverIconEffect", java.lang.Boolean.TRUE);
+
+			table.put("ProgressBar.foreground", bg.GetSelectionColor());
+			table.put("ProgressBar.background", cs.ProgressColor());
+			table.put("ProgressBar.border", new ControlBorder("ProgressBar"));
+			table.put("ProgressBar.cellLength", java.lang.Integer.valueOf(7));
+			table.put("ProgressBar.cellSpacing", java.lang.Integer.valueOf(2));
+			table.put("ProgressBar.cellBorderColor", border);
+			table.put("ProgressBar.cellBorderDisabledColor", disabledBorder);
+			table.put("ProgressBar.selectionBackground", text);
+			table.put("ProgressBar.selectionForeground", text);
+			table.put("ProgressBar.font", subFont);
+
+			table.put("ScrollBar.width", java.lang.Integer.valueOf(16));
+			table.put("ScrollBar.background", bg.GetTrackColor());
+			table.put("ScrollBar.track", cs.ProgressColor());
+			table.put("ScrollBar.thumb", control);
+			table.put("ScrollBar.thumbBackground", bg.GetControlGradient());
+			table.put("ScrollBar.thumbBorderColor", border);
+			table.put("ScrollBar.thumbRolloverBorderColor", rollover);
+			table.put("ScrollBar.thumbHighlight", highlight);
+			table.put("ScrollBar.thumbShadow", shadow);
+			table.put("ScrollBar.isButtonRollover", java.lang.Boolean.TRUE);
+			table.put("ScrollBar.isThumbRollover", java.lang.Boolean.TRUE);
+			table.put("ScrollBar.minimumThumbSize", new DimensionUIResource(8, 8));
+
+			table.put("Slider.filledBackground", bg.GetSelectionColor());
+			table.put("Slider.thumbBackground", control);
+			table.put("Slider.thumbBackgroundDisabled", disabledBorder);
+			table.put("Slider.thumbBorderColor", border);
+			table.put("Slider.thumbBorderDisabledColor", disabledBorder);
+			table.put("Slider.isFilled", java.lang.Boolean.TRUE);
+			table.put("Slider.focusInsets", new InsetsUIResource(2, 2, 2, 2));
+
+			table.put("Spinner.font", userFont);
+			table.put("Spinner.border", new ControlBorder("Spinner"));
+			table.put("TableHeader.background", bg.GetShadowColor());
+			table.put("TableHeader.cellBorder", new TableHeaderBorder());
+			table.put("ToolTip.background", cs.HighlightColor());
+			table.put("ToolTip.border", new ControlBorder2());
+			table.put("ToolTip.font", systemFont);
+			table.put("Tree.background", white);
+						table.put("Tree.collapsedIcon", new TreeCollapsedIcon(null));
+			table.put("Slider.horizontalThumbIcon", new SliderIcon(false, true));
+			table.put("Slider.verticalThumbIcon", new SliderIconSet(null));
+
+			table.put("InternalFrame.titleFont", titleFont);
+			table.put("InternalFrame.titleBackground", cs.TitleColor());
+			table.put("InternalFrame.titleForeground", cs.TitleAccent());
+			table.put("RootPane.titleFont", titleFont);
+			table.put("RootPane.titleBackground", cs.TitleColor());
+			table.put("RootPane.titleForeground", cs.TitleAccent());
+		}
+	}
+}
