@@ -390,6 +390,43 @@ namespace javax.swing.plaf.basic
 	{
 	}
 
+	public class BasicBorders : java.lang.Object
+	{
+		/// <summary>The insets of a button's (or text component's) margin.</summary>
+		public class MarginBorder : border.AbstractBorder, UIResource
+		{
+			public override Insets getBorderInsets(Component c, Insets insets)
+			{
+				Insets margin = c is AbstractButton b ? b.getMargin() : c is text.JTextComponent t ? t.getMargin() : null;
+				insets.set(margin?.top ?? 0, margin?.left ?? 0, margin?.bottom ?? 0, margin?.right ?? 0);
+				return insets;
+			}
+		}
+	}
+
+	public class BasicRootPaneUI : RootPaneUI, java.beans.PropertyChangeListener
+	{
+		private static ComponentUI rootPaneUI = new BasicRootPaneUI();
+
+		public static new ComponentUI createUI(JComponent c) => rootPaneUI;
+
+		public override void installUI(JComponent c)
+		{
+			installDefaults((JRootPane)c);
+			installKeyboardActions((JRootPane)c);
+			c.addPropertyChangeListener(this);
+		}
+
+		public override void uninstallUI(JComponent c)
+		{
+			c.removePropertyChangeListener(this);
+		}
+
+		protected internal virtual void installDefaults(JRootPane c) => LookAndFeel.installColorsAndFont(c, "RootPane.background", "RootPane.foreground", "RootPane.font");
+		protected internal virtual void installKeyboardActions(JRootPane root) { }
+		public virtual void propertyChange(java.beans.PropertyChangeEvent e) { }
+	}
+
 	public class BasicPanelUI : PanelUI
 	{
 		private static PanelUI panelUI;

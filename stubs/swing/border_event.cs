@@ -49,6 +49,50 @@ namespace javax.swing.border
 		public override Insets getBorderInsets(Component c) => new Insets(top, left, bottom, right);
 	}
 
+	/// <summary>An outside border around an inside one.</summary>
+	public class CompoundBorder : AbstractBorder
+	{
+		protected internal Border outsideBorder, insideBorder;
+
+		public CompoundBorder(Border outside, Border inside)
+		{
+			outsideBorder = outside;
+			insideBorder = inside;
+		}
+
+		public virtual Border getOutsideBorder() => outsideBorder;
+		public virtual Border getInsideBorder() => insideBorder;
+
+		public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
+		{
+			if (outsideBorder != null)
+			{
+				outsideBorder.paintBorder(c, g, x, y, width, height);
+				Insets o = outsideBorder.getBorderInsets(c);
+				x += o.left;
+				y += o.top;
+				width -= o.left + o.right;
+				height -= o.top + o.bottom;
+			}
+			insideBorder?.paintBorder(c, g, x, y, width, height);
+		}
+
+		public override Insets getBorderInsets(Component c, Insets insets)
+		{
+			insets.set(0, 0, 0, 0);
+			foreach (Border b in new[] { outsideBorder, insideBorder })
+			{
+				if (b == null) continue;
+				Insets i = b.getBorderInsets(c);
+				insets.top += i.top;
+				insets.left += i.left;
+				insets.bottom += i.bottom;
+				insets.right += i.right;
+			}
+			return insets;
+		}
+	}
+
 	public class LineBorder : AbstractBorder
 	{
 		protected internal Color lineColor;

@@ -31,7 +31,7 @@ namespace javax.swing.plaf.basic
 				"ScrollBarUI", p + "BasicScrollBarUI", "SeparatorUI", p + "BasicSeparatorUI", "SliderUI", p + "BasicSliderUI",
 				"SpinnerUI", p + "BasicSpinnerUI", "TableHeaderUI", p + "BasicTableHeaderUI", "ToggleButtonUI", p + "BasicToggleButtonUI",
 				"ToolBarSeparatorUI", p + "BasicToolBarSeparatorUI", "ToolBarUI", p + "BasicToolBarUI", "ToolTipUI", p + "BasicToolTipUI",
-				"TreeUI", p + "BasicTreeUI",
+				"TreeUI", p + "BasicTreeUI", "RootPaneUI", p + "BasicRootPaneUI",
 			});
 		}
 

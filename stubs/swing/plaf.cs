@@ -84,6 +84,11 @@ namespace javax.swing.plaf
 		public virtual Insets getBorderInsets(Component c) => delegateBorder.getBorderInsets(c);
 		public virtual bool isBorderOpaque() => delegateBorder.isBorderOpaque();
 
+		public class CompoundBorderUIResource : border.CompoundBorder, UIResource
+		{
+			public CompoundBorderUIResource(border.Border outside, border.Border inside) : base(outside, inside) { }
+		}
+
 		public class EmptyBorderUIResource : border.EmptyBorder, UIResource
 		{
 			public EmptyBorderUIResource(int top, int left, int bottom, int right) : base(top, left, bottom, right) { }

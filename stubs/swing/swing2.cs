@@ -1014,7 +1014,7 @@ namespace javax.swing
 		private static UIDefaults Laf()
 		{
 			if (lookAndFeel == null) setLookAndFeel(new plaf.metal.MetalLookAndFeel());
-			return lafDefaults;
+			return lafDefaults ?? new UIDefaults();
 		}
 
 		public static LookAndFeel getLookAndFeel()
@@ -1028,6 +1028,7 @@ namespace javax.swing
 			if (laf != null && !laf.isSupportedLookAndFeel()) throw new UnsupportedLookAndFeelException(laf.ToString() + " not supported on this platform");
 			lookAndFeel?.uninitialize();
 			lookAndFeel = laf;
+			lafDefaults = null;
 			if (laf != null)
 			{
 				laf.initialize();
@@ -1081,7 +1082,7 @@ namespace javax.swing
 		public static plaf.ComponentUI getUI(JComponent target)
 		{
 			Laf();
-			return userDefaults.getUIClass(target.getUIClassID()) != null ? userDefaults.getUI(target) : lafDefaults.getUI(target);
+			return userDefaults.getUIClass(target.getUIClassID()) != null ? userDefaults.getUI(target) : Laf().getUI(target);
 		}
 	}
 

@@ -70,6 +70,21 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
+		/// <summary>A value made when first read, after the table is installed (borders and icons read the colours).</summary>
+		private static UIDefaults.LazyValue Lazy(System.Func<object> make) => new LazyMaker(make);
+
+		private sealed class LazyMaker : java.lang.Object, UIDefaults.LazyValue
+		{
+			private readonly System.Func<object> make;
+
+			internal LazyMaker(System.Func<object> make)
+			{
+				this.make = make;
+			}
+
+			public object createValue(UIDefaults table) => make();
+		}
+
 		/// <summary>Colours, fonts, borders, icons and switches, from the theme.</summary>
 		protected internal override void initComponentDefaults(UIDefaults table)
 		{
@@ -132,7 +147,8 @@ namespace com.torvolio.plaf.alloy
 				table.put(c + ".selectionForeground", black);
 				table.put(c + ".caretForeground", black);
 				table.put(c + ".margin", new InsetsUIResource(1, 2, 1, 2));
-				table.put(c + ".border", new TextFieldBorder(c));
+				string key = c;
+				table.put(c + ".border", Lazy(() => new TextFieldBorder(key)));
 			}
 			table.put("TextArea.border", new BorderUIResource.EmptyBorderUIResource(1, 2, 1, 2));
 			table.put("TextPane.border", new BorderUIResource.EmptyBorderUIResource(1, 2, 1, 2));
@@ -145,14 +161,14 @@ namespace com.torvolio.plaf.alloy
 			table.put("Button.background", bg.GetBaseColor());
 			table.put("Button.disabledBackground", bg.GetDisabledColor());
 			table.put("Button.defaultIndicatorColor", cs.AccentColor());
-			table.put("Button.border", new DefaultButtonBorder());
+			table.put("Button.border", Lazy(() => new BorderUIResource.CompoundBorderUIResource(new DefaultButtonBorder(), new javax.swing.plaf.basic.BasicBorders.MarginBorder())));
 			table.put("Button.margin", new InsetsUIResource(2, 14, 2, 14));
 			table.put("Button.toolBarMargin", new InsetsUIResource(2, 2, 2, 2));
 			table.put("Button.isRollover", java.lang.Boolean.TRUE);
 			table.put("Button.rollover", java.lang.Boolean.TRUE);
 
 			table.put("ToggleButton.background", bg.GetBaseColor());
-			table.put("ToggleButton.border", new ToggleButtonBorder());
+			table.put("ToggleButton.border", Lazy(() => new ToggleButtonBorder()));
 			table.put("ToggleButton.margin", new InsetsUIResource(2, 14, 2, 14));
 			table.put("ToggleButton.toolBarMargin", new InsetsUIResource(2, 2, 2, 2));
 			table.put("ToggleButton.toolBarSelectedBackground", bg.GetSelectionColor());
@@ -166,12 +182,12 @@ namespace com.torvolio.plaf.alloy
 				table.put(c + ".iconBorderDisabledColor", disabledBorder);
 				table.put(c + ".rollover", java.lang.Boolean.TRUE);
 			}
-			table.put("CheckBox.icon", new AlloyStateIcon("icons/CheckBox", "CheckBox", 13, 13));
-			table.put("RadioButton.icon", new AlloyStateIcon("icons/RadioButton", "RadioButton", 13, 13));
+			table.put("CheckBox.icon", Lazy(() => new AlloyStateIcon("icons/CheckBox", "CheckBox", 13, 13)));
+			table.put("RadioButton.icon", Lazy(() => new AlloyStateIcon("icons/RadioButton", "RadioButton", 13, 13)));
 
 			table.put("ComboBox.background", white);
-			table.put("ComboBox.border", new ControlBorder("ComboBox"));
-			table.put("ComboBox.popup.border", new PopupMenuBorder());
+			table.put("ComboBox.border", Lazy(() => new ControlBorder("ComboBox")));
+			table.put("ComboBox.popup.border", Lazy(() => new PopupMenuBorder()));
 			table.put("ComboBox.disabledBackground", control);
 			table.put("ComboBox.disabledForeground", disabledText);
 			table.put("ComboBox.lockedBackground", cs.InactiveColor());
@@ -182,31 +198,31 @@ namespace com.torvolio.plaf.alloy
 			table.put("List.selectionForeground", black);
 
 			table.put("MenuBar.background", bg.GetBackgroundColor());
-			table.put("MenuBar.border", new MenuBarBorder());
+			table.put("MenuBar.border", Lazy(() => new MenuBarBorder()));
 			table.put("MenuBar.font", menuFont);
 			table.put("Menu.font", menuFont);
 			table.put("Menu.selectionBackground", bg.GetSelectionColor());
 			table.put("Menu.selectionForeground", text);
 			table.put("MenuItem.font", menuFont);
-			table.put("MenuItem.border", new MenuItemBorder());
+			table.put("MenuItem.border", Lazy(() => new MenuItemBorder()));
 			table.put("MenuItem.selectionBackground", bg.GetSelectionColor());
 			table.put("MenuItem.selectionForeground", text);
 			table.put("MenuItem.acceleratorFont", subFont);
-			table.put("PopupMenu.border", new PopupMenuBorder());
+			table.put("PopupMenu.border", Lazy(() => new PopupMenuBorder()));
 			table.put("PopupMenu.background", white);
 			table.put("Separator.foreground", shadow);
 			table.put("Separator.background", highlight);
 			table.put("Separator.lightShadow", highlight);
 
 			table.put("ToolBar.background", bg.GetBackgroundColor());
-			table.put("ToolBar.border", new ToolBarBorder());
+			table.put("ToolBar.border", Lazy(() => new ToolBarBorder()));
 			table.put("ToolBar.separatorSize", new DimensionUIResource(10, 10));
 			table.put("ToolBar.isRolloverBorderEffect", java.lang.Boolean.TRUE);
 			table.put("ToolBar.isRolloverIconEffect", java.lang.Boolean.TRUE);
 
 			table.put("ProgressBar.foreground", bg.GetSelectionColor());
 			table.put("ProgressBar.background", cs.ProgressColor());
-			table.put("ProgressBar.border", new ControlBorder("ProgressBar"));
+			table.put("ProgressBar.border", Lazy(() => new ControlBorder("ProgressBar")));
 			table.put("ProgressBar.cellLength", java.lang.Integer.valueOf(7));
 			table.put("ProgressBar.cellSpacing", java.lang.Integer.valueOf(2));
 			table.put("ProgressBar.cellBorderColor", border);
@@ -237,16 +253,16 @@ namespace com.torvolio.plaf.alloy
 			table.put("Slider.focusInsets", new InsetsUIResource(2, 2, 2, 2));
 
 			table.put("Spinner.font", userFont);
-			table.put("Spinner.border", new ControlBorder("Spinner"));
+			table.put("Spinner.border", Lazy(() => new ControlBorder("Spinner")));
 			table.put("TableHeader.background", bg.GetShadowColor());
-			table.put("TableHeader.cellBorder", new TableHeaderBorder());
+			table.put("TableHeader.cellBorder", Lazy(() => new TableHeaderBorder()));
 			table.put("ToolTip.background", cs.HighlightColor());
-			table.put("ToolTip.border", new ControlBorder2());
+			table.put("ToolTip.border", Lazy(() => new ControlBorder2()));
 			table.put("ToolTip.font", systemFont);
 			table.put("Tree.background", white);
-						table.put("Tree.collapsedIcon", new TreeCollapsedIcon(null));
-			table.put("Slider.horizontalThumbIcon", new SliderIcon(false, true));
-			table.put("Slider.verticalThumbIcon", new SliderIconSet(null));
+						table.put("Tree.collapsedIcon", Lazy(() => new TreeCollapsedIcon(null)));
+			table.put("Slider.horizontalThumbIcon", Lazy(() => new SliderIcon(false, true)));
+			table.put("Slider.verticalThumbIcon", Lazy(() => new SliderIconSet(null)));
 
 			table.put("InternalFrame.titleFont", titleFont);
 			table.put("InternalFrame.titleBackground", cs.TitleColor());
