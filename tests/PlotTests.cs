@@ -60,5 +60,56 @@ namespace Tests
 			Assert.Contains("Nothing to plot.", refused);
 			Assert.Contains("model type not recognised", Run("correlationplot", "variogram", "3", "1", "Cubic:1:10").output);
 		}
+	
+		[Fact]
+		public void PlotPointsJoinedAndPrintWhatIsDrawn()
+		{
+			// 115 x 60 less the paddings 10, 5, 0, 10 leaves 100 x 50 for x 0..2 and y 0..2: 50 and 25 pixels a unit.
+			var (rc, output) = Run("plot", "115x60", "points:" + Data("curve.txt") + ":0:lines");
+			Assert.Equal(0, rc);
+			Assert.Equal("data set 0: (0.0, 0.0) -(1.0, 2.0) -(2.0, 1.0)\nfillRect 0,0,115,60 #ffeeeeee\ndrawRect 10,0,100,50 #ff000000\n"
+				+ "drawLine 10,50,60,0 #ffff0000\ndrawLine 60,0,110,25 #ffff0000\n", output);
+		}
+
+		[Fact]
+		public void ErasedPointsUnjoinClearsEmptyAndErrorBarsWidenTheRange()
+		{
+			var (_, output) = Run("plot", "120x70", "add:0:0:0", "add:0:1:2", "add:0:2:1", "erase:0:1", "add:1:5:5", "clearset:1", "error:2:1:1:0:4");
+			Assert.StartsWith("data set 0: (0.0, 0.0) (2.0, 1.0)\ndata set 1:\ndata set 2: (1.0, 1.0 [0.0, 4.0])\n", output);
+			// x 0..5 and y 0..5 kept after the erase and the clear: 20 and 10 pixels a unit.
+			Assert.Contains("drawLine 30,60,30,20 #ff008000\n", output);
+
+			var (_, cleared) = Run("plot", "120x70", "add:0:0:0", "add:0:1:2", "clear:true", "add:0:3:3", "marks:dots:0");
+			Assert.Equal("data set 0: (3.0, 3.0)\nfillRect 0,0,120,70 #ffeeeeee\ndrawRect 10,10,100,50 #ff000000\nfillOval 7,57,6,6 #ffff0000\n", cleared);
+		}
+
+		[Fact]
+		public void BarChartTicksEachBarAndTheNextPlotClearsIt()
+		{
+			// Bars 0.8 wide widen x to -0.4..2.4 over 100 pixels.
+			var (rc, bars) = Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0");
+			Assert.Equal(0, rc);
+			Assert.Contains("data set 0: (0.0, 0.0) (1.0, 2.0) (2.0, 1.0)\n", bars);
+			Assert.Contains("drawString 60,60 \"1\" #ff000000\n", bars);
+			Assert.Contains("fillRect 10,50,29,0 #ffff0000\nfillRect 46,0,28,50 #ffff0000\nfillRect 81,25,29,25 #ffff0000\n", bars);
+
+			var (_, after) = Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0", "points:" + Data("flat.txt") + ":1");
+			Assert.StartsWith("data set 0:\ndata set 1: (0.0, 1.0) (1.0, 1.0)\n", after);
+			Assert.DoesNotContain("drawString", after);
+
+			var (refused, message) = Run("plot", "115x60", "points:" + Data("curve.txt") + ":10");
+			Assert.Equal(1, refused);
+			Assert.Contains("Unsupported dataset ID: use 0 - 9.", message);
+		}
+
+		[Fact]
+		public void HistogramCountsValuesIntoBinsAndDrawsThem()
+		{
+			// Bins of 1 from 0: 0.5 | 1.2 1.7 | 2.9; x 0..3 over 100 pixels, counts 0..2 over 50.
+			var (rc, output) = Run("histogram", "120x70", "1", "0", "0:0.5,1.2,1.7,2.9");
+			Assert.Equal(0, rc);
+			Assert.Equal("data set 0: bin 0 = 1 bin 1 = 2 bin 2 = 1\nfillRect 0,0,120,70 #ffeeeeee\ndrawRect 10,10,100,50 #ff000000\n"
+				+ "fillRect 10,35,33,25 #ffff0000\nfillRect 43,10,34,50 #ffff0000\nfillRect 77,35,33,25 #ffff0000\n", output);
+		}
 	}
 }
