@@ -65,19 +65,27 @@ namespace Example
 				Console.Error.WriteLine("filter: the file holds no rectangular grid of AARRGGBB pixels");
 				return 2;
 			}
-			Image result;
-			switch (args[0])
+			Image result = RunFilter(args[0], source);
+			if (result == null)
 			{
-				case "blur": result = new BlurFilter().Apply(source); break;
-				case "hsb": result = new HsbAdjustFilter(0.1f, 1f, 0f, 0.5f, 0f, 1.2f).Apply(source); break;
-				case "tint": result = new TintFilter(new Color(255, 0, 0)).ApplyToImage(source); break;
-				case "resize": result = new ResizeFilter(1, 1, 2, 2).Apply(source); break;
-				default:
-					Console.Error.WriteLine("filter: unknown filter: " + args[0]);
-					return 2;
+				Console.Error.WriteLine("filter: unknown filter: " + args[0]);
+				return 2;
 			}
 			foreach (string line in WriteGrid((java.awt.image.BufferedImage)result)) Console.WriteLine(line);
 			return 0;
+		}
+
+		/// <summary>blur (drop shadow), hsb (hue +0.1, saturation x0.5, brightness x1.2), tint (blue), resize (one transparent pixel around); null for another name.</summary>
+		public static Image RunFilter(string name, Image source)
+		{
+			switch (name)
+			{
+				case "blur": return new BlurFilter().Apply(source);
+				case "hsb": return new HsbAdjustFilter(0.1f, 1f, 0f, 0.5f, 0f, 1.2f).Apply(source);
+				case "tint": return new TintFilter(new Color(0, 0, 255)).ApplyToImage(source);
+				case "resize": return new ResizeFilter(-1, -1, 2, 2).Apply(source);
+				default: return null;
+			}
 		}
 
 		/// <summary>default, acid, bedouin, or custom:c1,...,c6 / c1,...,c8 (hex RRGGBB) through CustomThemeFactory.</summary>

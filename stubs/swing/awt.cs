@@ -480,7 +480,9 @@ namespace java.awt
 			{
 				return c2.GetType().Name + "#" + c2.getRGB().ToString("x8");
 			}
-			return paint == null ? "null" : java.lang.Object.instancehelper_toString(paint);
+			if (paint == null) return "null";
+			var toString = paint.GetType().GetMethod("toString", System.Type.EmptyTypes);
+			return toString != null && toString.DeclaringType == typeof(java.lang.Object) ? paint.GetType().Name : java.lang.Object.instancehelper_toString(paint);
 		}
 
 		public List<DrawingCall> getCalls() => calls;

@@ -308,6 +308,14 @@ namespace javax.swing.plaf.metal
 		}
 
 		public override void paintFocus(Graphics g) { }
+
+		/// <summary>Paints the thumb icon the defaults name for the orientation, else a plain block.</summary>
+		public override void paintThumb(Graphics g)
+		{
+			Icon icon = UIManager.getIcon(slider.getOrientation() == SwingConstants.__Fields.HORIZONTAL ? "Slider.horizontalThumbIcon" : "Slider.verticalThumbIcon");
+			if (icon == null) base.paintThumb(g);
+			else icon.paintIcon(slider, g, thumbRect.x, thumbRect.y);
+		}
 	}
 
 	public class MetalToolTipUI : BasicToolTipUI

@@ -147,6 +147,10 @@ namespace com.torvolio.plaf.alloy
 				table.put(c + ".selectionForeground", black);
 				table.put(c + ".caretForeground", black);
 				table.put(c + ".margin", new InsetsUIResource(1, 2, 1, 2));
+				table.put(c + ".borderColor", border);
+				table.put(c + ".borderDisabledColor", disabledBorder);
+				table.put(c + ".highlight", highlight);
+				table.put(c + ".shadow", shadow);
 				string key = c;
 				table.put(c + ".border", Lazy(() => new TextFieldBorder(key)));
 			}

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using com.torvolio.plaf;
+using com.torvolio.plaf.alloy;
+using com.torvolio.plaf.alloy.Imaging;
+using com.torvolio.plaf.alloy.themes.custom;
+using Example;
+using java.awt;
+using javax.swing;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>The look-and-feel jobs. UIManager is global, so these run one at a time in one class.</summary>
+	[Collection("alloy")]
+	public class AlloyTests
+	{
+		private static readonly string Data = FindData();
+
+		private static string FindData()
+		{
+			for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+			{
+				string candidate = Path.Combine(dir.FullName, "tests", "data", "alloy");
+				if (Directory.Exists(candidate)) return candidate;
+			}
+			throw new DirectoryNotFoundException("tests/data/alloy");
+		}
+
+		private static void Install(AlloyTheme theme)
+		{
+			UIManager.clearUserDefaults();
+			UIManager.setLookAndFeel(new AlloyLookAndFeel(theme));
+		}
+
+		private static string Painted(string spec)
+		{
+			string[] parts = spec.Split(':');
+			return string.Join("\n", AlloyCommands.Paint(AlloyCommands.Create(parts[0]), parts).Skip(1));
+		}
+
+		[Fact]
+		public void LafCommandPaintsTheNamedComponents()
+		{
+			var output = new StringWriter();
+			TextWriter old = Console.Out;
+			Console.SetOut(output);
+			int rc;
+			try
+			{
+				rc = AlloyCommands.Laf(new[] { "default", "button", "progress" });
+			}
+			finally
+			{
+				Console.SetOut(old);
+			}
+			Assert.Equal(0, rc);
+			string text = output.ToString();
+			Assert.Contains("== button AlloyButtonUI", text);
+			Assert.Contains("drawString", text);
+			Assert.Contains("== progress AlloyProgressBarUI", text);
+			Assert.Contains("gradient(top-bottom", text);
+			Assert.Equal(2, AlloyCommands.Laf(new[] { "plaid", "button" }));
+		}
+
+		[Fact]
+		public void InstallFillsTheDefaultsTable()
+		{
+			Install(null);
+			Assert.IsType<AlloyLookAndFeel>(UIManager.getLookAndFeel());
+			string[] names = { "button", "toggle", "checkbox", "radio", "label", "combo", "list", "menubar", "menu", "menuitem", "popup", "separator", "toolbar", "panel", "progress", "scrollbar", "slider", "spinner", "tableheader", "textfield", "password", "formatted", "textarea", "textpane", "editorpane", "colorchooser", "tooltip", "tree" };
+			foreach (string name in names)
+			{
+				JComponent c = AlloyCommands.Create(name);
+				Assert.StartsWith("Alloy", c.getUI().GetType().Name);
+			}
+			Assert.IsType<java.lang.Integer>(UIManager.get("ScrollBar.width"));
+			Assert.IsAssignableFrom<StatefulColor>(UIManager.getColor("Button.background"));
+			Assert.IsAssignableFrom<GradientPainter>(((StatefulColor)UIManager.getColor("Button.background")).a());
+			Assert.Equal("Dialog", UIManager.getFont("Button.font").getName());
+			Assert.IsType<AlloyStateIcon>(UIManager.getIcon("CheckBox.icon"));
+			foreach (string key in new[] { "TextField.border", "ComboBox.border", "ToolBar.border", "MenuBar.border", "PopupMenu.border", "Button.border", "ToggleButton.border" })
+			{
+				Assert.NotNull(UIManager.getBorder(key));
+			}
+		}
+
+		[Fact]
+		public void DelegatesPaintTheirStatesDifferently()
+		{
+			Install(null);
+			foreach (string name in new[] { "button", "toggle", "menuitem" })
+			{
+				string normal = Painted(name);
+				Assert.NotEqual(normal, Painted(name + ":pressed"));
+				Assert.NotEqual(normal, Painted(name + ":disabled"));
+			}
+			Assert.NotEqual(Painted("button"), Painted("button:rollover"));
+			Assert.NotEqual(Painted("toggle"), Painted("toggle:selected"));
+			Assert.NotEqual(Painted("textfield"), Painted("textfield:disabled"));
+			Assert.NotEqual(Painted("combo"), Painted("combo:disabled"));
+			Assert.Contains("\"******\"", Painted("password"));
+		}
+
+		[Fact]
+		public void ThemesGiveTheirOwnColours()
+		{
+			var seen = new HashSet<int>();
+			foreach (AlloyTheme theme in new AlloyTheme[] { new DefaultAlloyTheme(), new com.torvolio.plaf.alloy.themes.acid.AcidTheme(), new com.torvolio.plaf.alloy.themes.bedouin.BedouinTheme() })
+			{
+				Install(theme);
+				Assert.True(seen.Add(UIManager.getColor("Button.background").getRGB()));
+			}
+			// A dark surface colour (the eighth) gets white text, a light one black.
+			ColorSchemeBase dark = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, new Color(20, 20, 20), null).getColorTheme();
+			ColorSchemeBase light = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, Color.white, null).getColorTheme();
+			Assert.Equal(Color.white.getRGB(), dark.TextColor().getRGB());
+			Assert.Equal(Color.black.getRGB(), light.TextColor().getRGB());
+			// Overlay tones: false gives the translucent overlay, true the solid blend.
+			Assert.True(dark.PrimaryColor(false).getAlpha() < 255);
+			Assert.Equal(255, dark.PrimaryColor(true).getAlpha());
+		}
+
+		[Fact]
+		public void CustomThemeFactoryMapsSixColoursToEight()
+		{
+			Color c1 = new Color(10, 20, 30), c2 = new Color(200, 190, 180), c3 = new Color(90, 90, 90), c4 = new Color(1, 2, 3), c5 = new Color(250, 200, 50), c6 = new Color(240, 240, 220);
+			ColorSchemeBase six = CustomThemeFactory.createTheme(c1, c2, c3, c4, c5, c6).getColorTheme();
+			ColorSchemeBase eight = CustomThemeFactory.createTheme(c1, c2, c2, c1, c3, c4, c5, c6, null).getColorTheme();
+			Func<ColorSchemeBase, Color>[] colours = { s => s.PrimaryColor(), s => s.SecondaryColor(), s => s.TitleColor(), s => s.ShadowColor(), s => s.ControlFill(), s => s.HighlightColor(), s => s.HoverBackground(), s => s.ProgressColor(), s => s.TextColor() };
+			foreach (var colour in colours)
+			{
+				Assert.Equal(colour(eight).getRGB(), colour(six).getRGB());
+			}
+			Assert.Equal(c2.getRGB(), six.SecondaryColor().getRGB());
+			var font = new com.torvolio.plaf.alloy.themes.CustomFontTheme(new[] { "Serif" }, 14, 11);
+			Assert.Same(font, CustomThemeFactory.createTheme(c1, c2, c3, c4, c5, c6, font).getFontTheme());
+		}
+
+		[Fact]
+		public void FontThemesPickTheirFaces()
+		{
+			var standard = new DefaultFontTheme();
+			Assert.Equal(12, standard.getControlTextFont().getSize());
+			Assert.True(standard.getMenuTextFont().isBold());
+			Assert.Equal(10, standard.getSubTextFont().getSize());
+			var custom = new com.torvolio.plaf.alloy.themes.CustomFontTheme(new[] { "NoSuchFace", "Serif" }, 14, 11);
+			Assert.Equal("Serif", custom.getControlTextFont().getName());
+			Assert.Equal(11, custom.getSubTextFont().getSize());
+			Assert.Equal("Dialog", new com.torvolio.plaf.alloy.themes.CustomFontTheme(new[] { "NoSuchFace" }, 13, 10).getUserTextFont().getName());
+			Install(new DefaultAlloyTheme(custom));
+			Assert.Equal("Serif", UIManager.getFont("Button.font").getName());
+		}
+
+		[Fact]
+		public void FiltersAndColorUtil()
+		{
+			java.awt.image.BufferedImage dot = AlloyCommands.ReadGrid(File.ReadAllLines(Path.Combine(Data, "dot.txt")));
+			List<string> Run(string name) => AlloyCommands.WriteGrid((java.awt.image.BufferedImage)AlloyCommands.RunFilter(name, dot));
+			// The shadow falls one pixel down and right: three quarters of 1/9 of full alpha, less one.
+			Assert.Equal(new[] { "00000000 00000000 00000000", "00000000 fffe0000 14000000", "00000000 14000000 14000000" }, Run("blur"));
+			Assert.Equal("00000000 ffffcc80 00000000", Run("hsb")[1]);
+			Assert.Equal("00000000 ff0000ff 00000000", Run("tint")[1]);
+			List<string> resized = Run("resize");
+			Assert.Equal(5, resized.Count);
+			Assert.Equal("00000000 00000000 ffff0000 00000000 00000000", resized[2]);
+			Assert.Null(AlloyCommands.ReadGrid(new[] { "ff000000 ff000000", "ff000000" }));
+			// ColorUtil scales by 256 (a shift by 8), so results come out one short.
+			Assert.Equal(127, ColorUtil.ScaleAlpha(Color.red, 128).getAlpha());
+			Assert.Equal(unchecked((int)0xfffe0000), ColorUtil.CompositeArgb(Color.red.getRGB(), Color.blue.getRGB()));
+			Assert.Same(Color.blue, ColorUtil.BlendColors(Color.red, Color.blue, 0));
+		}
+
+		[Fact]
+		public void NoLicenceMakesButtonsAndScrollBarsFallBack()
+		{
+			Install(null);
+			Assert.Equal("AlloyScrollBarUI", new JScrollBar().getUI().GetType().Name);
+			Assert.Equal("AlloyButtonUI", new JButton("x").getUI().GetType().Name);
+			Painted("checkbox");
+			Assert.Equal("BasicScrollBarUI", new JScrollBar().getUI().GetType().Name);
+			Assert.Equal("BasicButtonUI", new JButton("x").getUI().GetType().Name);
+			Assert.Equal("AlloyToggleButtonUI", new JToggleButton("x").getUI().GetType().Name);
+			UIManager.clearUserDefaults();
+		}
+	}
+}
