@@ -32,6 +32,7 @@ namespace javax.swing.plaf.basic
 				"SpinnerUI", p + "BasicSpinnerUI", "TableHeaderUI", p + "BasicTableHeaderUI", "ToggleButtonUI", p + "BasicToggleButtonUI",
 				"ToolBarSeparatorUI", p + "BasicToolBarSeparatorUI", "ToolBarUI", p + "BasicToolBarUI", "ToolTipUI", p + "BasicToolTipUI",
 				"TreeUI", p + "BasicTreeUI", "RootPaneUI", p + "BasicRootPaneUI",
+				"TabbedPaneUI", p + "BasicTabbedPaneUI", "SplitPaneUI", p + "BasicSplitPaneUI", "InternalFrameUI", p + "BasicInternalFrameUI", "DesktopIconUI", p + "BasicDesktopIconUI",
 			});
 		}
 
@@ -86,7 +87,7 @@ namespace javax.swing.plaf.metal
 			{
 				"ButtonUI", p + "MetalButtonUI", "CheckBoxUI", p + "MetalCheckBoxUI", "LabelUI", p + "MetalLabelUI",
 				"RadioButtonUI", p + "MetalRadioButtonUI", "SliderUI", p + "MetalSliderUI", "ToggleButtonUI", p + "MetalToggleButtonUI",
-				"ToolTipUI", p + "MetalToolTipUI", "TreeUI", p + "MetalTreeUI",
+				"ToolTipUI", p + "MetalToolTipUI", "TreeUI", p + "MetalTreeUI", "SplitPaneUI", p + "MetalSplitPaneUI",
 			});
 		}
 
