@@ -11,7 +11,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] <component[:rollover|:pressed|:disabled|:selected|:focused]>...";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default]>...";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -27,6 +27,7 @@ namespace Example
 			for (int i = 1; i < args.Length; i++)
 			{
 				if (args[i].StartsWith("font=", StringComparison.Ordinal)) font = ParseFont(args[i].Substring(5));
+				else if (args[i].StartsWith("-D", StringComparison.Ordinal) && args[i].Contains('=')) java.lang.System.setProperty(args[i].Substring(2, args[i].IndexOf('=') - 2), args[i].Substring(args[i].IndexOf('=') + 1));
 				else components.Add(args[i]);
 			}
 			AlloyTheme theme = ParseTheme(args[0], font);
@@ -150,7 +151,7 @@ namespace Example
 				case "textpane": return new JTextPane();
 				case "editorpane": return new JEditorPane();
 				case "colorchooser": return new JColorChooser();
-				case "tooltip": { var t = new JToolTip(); t.setTipText("Tip"); return t; }
+				case "tooltip": { var b = new JButton("Open"); b.setMnemonic('O'); var t = b.createToolTip(); t.setTipText("Tip"); return t; }
 				case "tree": return new JTree();
 				default: return null;
 			}
@@ -173,6 +174,7 @@ namespace Example
 				{
 					case "disabled": c.setEnabled(false); break;
 					case "focused": c.requestFocus(); break;
+					case "default": if (c is JButton jb) c.getRootPane().setDefaultButton(jb); break;
 					case "selected": b?.setSelected(true); break;
 					case "rollover":
 						b?.setRolloverEnabled(true);

@@ -101,7 +101,10 @@ namespace Tests
 			Assert.NotEqual(Painted("toggle"), Painted("toggle:selected"));
 			Assert.NotEqual(Painted("textfield"), Painted("textfield:disabled"));
 			Assert.NotEqual(Painted("combo"), Painted("combo:disabled"));
+			Assert.NotEqual(Painted("button"), Painted("button:default"));
 			Assert.Contains("\"******\"", Painted("password"));
+			// The tooltip shows its button's mnemonic after the tip, in a font 2 points smaller.
+			Assert.Contains("\"Alt-O\" Dialog-10", Painted("tooltip"));
 		}
 
 		[Fact]
@@ -112,6 +115,13 @@ namespace Tests
 			{
 				Install(theme);
 				Assert.True(seen.Add(UIManager.getColor("Button.background").getRGB()));
+			}
+			// The glass background painters have a normal and a disabled look.
+			var glass = new com.torvolio.plaf.alloy.themes.glass.GlassColorTheme(new DefaultAlloyTheme().getColorTheme());
+			foreach (var painter in new[] { glass.GetBaseColor(), glass.GetShadowColor(), glass.GetPrimaryGradient(), glass.GetTrackShadow() })
+			{
+				var stateful = (StatefulColor)painter;
+				Assert.NotEqual(stateful.a().getRGB(), stateful.b().getRGB());
 			}
 			// A dark surface colour (the eighth) gets white text, a light one black.
 			ColorSchemeBase dark = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, new Color(20, 20, 20), null).getColorTheme();

@@ -452,8 +452,9 @@ namespace java.awt
 		public int[] Args;
 		public string Paint;
 		public string Text;
+		public string Font;
 
-		public override string ToString() => Op + " " + string.Join(",", Args) + (Text != null ? " \"" + Text + "\"" : "") + " " + Paint;
+		public override string ToString() => Op + " " + string.Join(",", Args) + (Text != null ? " \"" + Text + "\" " + Font : "") + " " + Paint;
 	}
 
 	/// <summary>Records each drawing call with the colour or paint and translated coordinates; no pixels are made,
@@ -491,7 +492,7 @@ namespace java.awt
 
 		protected internal void Record(string op, string text, params int[] args)
 		{
-			calls.Add(new DrawingCall { Op = op, Args = args, Paint = CurrentPaint(), Text = text });
+			calls.Add(new DrawingCall { Op = op, Args = args, Paint = CurrentPaint(), Text = text, Font = text == null ? null : font.getName() + "-" + (font.isBold() ? "bold-" : "") + font.getSize() });
 		}
 
 		public abstract Graphics create();

@@ -322,24 +322,47 @@ namespace javax.swing.plaf.metal
 	public class MetalToolTipUI : BasicToolTipUI
 	{
 		private static MetalToolTipUI sharedInstance;
+		protected internal JToolTip tip;
 
 		public static new ComponentUI createUI(JComponent c) => sharedInstance ?? (sharedInstance = new MetalToolTipUI());
 
-		public override void installUI(JComponent c) => base.installUI(c);
-
-		public override void paint(Graphics g, JComponent c) => base.paint(g, c);
-
-		public override Dimension getPreferredSize(JComponent c) => base.getPreferredSize(c);
-
-		/// <summary>The accelerator of the button the tip belongs to, as text ("" when it has none).</summary>
-		public virtual string getAcceleratorString()
+		public override void installUI(JComponent c)
 		{
-			return currentTip?.getComponent() is JMenuItem mi && mi.getAccelerator() != null ? mi.getAccelerator().toString() : "";
+			tip = (JToolTip)c;
+			base.installUI(c);
 		}
 
-		protected internal JToolTip currentTip;
+		/// <summary>Paints the tip text, then the accelerator of its component 12 pixels after it.</summary>
+		public override void paint(Graphics g, JComponent c)
+		{
+			tip = (JToolTip)c;
+			base.paint(g, c);
+			string accel = getAcceleratorString();
+			if (!string.IsNullOrEmpty(accel))
+			{
+				FontMetrics fm = c.getFontMetrics(c.getFont());
+				Insets i = c.getInsets();
+				g.drawString(accel, i.left + 3 + fm.stringWidth(((JToolTip)c).getTipText() ?? "") + 12, i.top + fm.getAscent());
+			}
+		}
 
-		public virtual void Track(JToolTip tip) { currentTip = tip; }
+		public override Dimension getPreferredSize(JComponent c)
+		{
+			tip = (JToolTip)c;
+			Dimension d = base.getPreferredSize(c);
+			string accel = getAcceleratorString();
+			if (!string.IsNullOrEmpty(accel)) d.width += c.getFontMetrics(c.getFont()).stringWidth(accel) + 12;
+			return d;
+		}
+
+		/// <summary>The accelerator of the tip's component: a menu item's accelerator, else Alt and a button's mnemonic; "" when none.</summary>
+		public virtual string getAcceleratorString()
+		{
+			JComponent owner = tip?.getComponent();
+			if (owner is JMenuItem mi && mi.getAccelerator() != null) return mi.getAccelerator().toString();
+			if (owner is AbstractButton b && b.getMnemonic() != 0) return "Alt-" + (char)b.getMnemonic();
+			return "";
+		}
 	}
 
 	public class MetalTreeUI : BasicTreeUI

@@ -396,6 +396,8 @@ namespace javax.swing
 		public override void paint(Graphics g)
 		{
 			Graphics cg = g.create();
+			cg.setColor(getForeground());
+			cg.setFont(getFont());
 			try
 			{
 				paintComponent(cg);
