@@ -140,7 +140,7 @@ namespace Example
 				case "toolbar": { var t = new JToolBar(); t.add(new JButton("Cut")); t.addSeparator(); return t; }
 				case "panel": return new JPanel();
 				case "progress": { var p = new JProgressBar(); p.setValue(40); return p; }
-				case "scrollbar": return new JScrollBar(JScrollBar.VERTICAL);
+				case "scrollbar": return new JScrollBar(JScrollBar.VERTICAL, 45, 10, 0, 100);
 				case "slider": return new JSlider();
 				case "spinner": return new JSpinner();
 				case "tableheader": return new javax.swing.table.JTableHeader(new[] { "Name", "Size" });
@@ -179,11 +179,19 @@ namespace Example
 					case "rollover":
 						b?.setRolloverEnabled(true);
 						b?.getModel().setRollover(true);
-						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_ENTERED, 0, 0, 1, 1, 0, false, 0));
+						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_ENTERED, 0, 0, c.getWidth() / 2, c.getHeight() / 2, 0, false, 0));
+						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_MOVED, 0, 0, c.getWidth() / 2, c.getHeight() / 2, 0, false, 0));
 						break;
 					case "pressed":
-						b?.getModel().setArmed(true);
-						b?.getModel().setPressed(true);
+						if (b != null)
+						{
+							b.getModel().setArmed(true);
+							b.getModel().setPressed(true);
+						}
+						else
+						{
+							c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_PRESSED, 0, java.awt.@event.InputEvent.BUTTON1_MASK, c.getWidth() / 2, c.getHeight() / 2, 1, false, 1));
+						}
 						break;
 				}
 			}

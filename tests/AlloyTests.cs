@@ -97,7 +97,10 @@ namespace Tests
 				Assert.NotEqual(normal, Painted(name + ":pressed"));
 				Assert.NotEqual(normal, Painted(name + ":disabled"));
 			}
-			Assert.NotEqual(Painted("button"), Painted("button:rollover"));
+			foreach (string name in new[] { "button", "scrollbar", "slider", "combo", "checkbox" })
+			{
+				Assert.NotEqual(Painted(name), Painted(name + ":rollover"));
+			}
 			Assert.NotEqual(Painted("toggle"), Painted("toggle:selected"));
 			Assert.NotEqual(Painted("textfield"), Painted("textfield:disabled"));
 			Assert.NotEqual(Painted("combo"), Painted("combo:disabled"));
@@ -177,6 +180,7 @@ namespace Tests
 			Assert.Equal(5, resized.Count);
 			Assert.Equal("00000000 00000000 ffff0000 00000000 00000000", resized[2]);
 			Assert.Null(AlloyCommands.ReadGrid(new[] { "ff000000 ff000000", "ff000000" }));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => new HsbAdjustFilter(1.5f, 1f, 0f, 1f, 0f, 1f));
 			// ColorUtil scales by 256 (a shift by 8), so results come out one short.
 			Assert.Equal(127, ColorUtil.ScaleAlpha(Color.red, 128).getAlpha());
 			Assert.Equal(unchecked((int)0xfffe0000), ColorUtil.CompositeArgb(Color.red.getRGB(), Color.blue.getRGB()));
