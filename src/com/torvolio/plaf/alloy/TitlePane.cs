@@ -163,6 +163,9 @@ public abstract class TitlePane : JComponent
 
 	protected internal abstract void PaintIcon(Graphics g, int x, int y);
 
+	// The system menu bar paints the window icon through this name.
+	internal void a(Graphics g, int x, int y) => PaintIcon(g, x, y);
+
 	protected internal abstract int GetPreferredHeight();
 
 	public static void NoOpInitializer()
