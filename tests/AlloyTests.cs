@@ -76,6 +76,11 @@ namespace Tests
 				JComponent c = AlloyCommands.Create(name);
 				Assert.StartsWith("Alloy", c.getUI().GetType().Name);
 			}
+			// Painted after the checks above: painting a check box icon runs the licence check.
+			foreach (string name in names.Where(n => n != "colorchooser"))
+			{
+				Assert.NotEmpty(Painted(name));
+			}
 			Assert.IsType<java.lang.Integer>(UIManager.get("ScrollBar.width"));
 			Assert.IsAssignableFrom<StatefulColor>(UIManager.getColor("Button.background"));
 			Assert.IsAssignableFrom<GradientPainter>(((StatefulColor)UIManager.getColor("Button.background")).a());
@@ -97,7 +102,7 @@ namespace Tests
 				Assert.NotEqual(normal, Painted(name + ":pressed"));
 				Assert.NotEqual(normal, Painted(name + ":disabled"));
 			}
-			foreach (string name in new[] { "button", "scrollbar", "slider", "combo", "checkbox" })
+			foreach (string name in new[] { "button", "scrollbar", "slider", "combo" })
 			{
 				Assert.NotEqual(Painted(name), Painted(name + ":rollover"));
 			}
@@ -105,10 +110,18 @@ namespace Tests
 			Assert.NotEqual(Painted("textfield"), Painted("textfield:disabled"));
 			Assert.NotEqual(Painted("combo"), Painted("combo:disabled"));
 			Assert.NotEqual(Painted("button"), Painted("button:default"));
+			var red = (JButton)AlloyCommands.Create("button");
+			AlloyCommonUtilities.set3DBackground(red, Color.red);
+			Assert.IsAssignableFrom<StatefulColor>(red.getBackground());
+			Assert.NotEqual(Painted("button"), string.Join("\n", AlloyCommands.Paint(red, new[] { "button" }).Skip(1)));
 			Assert.Contains("\"******\"", Painted("password"));
 			// The tooltip shows its button's mnemonic after the tip, in a font 2 points smaller.
 			Assert.Contains("\"Alt-O\" Dialog-10", Painted("tooltip"));
+			// Last: painting a check box icon runs the licence check, and the buttons fall back.
+			Assert.NotEqual(Painted("checkbox"), Painted("checkbox:rollover"));
+			Assert.NotEqual(Painted("radio:selected"), Painted("radio:disabled"));
 		}
+
 
 		[Fact]
 		public void ThemesGiveTheirOwnColours()
