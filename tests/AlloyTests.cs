@@ -44,6 +44,7 @@ namespace Tests
 		[Fact]
 		public void LafCommandPaintsTheNamedComponents()
 		{
+			UIManager.clearUserDefaults();
 			var output = new StringWriter();
 			TextWriter old = Console.Out;
 			Console.SetOut(output);
