@@ -11,7 +11,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default]>...";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>...";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -175,6 +175,8 @@ namespace Example
 					case "disabled": c.setEnabled(false); break;
 					case "focused": c.requestFocus(); break;
 					case "default": if (c is JButton jb) c.getRootPane().setDefaultButton(jb); break;
+					case "indeterminate": (c as JProgressBar)?.setIndeterminate(true); break;
+					case "tick": javax.swing.Timer.fireAll(); break;
 					case "selected": b?.setSelected(true); break;
 					case "rollover":
 						b?.setRolloverEnabled(true);

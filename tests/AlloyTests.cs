@@ -115,6 +115,8 @@ namespace Tests
 			AlloyCommonUtilities.set3DBackground(red, Color.red);
 			Assert.IsAssignableFrom<StatefulColor>(red.getBackground());
 			Assert.NotEqual(Painted("button"), string.Join("\n", AlloyCommands.Paint(red, new[] { "button" }).Skip(1)));
+			// The busy box of an indeterminate bar moves each time its timer fires.
+			Assert.NotEqual(Painted("progress:indeterminate"), Painted("progress:indeterminate:tick"));
 			Assert.Contains("\"******\"", Painted("password"));
 			// The tooltip shows its button's mnemonic after the tip, in a font 2 points smaller.
 			Assert.Contains("\"Alt-O\" Dialog-10", Painted("tooltip"));

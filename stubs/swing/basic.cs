@@ -1102,8 +1102,31 @@ namespace javax.swing.plaf.basic
 		}
 
 		protected internal virtual void uninstallDefaults() => LookAndFeel.uninstallBorder(progressBar);
-		protected internal virtual void installListeners() { }
-		protected internal virtual void uninstallListeners() { }
+
+		protected internal virtual void installListeners()
+		{
+			indeterminateListener = new IndeterminateListener(this);
+			progressBar.addPropertyChangeListener("indeterminate", indeterminateListener);
+		}
+
+		protected internal virtual void uninstallListeners()
+		{
+			progressBar.removePropertyChangeListener("indeterminate", indeterminateListener);
+		}
+
+		private java.beans.PropertyChangeListener indeterminateListener;
+
+		/// <summary>Starts the busy animation when the bar turns indeterminate and stops it when it turns back.</summary>
+		private sealed class IndeterminateListener : java.lang.Object, java.beans.PropertyChangeListener
+		{
+			private readonly BasicProgressBarUI ui;
+			internal IndeterminateListener(BasicProgressBarUI ui) { this.ui = ui; }
+
+			public void propertyChange(java.beans.PropertyChangeEvent e)
+			{
+				if (ui.progressBar.isIndeterminate()) ui.startAnimationTimer(); else ui.stopAnimationTimer();
+			}
+		}
 
 		protected internal virtual void startAnimationTimer()
 		{
