@@ -11,7 +11,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] <component[:rollover|:pressed|:disabled|:selected|:focused]>...";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>...";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -27,6 +27,7 @@ namespace Example
 			for (int i = 1; i < args.Length; i++)
 			{
 				if (args[i].StartsWith("font=", StringComparison.Ordinal)) font = ParseFont(args[i].Substring(5));
+				else if (args[i].StartsWith("-D", StringComparison.Ordinal) && args[i].Contains('=')) java.lang.System.setProperty(args[i].Substring(2, args[i].IndexOf('=') - 2), args[i].Substring(args[i].IndexOf('=') + 1));
 				else components.Add(args[i]);
 			}
 			AlloyTheme theme = ParseTheme(args[0], font);
@@ -65,19 +66,27 @@ namespace Example
 				Console.Error.WriteLine("filter: the file holds no rectangular grid of AARRGGBB pixels");
 				return 2;
 			}
-			Image result;
-			switch (args[0])
+			Image result = RunFilter(args[0], source);
+			if (result == null)
 			{
-				case "blur": result = new BlurFilter().Apply(source); break;
-				case "hsb": result = new HsbAdjustFilter(0.1f, 1f, 0f, 0.5f, 0f, 1.2f).Apply(source); break;
-				case "tint": result = new TintFilter(new Color(255, 0, 0)).ApplyToImage(source); break;
-				case "resize": result = new ResizeFilter(1, 1, 2, 2).Apply(source); break;
-				default:
-					Console.Error.WriteLine("filter: unknown filter: " + args[0]);
-					return 2;
+				Console.Error.WriteLine("filter: unknown filter: " + args[0]);
+				return 2;
 			}
 			foreach (string line in WriteGrid((java.awt.image.BufferedImage)result)) Console.WriteLine(line);
 			return 0;
+		}
+
+		/// <summary>blur (drop shadow), hsb (hue +0.1, saturation x0.5, brightness x1.2), tint (blue), resize (one transparent pixel around); null for another name.</summary>
+		public static Image RunFilter(string name, Image source)
+		{
+			switch (name)
+			{
+				case "blur": return new BlurFilter().Apply(source);
+				case "hsb": return new HsbAdjustFilter(0.1f, 1f, 0f, 0.5f, 0f, 1.2f).Apply(source);
+				case "tint": return new TintFilter(new Color(0, 0, 255)).ApplyToImage(source);
+				case "resize": return new ResizeFilter(-1, -1, 2, 2).Apply(source);
+				default: return null;
+			}
 		}
 
 		/// <summary>default, acid, bedouin, or custom:c1,...,c6 / c1,...,c8 (hex RRGGBB) through CustomThemeFactory.</summary>
@@ -131,7 +140,7 @@ namespace Example
 				case "toolbar": { var t = new JToolBar(); t.add(new JButton("Cut")); t.addSeparator(); return t; }
 				case "panel": return new JPanel();
 				case "progress": { var p = new JProgressBar(); p.setValue(40); return p; }
-				case "scrollbar": return new JScrollBar(JScrollBar.VERTICAL);
+				case "scrollbar": return new JScrollBar(JScrollBar.VERTICAL, 45, 10, 0, 100);
 				case "slider": return new JSlider();
 				case "spinner": return new JSpinner();
 				case "tableheader": return new javax.swing.table.JTableHeader(new[] { "Name", "Size" });
@@ -142,7 +151,7 @@ namespace Example
 				case "textpane": return new JTextPane();
 				case "editorpane": return new JEditorPane();
 				case "colorchooser": return new JColorChooser();
-				case "tooltip": { var t = new JToolTip(); t.setTipText("Tip"); return t; }
+				case "tooltip": { var b = new JButton("Open"); b.setMnemonic('O'); var t = b.createToolTip(); t.setTipText("Tip"); return t; }
 				case "tree": return new JTree();
 				default: return null;
 			}
@@ -165,15 +174,26 @@ namespace Example
 				{
 					case "disabled": c.setEnabled(false); break;
 					case "focused": c.requestFocus(); break;
+					case "default": if (c is JButton jb) c.getRootPane().setDefaultButton(jb); break;
+					case "indeterminate": (c as JProgressBar)?.setIndeterminate(true); break;
+					case "tick": javax.swing.Timer.fireAll(); break;
 					case "selected": b?.setSelected(true); break;
 					case "rollover":
 						b?.setRolloverEnabled(true);
 						b?.getModel().setRollover(true);
-						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_ENTERED, 0, 0, 1, 1, 0, false, 0));
+						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_ENTERED, 0, 0, c.getWidth() / 2, c.getHeight() / 2, 0, false, 0));
+						c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_MOVED, 0, 0, c.getWidth() / 2, c.getHeight() / 2, 0, false, 0));
 						break;
 					case "pressed":
-						b?.getModel().setArmed(true);
-						b?.getModel().setPressed(true);
+						if (b != null)
+						{
+							b.getModel().setArmed(true);
+							b.getModel().setPressed(true);
+						}
+						else
+						{
+							c.dispatchEvent(new java.awt.@event.MouseEvent(c, java.awt.@event.MouseEvent.MOUSE_PRESSED, 0, java.awt.@event.InputEvent.BUTTON1_MASK, c.getWidth() / 2, c.getHeight() / 2, 1, false, 1));
+						}
 						break;
 				}
 			}
