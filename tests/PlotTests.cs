@@ -9,6 +9,13 @@ namespace Tests
 	/// <summary>The normal-score, covariance-model, correlation-plot and generic plot jobs, run as the example runs them.</summary>
 	public class PlotTests
 	{
+		/// <summary>The plots paint with the default look-and-feel; another test may have installed one.</summary>
+		public PlotTests()
+		{
+			javax.swing.UIManager.clearUserDefaults();
+			javax.swing.UIManager.setLookAndFeel(new javax.swing.plaf.metal.MetalLookAndFeel());
+		}
+
 		private static string Data(string name) => Path.Combine(Root(), "example", "data", "plot", name);
 
 		[Fact]
@@ -90,7 +97,7 @@ namespace Tests
 			var (rc, bars) = Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0");
 			Assert.Equal(0, rc);
 			Assert.Contains("data set 0: (0.0, 0.0) (1.0, 2.0) (2.0, 1.0)\n", bars);
-			Assert.Contains("drawString 60,60 \"1\" #ff000000\n", bars);
+			Assert.Contains("drawString 60,60 \"1\" Dialog-12 #ff000000\n", bars);
 			Assert.Contains("fillRect 10,50,29,0 #ffff0000\nfillRect 46,0,28,50 #ffff0000\nfillRect 81,25,29,25 #ffff0000\n", bars);
 
 			var (_, after) = Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0", "points:" + Data("flat.txt") + ":1");
