@@ -549,7 +549,7 @@ namespace javax.swing
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
-		public virtual plaf.RootPaneUI getUI_RootPane() => ui as plaf.RootPaneUI;
+		public new plaf.RootPaneUI getUI() => ui as plaf.RootPaneUI;
 		public virtual Container getContentPane() => contentPane;
 		public virtual JLayeredPane getLayeredPane() => layeredPane;
 		public virtual Component getGlassPane() => glassPane;

@@ -44,9 +44,9 @@ namespace com.torvolio.plaf.alloy
 
 		private global::java.awt.LayoutManager savedOldLayout;
 
-		private WindowEventHandler handler;
+		private WindowActivationHandler handler;
 
-		private MouseInputHandler mouseInputHandler;
+		private WindowBorderMouseHandler mouseInputHandler;
 
 		/// <summary>
 		/// Shared scratch Insets reused by getDragDirection to avoid allocating on every mouse
@@ -356,7 +356,7 @@ namespace com.torvolio.plaf.alloy
 				var window = (global::java.awt.Window)rootParent;
 				if (handler == null)
 				{
-					handler = new WindowEventHandler(this, null);
+					handler = new WindowActivationHandler(this, null);
 				}
 				window.addWindowListener(handler);
 			}
@@ -365,7 +365,7 @@ namespace com.torvolio.plaf.alloy
 		/// <summary>
 		/// Sandbox windows with decoration style 6 get a GridBagLayout: the title pane is in row 0,
 		/// the content pane in row 1, and the glass and layered panes span both rows. All other
-		/// windows use TitleBarLayout. The previous layout is saved so it can be restored on
+		/// windows use AlloyRootPaneLayout. The previous layout is saved so it can be restored on
 		/// uninstall.
 		/// </summary>
 		private void installLayoutManager()
@@ -384,7 +384,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				if (layoutManager == null)
 				{
-					layoutManager = new TitleBarLayout(this, null);
+					layoutManager = new AlloyRootPaneLayout(this, null);
 				}
 				savedOldLayout = root.getLayout();
 				root.setLayout(layoutManager);
@@ -398,7 +398,7 @@ namespace com.torvolio.plaf.alloy
 				var window = (global::java.awt.Window)rootParent;
 				if (mouseInputHandler == null)
 				{
-					mouseInputHandler = new MouseInputHandler(this, null);
+					mouseInputHandler = new WindowBorderMouseHandler(this, null);
 				}
 				window.addMouseListener(mouseInputHandler);
 				window.addMouseMotionListener(mouseInputHandler);
@@ -418,7 +418,7 @@ namespace com.torvolio.plaf.alloy
 				{
 					return;
 				}
-				titlePane = new AlloyTitlePane(root);
+				titlePane = new TitlePane2(root);
 				addTitlePane();
 				titlePane.setVisible(true);
 				switch (windowDecorationStyle)
@@ -700,7 +700,7 @@ namespace com.torvolio.plaf.alloy
 		{
 			base.installKeyboardActions(jrp);
 			var actionMap = javax.swing.SwingUtilities.getUIActionMap(jrp);
-			actionMap.put("showSystemMenu", new ShowSystemMenuAction(jrp));
+			actionMap.put("showSystemMenu", new SystemMenuAction2(jrp));
 		}
 
 		public override void propertyChange(global::java.beans.PropertyChangeEvent pce)

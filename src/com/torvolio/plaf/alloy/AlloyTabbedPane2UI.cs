@@ -94,7 +94,7 @@ namespace com.torvolio.plaf.alloy
 		/// The rollover mark goes on top of the normal tab, and only on the tab under the mouse,
 		/// and only while that tab is enabled.
 		/// </summary>
-		protected override void paintTab(java.awt.Graphics g, int tabPlacement, java.awt.Rectangle[] tabRects, int tabIndex, java.awt.Rectangle iconRect, java.awt.Rectangle textRect)
+		protected internal override void paintTab(java.awt.Graphics g, int tabPlacement, java.awt.Rectangle[] tabRects, int tabIndex, java.awt.Rectangle iconRect, java.awt.Rectangle textRect)
 		{
 			base.paintTab(g, tabPlacement, tabRects, tabIndex, iconRect, textRect);
 			if (tabIndex == rolloverTabIndex && tabPane.isEnabledAt(tabIndex))
@@ -227,11 +227,11 @@ namespace com.torvolio.plaf.alloy
 			{
 				// The field is assigned here as well as returned, so setScrollingEnabled can later
 				// remove the same button.
-				nextButton = new ScrollButton2(this, 3);
+				nextButton = new TabbedPaneHelper(this, 3);
 			}
 			else
 			{
-				nextButton = new ScrollButton2(this, 5);
+				nextButton = new TabbedPaneHelper(this, 5);
 			}
 			// The same ScrollRepeater is both the action listener and the mouse listener, so a
 			// click and a held press go to one object. The true argument marks forward scrolling.
@@ -246,11 +246,11 @@ namespace com.torvolio.plaf.alloy
 			int tabPlacement = tabPane.getTabPlacement();
 			if (tabPlacement == 1 || tabPlacement == 3)
 			{
-				previousButton = new ScrollButton2(this, 7);
+				previousButton = new TabbedPaneHelper(this, 7);
 			}
 			else
 			{
-				previousButton = new ScrollButton2(this, 1);
+				previousButton = new TabbedPaneHelper(this, 1);
 			}
 			// The false argument makes this repeater scroll backward.
 			previousButtonListener = new ScrollRepeater(this, false);
@@ -307,7 +307,7 @@ namespace com.torvolio.plaf.alloy
 		/// in place. Any key that is not defined gives a null color. Scrolling is switched on here,
 		/// so every installed pane gets its buttons.
 		/// </summary>
-		protected override void installDefaults()
+		protected internal override void installDefaults()
 		{
 			base.installDefaults();
 			selectedColor = UIManager.getColor("TabbedPane.selected");
@@ -325,7 +325,7 @@ namespace com.torvolio.plaf.alloy
 			setScrollingEnabled(true);
 		}
 
-		protected override void uninstallDefaults()
+		protected internal override void uninstallDefaults()
 		{
 			base.uninstallDefaults();
 			// Removing the buttons here pairs with adding them in installDefaults, so reinstalling
@@ -333,7 +333,7 @@ namespace com.torvolio.plaf.alloy
 			setScrollingEnabled(false);
 		}
 
-		protected override void installListeners()
+		protected internal override void installListeners()
 		{
 			base.installListeners();
 			// The base class adds the mouse listener only for clicks. Motion is added here so the
@@ -345,7 +345,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override void uninstallListeners()
+		protected internal override void uninstallListeners()
 		{
 			// The motion listener is removed before base.uninstallListeners, in the reverse order
 			// of installation.
@@ -356,17 +356,17 @@ namespace com.torvolio.plaf.alloy
 			base.uninstallListeners();
 		}
 
-		protected override javax.swing.@event.ChangeListener createChangeListener()
+		protected internal override javax.swing.@event.ChangeListener createChangeListener()
 		{
 			return new SelectionChangeListener(this);
 		}
 
-		protected override java.awt.LayoutManager createLayoutManager()
+		protected internal override java.awt.LayoutManager createLayoutManager()
 		{
 			return new AlloyTabbedPaneLayout(this);
 		}
 
-		protected override java.awt.@event.MouseListener createMouseListener()
+		protected internal override java.awt.@event.MouseListener createMouseListener()
 		{
 			return new TabMouseHandler(this);
 		}
@@ -376,7 +376,7 @@ namespace com.torvolio.plaf.alloy
 		/// When firstRunOnly is set, every pass of the run loop paints the same
 		/// firstRunStart..firstRunEnd range.
 		/// </summary>
-		protected override void paintTabArea(java.awt.Graphics g, int tabPlacement, int selectedIndex)
+		protected internal override void paintTabArea(java.awt.Graphics g, int tabPlacement, int selectedIndex)
 		{
 			int tabCount = tabPane.getTabCount();
 			bool selectedInFirstRun = selectedIndex >= 0 && getRunForTab(tabCount, selectedIndex) == 0;
@@ -451,7 +451,7 @@ namespace com.torvolio.plaf.alloy
 		/// selected one, or to the left in right-to-left layout, gets a dark shadow line where it
 		/// meets the selected tab.
 		/// </summary>
-		protected override void paintTabBorder(java.awt.Graphics g, int tabPlacement, int tabIndex, int x, int y, int w, int h, bool isSelected)
+		protected internal override void paintTabBorder(java.awt.Graphics g, int tabPlacement, int tabIndex, int x, int y, int w, int h, bool isSelected)
 		{
 			int tabCount = tabPane.getTabCount();
 			int run = getRunForTab(tabCount, tabIndex);
@@ -636,7 +636,7 @@ namespace com.torvolio.plaf.alloy
 		/// Both overrides skip work when the icon or the text lies outside the clip area. A null
 		/// icon is never handed to the base painter.
 		/// </summary>
-		protected override void paintIcon(java.awt.Graphics g, int tabPlacement, int tabIndex, Icon icon, java.awt.Rectangle iconRect, bool isSelected)
+		protected internal override void paintIcon(java.awt.Graphics g, int tabPlacement, int tabIndex, Icon icon, java.awt.Rectangle iconRect, bool isSelected)
 		{
 			if (icon != null && g.hitClip(iconRect.x, iconRect.y, iconRect.width, iconRect.height))
 			{
@@ -644,7 +644,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override void paintText(java.awt.Graphics g, int tabPlacement, java.awt.Font font, java.awt.FontMetrics metrics, int tabIndex, string title, java.awt.Rectangle textRect, bool isSelected)
+		protected internal override void paintText(java.awt.Graphics g, int tabPlacement, java.awt.Font font, java.awt.FontMetrics metrics, int tabIndex, string title, java.awt.Rectangle textRect, bool isSelected)
 		{
 			if (g.hitClip(textRect.x, textRect.y, textRect.width, textRect.height))
 			{
@@ -656,7 +656,7 @@ namespace com.torvolio.plaf.alloy
 		/// A background that is still the default from the look, a UIResource, is swapped for the
 		/// per-placement key. A color the application set on the tab is kept as it is.
 		/// </summary>
-		protected override void paintTabBackground(java.awt.Graphics g, int tabPlacement, int tabIndex, int x, int y, int w, int h, bool isSelected)
+		protected internal override void paintTabBackground(java.awt.Graphics g, int tabPlacement, int tabIndex, int x, int y, int w, int h, bool isSelected)
 		{
 			java.awt.Color color = tabPane.getBackgroundAt(tabIndex);
 			if (color is javax.swing.plaf.UIResource)
@@ -711,7 +711,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override void paintFocusIndicator(java.awt.Graphics g, int tabPlacement, java.awt.Rectangle[] tabRects, int tabIndex, java.awt.Rectangle iconRect, java.awt.Rectangle textRect, bool isSelected)
+		protected internal override void paintFocusIndicator(java.awt.Graphics g, int tabPlacement, java.awt.Rectangle[] tabRects, int tabIndex, java.awt.Rectangle iconRect, java.awt.Rectangle textRect, bool isSelected)
 		{
 			if (isSelected && tabPane.hasFocus())
 			{
@@ -740,7 +740,7 @@ namespace com.torvolio.plaf.alloy
 			}
 		}
 
-		protected override int getTabLabelShiftX(int tabPlacement, int tabIndex, bool isSelected)
+		protected internal override int getTabLabelShiftX(int tabPlacement, int tabIndex, bool isSelected)
 		{
 			return 0;
 		}
@@ -749,7 +749,7 @@ namespace com.torvolio.plaf.alloy
 		/// Top labels move down 1 pixel. Bottom labels move up 1 pixel unless their tab is
 		/// selected. Labels do not move sideways for any placement.
 		/// </summary>
-		protected override int getTabLabelShiftY(int tabPlacement, int tabIndex, bool isSelected)
+		protected internal override int getTabLabelShiftY(int tabPlacement, int tabIndex, bool isSelected)
 		{
 			if (tabPlacement == 1)
 			{
@@ -762,7 +762,7 @@ namespace com.torvolio.plaf.alloy
 			return 0;
 		}
 
-		protected override java.awt.Insets getContentBorderInsets(int tabPlacement)
+		protected internal override java.awt.Insets getContentBorderInsets(int tabPlacement)
 		{
 			// Rotates the top-based insets to match the current placement, writing into the shared
 			// currentContentBorderInsets.
@@ -775,7 +775,7 @@ namespace com.torvolio.plaf.alloy
 		/// run 0, the edge on the tab side is drawn with a gap under the selected tab, so the
 		/// selected tab opens into the content.
 		/// </summary>
-		protected override void paintContentBorder(java.awt.Graphics g, int tabPlacement, int selectedIndex)
+		protected internal override void paintContentBorder(java.awt.Graphics g, int tabPlacement, int selectedIndex)
 		{
 			int width = tabPane.getWidth();
 			int height = tabPane.getHeight();

@@ -43,6 +43,11 @@ namespace com.torvolio.plaf.alloy
       this.LoadColors();
     }
 
+    protected InternalFrameBorder(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+      : base(info, context)
+    {
+    }
+
     protected internal virtual void LoadColors()
     {
       Color color = UIManager.getColor((object) new StringBuffer().append(this.prefix).append(".titleBackground").toString());

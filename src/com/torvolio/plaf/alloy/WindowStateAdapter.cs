@@ -6,16 +6,16 @@ namespace com.torvolio.plaf.alloy
 {
 	internal sealed class WindowStateAdapter : WindowAdapter
 	{
-		private readonly AlloyTitlePane titlePane;
+		private readonly TitlePane2 titlePane;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal WindowStateAdapter(AlloyTitlePane titlePane, StaticHolder holder)
+		internal WindowStateAdapter(TitlePane2 titlePane, StaticHolder holder)
 			: this(titlePane)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private WindowStateAdapter(AlloyTitlePane titlePane)
+		private WindowStateAdapter(TitlePane2 titlePane)
 		{
 			this.titlePane = titlePane;
 		}
@@ -24,14 +24,14 @@ namespace com.torvolio.plaf.alloy
 		public override void windowDeiconified(WindowEvent we)
 		{
 			// Only frames carry maximized bounds, so dialogs and other windows are skipped.
-			if (AlloyTitlePane.GetWindow(titlePane) is Frame && titlePane.IsMaximizable())
+			if (TitlePane2.GetWindow(titlePane) is Frame && titlePane.IsMaximizable())
 			{
 				// Copy the bounds first, so the comparison sees the value from before adjustment.
-				Rectangle rectangle = new Rectangle(((Frame)AlloyTitlePane.GetWindow(titlePane)).getMaximizedBounds());
-				BorderPainter.AdjustMaximizedBounds((Frame)AlloyTitlePane.GetWindow(titlePane));
+				Rectangle rectangle = new Rectangle(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds());
+				BorderPainter.AdjustMaximizedBounds((Frame)TitlePane2.GetWindow(titlePane));
 				// Re-apply maximisation only when adjustment changed the bounds, such as after a
 				// screen change while minimised.
-				if (!rectangle.equals(((Frame)AlloyTitlePane.GetWindow(titlePane)).getMaximizedBounds()))
+				if (!rectangle.equals(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds()))
 				{
 					// Iconify before maximizing so the new bounds take effect on restore.
 					titlePane.IconifyFrame();
