@@ -11,7 +11,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>...";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -41,12 +41,13 @@ namespace Example
 			{
 				string[] parts = spec.Split(':');
 				JComponent c = Create(parts[0]);
-				if (c == null)
+				JComponent placed = c == null ? CreatePlaced(parts[0]) : null;
+				if (c == null && placed == null)
 				{
 					Console.Error.WriteLine("laf: unknown component: " + parts[0]);
 					return 2;
 				}
-				foreach (string line in Paint(c, parts)) Console.WriteLine(line);
+				foreach (string line in c != null ? Paint(c, parts) : PaintPlaced(placed, parts)) Console.WriteLine(line);
 			}
 			return 0;
 		}
@@ -203,6 +204,286 @@ namespace Example
 			foreach (DrawingCall call in g.getCalls()) lines.Add("  " + call);
 			frame.getContentPane().remove(c);
 			return lines;
+		}
+
+		/// <summary>
+		/// The parts that live in a window or on a desktop: a decorated frame or dialog (its root
+		/// pane), a desktop with an internal frame (iconified for desktopicon), a tabbed pane with
+		/// six tabs, one with ten tabs in a scrolled run, and a split pane with one-touch buttons.
+		/// </summary>
+		public static JComponent CreatePlaced(string name)
+		{
+			switch (name)
+			{
+				case "frame":
+				{
+					JFrame.setDefaultLookAndFeelDecorated(true);
+					var frame = new JFrame("Alloy frame");
+					JFrame.setDefaultLookAndFeelDecorated(false);
+					frame.getContentPane().add(new JLabel("Content"));
+					return Show(frame, frame.getRootPane());
+				}
+				case "dialog":
+				{
+					JDialog.setDefaultLookAndFeelDecorated(true);
+					var dialog = new JDialog();
+					JDialog.setDefaultLookAndFeelDecorated(false);
+					dialog.setTitle("Alloy dialog");
+					dialog.getContentPane().add(new JLabel("Message"));
+					return Show(dialog, dialog.getRootPane());
+				}
+				case "internalframe":
+				case "desktopicon":
+				{
+					var desktop = new JDesktopPane();
+					var f = new JInternalFrame("Internal");
+					f.setClosable(true);
+					f.setIconifiable(true);
+					f.setMaximizable(true);
+					f.setResizable(true);
+					f.getContentPane().add(new JLabel("Inside"));
+					desktop.add(f);
+					f.setBounds(20, 20, 200, 120);
+					f.setSelected(true);
+					var frame = new JFrame("desktop");
+					frame.getContentPane().add(desktop);
+					Show(frame, desktop);
+					desktop.setBounds(0, 0, 400, 300);
+					f.validate();
+					if (name == "desktopicon") TitlePaneOf(f).IconifyButton.doClick();
+					return desktop;
+				}
+				case "tabbedpane":
+				case "scrolltabs":
+				{
+					var tabs = new JTabbedPane();
+					string[] titles = { "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten" };
+					if (name == "scrolltabs")
+					{
+						tabs.setTabLayoutPolicy(JTabbedPane.SCROLL_TAB_LAYOUT);
+						tabs.setUI((javax.swing.plaf.TabbedPaneUI)AlloyTabbedPane2UI.createUI(tabs));
+					}
+					for (int i = 0; i < (name == "scrolltabs" ? 10 : 6); i++) tabs.addTab(titles[i], new JLabel(titles[i] + " content"));
+					var frame = new JFrame("tabs");
+					frame.getContentPane().add(tabs);
+					Show(frame, tabs);
+					Dimension d = tabs.getPreferredSize();
+					tabs.setBounds(0, 0, name == "scrolltabs" ? 240 : d.width, Math.Max(d.height, 100));
+					tabs.validate();
+					return tabs;
+				}
+				case "splitpane":
+				{
+					var split = new JSplitPane(JSplitPane.HORIZONTAL_SPLIT, new JLabel("Left"), new JLabel("Right"));
+					split.setOneTouchExpandable(true);
+					split.setContinuousLayout(true);
+					var frame = new JFrame("split");
+					frame.getContentPane().add(split);
+					Show(frame, split);
+					split.setBounds(0, 0, 300, 100);
+					split.setDividerLocation(100);
+					split.validate();
+					return split;
+				}
+				default: return null;
+			}
+		}
+
+		private static JComponent Show(java.awt.Window w, JComponent c)
+		{
+			w.setBounds(100, 100, 320, 200);
+			w.setVisible(true);
+			w.setActive(true);
+			w.validate();
+			return c;
+		}
+
+		public static TitlePane TitlePaneOf(JComponent c)
+		{
+			switch (c)
+			{
+				case JRootPane root: return (TitlePane)((AlloyRootPaneUI)root.getUI()).getTitlePane();
+				case JInternalFrame f: return (TitlePane)((javax.swing.plaf.basic.BasicInternalFrameUI)f.getUI()).getNorthPane();
+				case JInternalFrame.JDesktopIcon icon: return (TitlePane)icon.getComponent(0);
+				default: return null;
+			}
+		}
+
+		/// <summary>The part the states act on: the window's root pane, the desktop's frame (or its icon), the component itself.</summary>
+		private static JComponent Subject(JComponent c)
+		{
+			if (!(c is JDesktopPane desktop)) return c;
+			foreach (Component child in desktop.getComponents()) if (child is JInternalFrame || child is JInternalFrame.JDesktopIcon) return (JComponent)child;
+			return c;
+		}
+
+		private static void Mouse(Component target, int id, int x, int y, int clicks = 0)
+		{
+			int modifiers = id == java.awt.@event.MouseEvent.MOUSE_MOVED ? 0 : java.awt.@event.InputEvent.BUTTON1_MASK;
+			target.dispatchEvent(new java.awt.@event.MouseEvent(target, id, 0, modifiers, x, y, clicks, false, id == java.awt.@event.MouseEvent.MOUSE_MOVED ? 0 : 1));
+		}
+
+		/// <summary>Applies the states in turn (title-pane buttons, drags on the window edge or title, tab presses and moves, divider drags and one-touch buttons), then paints and prints the state and the drawing calls.</summary>
+		public static List<string> PaintPlaced(JComponent c, string[] states)
+		{
+			for (int i = 1; i < states.Length; i++) Act(c, states[i]);
+			if (c is JRootPane) SwingUtilities.getWindowAncestor(c).validate();
+			else c.validate();
+			JComponent subject = Subject(c);
+			var g = new RecordingGraphics();
+			c.paint(g);
+			var lines = new List<string> { "== " + string.Join(":", states) + " " + subject.getUI()?.GetType().Name + " " + c.getWidth() + "x" + c.getHeight(), "  state " + State(c) };
+			foreach (DrawingCall call in g.getCalls()) lines.Add("  " + call);
+			return lines;
+		}
+
+		public static string State(JComponent c)
+		{
+			java.awt.Window w = SwingUtilities.getWindowAncestor(c);
+			JComponent subject = Subject(c);
+			switch (subject)
+			{
+				case JRootPane _:
+					return "bounds=" + Bounds(w.getBounds()) + " visible=" + w.isVisible() + (w is Frame f ? " extendedState=" + f.getExtendedState() : "") + " style=" + ((JRootPane)subject).getWindowDecorationStyle();
+				case JInternalFrame jif:
+					return "frame bounds=" + Bounds(jif.getBounds()) + " icon=" + jif.isIcon() + " maximum=" + jif.isMaximum() + " closed=" + jif.isClosed() + " selected=" + jif.isSelected();
+				case JInternalFrame.JDesktopIcon icon:
+					return "icon bounds=" + Bounds(icon.getBounds()) + " icon=" + icon.getInternalFrame().isIcon();
+				case JTabbedPane tabs:
+				{
+					var ui = (javax.swing.plaf.basic.BasicTabbedPaneUI)tabs.getUI();
+					var shown = new List<string>();
+					for (int i = 0; i < tabs.getTabCount(); i++)
+					{
+						Rectangle r = ui.getTabBounds(tabs, i);
+						if (r.width > 0) shown.Add(i + "@" + r.x + "," + r.y);
+					}
+					return "selected=" + tabs.getSelectedIndex() + " runs=" + ui.getTabRunCount(tabs) + " tabs=" + string.Join(" ", shown);
+				}
+				case JDesktopPane desktop:
+					return "frames=" + desktop.getAllFrames().Length;
+				case JSplitPane split:
+					return "divider=" + split.getDividerLocation() + " last=" + split.getLastDividerLocation() + " left=" + Bounds(split.getLeftComponent().getBounds()) + " right=" + Bounds(split.getRightComponent().getBounds());
+				default:
+					return "";
+			}
+		}
+
+		private static string Bounds(Rectangle r) => r.x + "," + r.y + "," + r.width + "x" + r.height;
+
+		private static void Act(JComponent c, string state)
+		{
+			JComponent subject = Subject(c);
+			java.awt.Window w = SwingUtilities.getWindowAncestor(c);
+			TitlePane title = TitlePaneOf(subject);
+			switch (state)
+			{
+				case "maximize":
+				case "restore":
+					title?.MaximizeButton.doClick();
+					break;
+				case "iconify":
+				case "deiconify":
+					title?.IconifyButton.doClick();
+					break;
+				case "close":
+					title?.CloseButton.doClick();
+					break;
+				case "inactive":
+					if (subject is JInternalFrame jif) jif.setSelected(false); else w.setActive(false);
+					break;
+				case "palette":
+					subject.putClientProperty(subject is JRootPane ? "JRootPane.isPalette" : "JInternalFrame.isPalette", java.lang.Boolean.TRUE);
+					break;
+				case "error":
+				case "warning":
+				case "information":
+				case "question":
+				{
+					int type = Array.IndexOf(new[] { "error", "information", "warning", "question" }, state);
+					if (subject is JRootPane root) root.setWindowDecorationStyle(new[] { JRootPane.ERROR_DIALOG, JRootPane.INFORMATION_DIALOG, JRootPane.WARNING_DIALOG, JRootPane.QUESTION_DIALOG }[type]);
+					else subject.putClientProperty("JInternalFrame.messageType", java.lang.Integer.valueOf(type));
+					break;
+				}
+				case "move":
+				{
+					// Press on the title bar, drag 30 right and 20 down.
+					Point p = SwingUtilities.convertPoint(title, title.getWidth() / 2, title.getHeight() / 2, w);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_PRESSED, p.x, p.y, 1);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_DRAGGED, p.x + 30, p.y + 20);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_RELEASED, p.x + 30, p.y + 20, 1);
+					break;
+				}
+				case "resize":
+				case "outline":
+				{
+					// Grab the lower right corner and drag it 40 right and 30 down; the outline drag does
+					// it with dynamic layout off.
+					if (state == "outline") Toolkit.getDefaultToolkit().setDynamicLayout(false);
+					int x = w.getWidth() - 2, y = w.getHeight() - 2;
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_MOVED, x, y);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_PRESSED, x, y, 1);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_DRAGGED, x + 40, y + 30);
+					Mouse(w, java.awt.@event.MouseEvent.MOUSE_RELEASED, x + 40, y + 30, 1);
+					Toolkit.getDefaultToolkit().setDynamicLayout(true);
+					break;
+				}
+				case "narrow":
+					c.setSize(c.getWidth() / 2, c.getHeight() + 40);
+					c.validate();
+					break;
+				case "next":
+				case "previous":
+					foreach (Component b in c.getComponents())
+					{
+						if (b is TabbedPaneHelper arrow && (arrow.getDirection() == 3 || arrow.getDirection() == 5) == (state == "next")) arrow.doClick();
+					}
+					c.validate();
+					break;
+				case "vertical":
+					((JSplitPane)c).setOrientation(JSplitPane.VERTICAL_SPLIT);
+					c.setSize(100, 300);
+					c.validate();
+					break;
+				case "drag":
+				case "hwdrag":
+				{
+					// Drag the divider 50 pixels on; the heavyweight drag (continuous layout off) stops
+					// before the release, so the drag divider is painted.
+					var split = (JSplitPane)c;
+					if (state == "hwdrag")
+					{
+						split.setContinuousLayout(false);
+						split.putClientProperty("isHeavyweightDivider", java.lang.Boolean.TRUE);
+					}
+					var divider = ((javax.swing.plaf.basic.BasicSplitPaneUI)split.getUI()).getDivider();
+					bool across = split.getOrientation() == JSplitPane.HORIZONTAL_SPLIT;
+					int x = across ? 2 : divider.getWidth() / 2, y = across ? divider.getHeight() / 2 : 2;
+					Mouse(divider, java.awt.@event.MouseEvent.MOUSE_PRESSED, x, y, 1);
+					Mouse(divider, java.awt.@event.MouseEvent.MOUSE_DRAGGED, across ? x + 50 : x, across ? y : y + 50);
+					// The continuous drag has already moved the divider under the mouse.
+					if (state == "drag") Mouse(divider, java.awt.@event.MouseEvent.MOUSE_RELEASED, x, y, 1);
+					break;
+				}
+				case "left":
+				case "right":
+				{
+					var divider = ((javax.swing.plaf.basic.BasicSplitPaneUI)((JSplitPane)c).getUI()).getDivider();
+					foreach (Component b in divider.getComponents()) if (b is JButton button && b == divider.getComponent(state == "left" ? 0 : 1)) button.doClick();
+					break;
+				}
+				default:
+					if (state.StartsWith("tab", StringComparison.Ordinal) || state.StartsWith("over", StringComparison.Ordinal))
+					{
+						int index = int.Parse(state.Substring(state.StartsWith("tab", StringComparison.Ordinal) ? 3 : 4));
+						var tabs = (JTabbedPane)c;
+						Rectangle r = ((javax.swing.plaf.basic.BasicTabbedPaneUI)tabs.getUI()).getTabBounds(tabs, index);
+						int id = state.StartsWith("tab", StringComparison.Ordinal) ? java.awt.@event.MouseEvent.MOUSE_PRESSED : java.awt.@event.MouseEvent.MOUSE_MOVED;
+						Mouse(tabs, id, r.x + r.width / 2, r.y + r.height / 2, id == java.awt.@event.MouseEvent.MOUSE_PRESSED ? 1 : 0);
+						tabs.validate();
+					}
+					break;
+			}
 		}
 
 		public static java.awt.image.BufferedImage ReadGrid(string[] lines)

@@ -839,7 +839,12 @@ namespace java.awt
 
 		public Insets getScreenInsets(GraphicsConfiguration gc) => new Insets(0, 0, 0, 0);
 
-		public bool isDynamicLayoutActive() => true;
+		private bool dynamicLayout = true;
+
+		/// <summary>Whether windows relay their content while being resized (else an outline is drawn).</summary>
+		public bool isDynamicLayoutActive() => dynamicLayout;
+
+		public void setDynamicLayout(bool dynamic) { dynamicLayout = dynamic; }
 
 		public bool isFrameStateSupported(int state) => true;
 

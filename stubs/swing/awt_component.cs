@@ -475,6 +475,29 @@ namespace java.awt
 
 		public virtual void dispose() { visible = false; }
 		public virtual void toFront() { }
+
+		/// <summary>Window events go to the window listeners of their kind.</summary>
+		protected internal override void processEvent(AWTEvent e)
+		{
+			if (e is @event.WindowEvent we)
+			{
+				foreach (var l in ListenersOf<@event.WindowListener>())
+				{
+					switch (we.getID())
+					{
+						case @event.WindowEvent.WINDOW_OPENED: l.windowOpened(we); break;
+						case @event.WindowEvent.WINDOW_CLOSING: l.windowClosing(we); break;
+						case @event.WindowEvent.WINDOW_CLOSED: l.windowClosed(we); break;
+						case @event.WindowEvent.WINDOW_ICONIFIED: l.windowIconified(we); break;
+						case @event.WindowEvent.WINDOW_DEICONIFIED: l.windowDeiconified(we); break;
+						case @event.WindowEvent.WINDOW_ACTIVATED: l.windowActivated(we); break;
+						case @event.WindowEvent.WINDOW_DEACTIVATED: l.windowDeactivated(we); break;
+					}
+				}
+				return;
+			}
+			base.processEvent(e);
+		}
 		public virtual void addWindowListener(@event.WindowListener l) => AddListener(l);
 		public virtual void removeWindowListener(@event.WindowListener l) => RemoveListener(l);
 		public virtual void addWindowStateListener(@event.WindowStateListener l) => AddListener(l);
@@ -508,10 +531,26 @@ namespace java.awt
 		public virtual void setState(int s) => setExtendedState(s == ICONIFIED ? state | ICONIFIED : state & ~ICONIFIED);
 		public virtual int getExtendedState() => state;
 
+		private Rectangle normalBounds;
+
+		/// <summary>Maximizing both ways puts the frame on its maximized bounds (else the screen); leaving it puts back the bounds it had.</summary>
 		public virtual void setExtendedState(int s)
 		{
 			int old = state;
 			state = s;
+			if ((s & MAXIMIZED_BOTH) == MAXIMIZED_BOTH && (old & MAXIMIZED_BOTH) != MAXIMIZED_BOTH)
+			{
+				normalBounds = getBounds();
+				Dimension screen = Toolkit.getDefaultToolkit().getScreenSize();
+				Rectangle r = maximizedBounds ?? new Rectangle(0, 0, screen.width, screen.height);
+				setBounds(r.x, r.y, r.width, r.height);
+				validate();
+			}
+			else if ((s & MAXIMIZED_BOTH) != MAXIMIZED_BOTH && (old & MAXIMIZED_BOTH) == MAXIMIZED_BOTH && normalBounds != null)
+			{
+				setBounds(normalBounds);
+				validate();
+			}
 			var e = new @event.WindowEvent(this, @event.WindowEvent.WINDOW_STATE_CHANGED, old, s);
 			foreach (var l in ListenersOf<@event.WindowStateListener>()) l.windowStateChanged(e);
 		}

@@ -423,7 +423,11 @@ namespace javax.swing.plaf.basic
 		}
 
 		protected internal virtual void installDefaults(JRootPane c) => LookAndFeel.installColorsAndFont(c, "RootPane.background", "RootPane.foreground", "RootPane.font");
-		protected internal virtual void installKeyboardActions(JRootPane root) { }
+		protected internal virtual void installKeyboardActions(JRootPane root)
+		{
+			if (SwingUtilities.getUIActionMap(root) == null) SwingUtilities.replaceUIActionMap(root, new ActionMapUIResource());
+		}
+
 		public virtual void propertyChange(java.beans.PropertyChangeEvent e) { }
 	}
 

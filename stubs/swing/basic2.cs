@@ -123,31 +123,60 @@ namespace javax.swing.plaf.basic
 				calculateTabRects(ui.tabPane.getTabPlacement(), count);
 			}
 
+			/// <summary>Breaks the tabs into runs that fit across the pane; the run holding the selected tab comes first (next to the content) and the others follow in turn, farther out.</summary>
 			protected internal virtual void calculateTabRects(int tabPlacement, int tabCount)
 			{
 				FontMetrics fm = ui.getFontMetrics();
 				bool horizontal = tabPlacement == SwingConstants.__Fields.TOP || tabPlacement == SwingConstants.__Fields.BOTTOM;
 				Insets area = ui.getTabAreaInsets(tabPlacement);
+				Insets ins = ui.tabPane.getInsets();
 				ui.maxTabHeight = ui.calculateMaxTabHeight(tabPlacement);
 				ui.maxTabWidth = ui.calculateMaxTabWidth(tabPlacement);
-				ui.runCount = tabCount > 0 ? 1 : 0;
-				ui.tabRuns[0] = 0;
-				ui.selectedRun = tabCount > 0 ? 0 : -1;
-				int x = area.left, y = area.top;
-				if (tabPlacement == SwingConstants.__Fields.BOTTOM) y = ui.tabPane.getHeight() - area.bottom - ui.maxTabHeight;
-				if (tabPlacement == SwingConstants.__Fields.RIGHT) x = ui.tabPane.getWidth() - area.right - ui.maxTabWidth;
+				ui.runCount = 0;
+				ui.selectedRun = -1;
+				if (tabCount == 0) return;
+				int limit = horizontal ? ui.tabPane.getWidth() - ins.left - ins.right - area.left - area.right : ui.tabPane.getHeight() - ins.top - ins.bottom - area.top - area.bottom;
+				if (limit <= 0) limit = int.MaxValue;
+				var starts = new List<int>();
+				var along = new int[tabCount];
+				int pos = 0;
 				for (int i = 0; i < tabCount; i++)
 				{
-					Rectangle r = ui.rects[i];
-					if (horizontal)
+					int size = horizontal ? ui.calculateTabWidth(tabPlacement, i, fm) : ui.calculateTabHeight(tabPlacement, i, fm.getHeight());
+					if (i == 0 || (pos > 0 && pos + size > limit))
 					{
-						r.setBounds(x, y, ui.calculateTabWidth(tabPlacement, i, fm), ui.maxTabHeight);
-						x += r.width;
+						starts.Add(i);
+						pos = 0;
 					}
-					else
+					along[i] = pos;
+					pos += size;
+					if (horizontal) ui.rects[i].setBounds(0, 0, size, ui.maxTabHeight);
+					else ui.rects[i].setBounds(0, 0, ui.maxTabWidth, size);
+				}
+				int runs = starts.Count;
+				if (ui.tabRuns.Length < runs) ui.tabRuns = new int[runs + 10];
+				int selected = ui.tabPane.getSelectedIndex();
+				int selRun = 0;
+				for (int r = 0; r < runs; r++) if (selected >= starts[r]) selRun = r;
+				ui.runCount = runs;
+				ui.selectedRun = 0;
+				int step = (horizontal ? ui.maxTabHeight : ui.maxTabWidth) - ui.tabRunOverlay;
+				for (int r = 0; r < runs; r++)
+				{
+					int k = (r - selRun + runs) % runs;
+					ui.tabRuns[k] = starts[r];
+					int far = (runs - 1 - k) * step;
+					int end = r + 1 < runs ? starts[r + 1] : tabCount;
+					for (int i = starts[r]; i < end; i++)
 					{
-						r.setBounds(x, y, ui.maxTabWidth, ui.calculateTabHeight(tabPlacement, i, fm.getHeight()));
-						y += r.height;
+						Rectangle rect = ui.rects[i];
+						switch (tabPlacement)
+						{
+							case SwingConstants.__Fields.BOTTOM: rect.setLocation(ins.left + area.left + along[i], ui.tabPane.getHeight() - ins.bottom - area.bottom - ui.maxTabHeight - far); break;
+							case SwingConstants.__Fields.LEFT: rect.setLocation(ins.left + area.left + far, ins.top + area.top + along[i]); break;
+							case SwingConstants.__Fields.RIGHT: rect.setLocation(ui.tabPane.getWidth() - ins.right - area.right - ui.maxTabWidth - far, ins.top + area.top + along[i]); break;
+							default: rect.setLocation(ins.left + area.left + along[i], ins.top + area.top + far); break;
+						}
 					}
 				}
 			}
@@ -178,12 +207,34 @@ namespace javax.swing.plaf.basic
 		protected internal virtual Insets getTabInsets(int tabPlacement, int tabIndex) => tabInsets;
 		protected internal virtual Insets getTabAreaInsets(int tabPlacement) => tabAreaInsets;
 		protected internal virtual Insets getContentBorderInsets(int tabPlacement) => contentBorderInsets;
-		protected internal virtual int getTabRunCount(JTabbedPane pane) => runCount;
-		protected internal virtual int getRunForTab(int tabCount, int tabIndex) => 0;
-		protected internal virtual int lastTabInRun(int tabCount, int run) => tabCount - 1;
+		public virtual int getTabRunCount(JTabbedPane pane) => runCount;
+		protected internal virtual int getRunForTab(int tabCount, int tabIndex)
+		{
+			for (int run = 0; run < runCount; run++)
+			{
+				if (tabIndex >= tabRuns[run] && tabIndex <= lastTabInRun(tabCount, run)) return run;
+			}
+			return 0;
+		}
+
+		/// <summary>Runs are kept in turn from tabRuns[0]; a run whose follower starts at tab 0 ends with the last tab.</summary>
+		protected internal virtual int lastTabInRun(int tabCount, int run)
+		{
+			if (runCount <= 1) return tabCount - 1;
+			int next = run == runCount - 1 ? 0 : run + 1;
+			return tabRuns[next] == 0 ? tabCount - 1 : tabRuns[next] - 1;
+		}
 		protected internal virtual bool isTabInFirstRun(int tabIndex) => getRunForTab(tabPane.getTabCount(), tabIndex) == 0;
 		protected internal virtual int getTabLabelShiftX(int tabPlacement, int tabIndex, bool isSelected) => 0;
 		protected internal virtual int getTabLabelShiftY(int tabPlacement, int tabIndex, bool isSelected) => isSelected ? -1 : 1;
+
+		/// <summary>Where tab i is (after laying out the tabs if they changed); an empty rectangle for a tab scrolled out of sight.</summary>
+		public virtual Rectangle getTabBounds(JTabbedPane pane, int i)
+		{
+			if (!pane.isValid()) pane.validate();
+			if (rects.Length != pane.getTabCount()) (pane.getLayout() as TabbedPaneLayout)?.calculateLayoutInfo();
+			return new Rectangle(rects[i]);
+		}
 
 		/// <summary>The tab whose rectangle holds the point, or -1.</summary>
 		public virtual int getTabAtLocation(int x, int y)
@@ -341,13 +392,68 @@ namespace javax.swing.plaf.basic
 			splitPane = (JSplitPane)c;
 			installDefaults();
 			installListeners();
+			splitPane.setLayout(new SplitLayout(this));
 		}
 
 		public override void uninstallUI(JComponent c)
 		{
 			uninstallListeners();
 			if (divider != null) splitPane.remove(divider);
+			splitPane.setLayout(null);
 			splitPane = null;
+		}
+
+		/// <summary>Left (top) component before the divider location, the divider, the right (bottom) component after it.</summary>
+		private sealed class SplitLayout : java.lang.Object, LayoutManager
+		{
+			private readonly BasicSplitPaneUI ui;
+
+			internal SplitLayout(BasicSplitPaneUI ui) { this.ui = ui; }
+
+			public void addLayoutComponent(string name, Component c) { }
+			public void removeLayoutComponent(Component c) { }
+
+			public Dimension preferredLayoutSize(Container parent)
+			{
+				JSplitPane sp = (JSplitPane)parent;
+				bool horizontal = sp.getOrientation() == JSplitPane.HORIZONTAL_SPLIT;
+				Dimension l = sp.getLeftComponent()?.getPreferredSize() ?? new Dimension(0, 0);
+				Dimension r = sp.getRightComponent()?.getPreferredSize() ?? new Dimension(0, 0);
+				Insets i = sp.getInsets();
+				int size = ui.divider != null ? ui.divider.getDividerSize() : 0;
+				return horizontal
+					? new Dimension(l.width + size + r.width + i.left + i.right, SysMath.Max(l.height, r.height) + i.top + i.bottom)
+					: new Dimension(SysMath.Max(l.width, r.width) + i.left + i.right, l.height + size + r.height + i.top + i.bottom);
+			}
+
+			public Dimension minimumLayoutSize(Container parent) => preferredLayoutSize(parent);
+
+			public void layoutContainer(Container parent)
+			{
+				JSplitPane sp = (JSplitPane)parent;
+				bool horizontal = sp.getOrientation() == JSplitPane.HORIZONTAL_SPLIT;
+				Insets i = sp.getInsets();
+				int size = ui.divider != null ? ui.divider.getDividerSize() : 0;
+				int loc = sp.getDividerLocation();
+				if (loc < 0)
+				{
+					Dimension l = sp.getLeftComponent()?.getPreferredSize() ?? new Dimension(0, 0);
+					loc = (horizontal ? i.left + l.width : i.top + l.height);
+				}
+				int w = sp.getWidth(), h = sp.getHeight();
+				if (horizontal)
+				{
+					sp.getLeftComponent()?.setBounds(i.left, i.top, SysMath.Max(loc - i.left, 0), h - i.top - i.bottom);
+					ui.divider?.setBounds(loc, i.top, size, h - i.top - i.bottom);
+					sp.getRightComponent()?.setBounds(loc + size, i.top, SysMath.Max(w - i.right - loc - size, 0), h - i.top - i.bottom);
+				}
+				else
+				{
+					sp.getLeftComponent()?.setBounds(i.left, i.top, w - i.left - i.right, SysMath.Max(loc - i.top, 0));
+					ui.divider?.setBounds(i.left, loc, w - i.left - i.right, size);
+					sp.getRightComponent()?.setBounds(i.left, loc + size, w - i.left - i.right, SysMath.Max(h - i.bottom - loc - size, 0));
+				}
+			}
 		}
 
 		protected internal virtual void installDefaults()
@@ -367,7 +473,9 @@ namespace javax.swing.plaf.basic
 		public virtual BasicSplitPaneDivider getDivider() => divider;
 		public virtual JSplitPane getSplitPane() => splitPane;
 		public virtual int getDividerLocation(JSplitPane pane) => pane.getDividerLocation();
-		public virtual bool isContinuousLayout() => continuousLayout;
+		public virtual bool isContinuousLayout() => splitPane != null ? splitPane.isContinuousLayout() : continuousLayout;
+		public virtual int getMinimumDividerLocation(JSplitPane pane) => pane.getOrientation() == JSplitPane.HORIZONTAL_SPLIT ? pane.getInsets().left : pane.getInsets().top;
+		public virtual int getMaximumDividerLocation(JSplitPane pane) => pane.getOrientation() == JSplitPane.HORIZONTAL_SPLIT ? pane.getWidth() - pane.getInsets().right - divider.getDividerSize() : pane.getHeight() - pane.getInsets().bottom - divider.getDividerSize();
 		public virtual void setContinuousLayout(bool b) { continuousLayout = b; }
 		public virtual int getLastDragLocation() => lastDragLocation;
 		public virtual void setLastDragLocation(int l) { lastDragLocation = l; }
@@ -378,15 +486,43 @@ namespace javax.swing.plaf.basic
 			draggingHW = false;
 		}
 
-		protected internal virtual void dragDividerTo(int location) => setLastDragLocation(location);
+		/// <summary>A heavyweight drag moves only the drag divider; a continuous one moves the divider itself.</summary>
+		protected internal virtual void dragDividerTo(int location)
+		{
+			if (draggingHW)
+			{
+				if (splitPane.getOrientation() == JSplitPane.HORIZONTAL_SPLIT) nonContinuousLayoutDivider.setLocation(location, 0);
+				else nonContinuousLayoutDivider.setLocation(0, location);
+			}
+			else if (isContinuousLayout())
+			{
+				splitPane.setDividerLocation(location);
+				splitPane.validate();
+			}
+			setLastDragLocation(location);
+		}
 
 		protected internal virtual void finishDraggingTo(int location)
 		{
+			if (draggingHW)
+			{
+				splitPane.remove(nonContinuousLayoutDivider);
+				draggingHW = false;
+			}
 			splitPane.setDividerLocation(location);
+			splitPane.validate();
 			setLastDragLocation(-1);
 		}
 
-		private sealed class Canvas : Component { }
+		/// <summary>The drag divider: a dark bar.</summary>
+		private sealed class Canvas : Component
+		{
+			public override void paint(Graphics g)
+			{
+				g.setColor(Color.darkGray);
+				g.fillRect(0, 0, getWidth(), getHeight());
+			}
+		}
 	}
 
 	public class BasicSplitPaneDivider : Container, java.beans.PropertyChangeListener
@@ -401,6 +537,78 @@ namespace javax.swing.plaf.basic
 		public BasicSplitPaneDivider(BasicSplitPaneUI ui)
 		{
 			setBasicSplitPaneUI(ui);
+			var drag = new DragHandler(this);
+			addMouseListener(drag);
+			addMouseMotionListener(drag);
+		}
+
+		/// <summary>Press starts a drag, dragging moves it (event x/y from the divider's place), release ends it.</summary>
+		private sealed class DragHandler : MouseAdapter
+		{
+			private readonly BasicSplitPaneDivider divider;
+			private int offset;
+
+			internal DragHandler(BasicSplitPaneDivider divider) { this.divider = divider; }
+
+			private int Location(MouseEvent e) => divider.orientation == JSplitPane.HORIZONTAL_SPLIT ? divider.getX() + e.getX() - offset : divider.getY() + e.getY() - offset;
+
+			public override void mousePressed(MouseEvent e)
+			{
+				if (divider.splitPaneUI == null || e.getSource() != divider) return;
+				offset = divider.orientation == JSplitPane.HORIZONTAL_SPLIT ? e.getX() : e.getY();
+				divider.splitPaneUI.startDragging();
+			}
+
+			public override void mouseDragged(MouseEvent e)
+			{
+				if (divider.splitPaneUI != null && e.getSource() == divider) divider.splitPaneUI.dragDividerTo(Location(e));
+			}
+
+			public override void mouseReleased(MouseEvent e)
+			{
+				if (divider.splitPaneUI != null && e.getSource() == divider) divider.splitPaneUI.finishDraggingTo(Location(e));
+			}
+		}
+
+		private sealed class OneTouchHandler : java.lang.Object, ActionListener
+		{
+			private readonly BasicSplitPaneDivider divider;
+			private readonly bool toMinimum;
+
+			internal OneTouchHandler(BasicSplitPaneDivider divider, bool toMinimum) { this.divider = divider; this.toMinimum = toMinimum; }
+
+			/// <summary>Toward one end: if the divider sits at the other end it goes back to where it was last, else to this end.</summary>
+			public void actionPerformed(ActionEvent e)
+			{
+				JSplitPane sp = divider.splitPane;
+				BasicSplitPaneUI ui = divider.splitPaneUI;
+				int min = ui.getMinimumDividerLocation(sp), max = ui.getMaximumDividerLocation(sp);
+				int current = ui.getDividerLocation(sp);
+				int back = SysMath.Max(min, SysMath.Min(sp.getLastDividerLocation(), max));
+				int target = toMinimum ? (current >= max ? back : min) : (current <= min ? back : max);
+				if (target != current)
+				{
+					sp.setDividerLocation(target);
+					sp.validate();
+				}
+			}
+		}
+
+		private void CreateOneTouchButtons()
+		{
+			if (leftButton != null || splitPane == null || !splitPane.isOneTouchExpandable()) return;
+			leftButton = createLeftOneTouchButton();
+			rightButton = createRightOneTouchButton();
+			if (leftButton != null)
+			{
+				leftButton.addActionListener(new OneTouchHandler(this, true));
+				add(leftButton);
+			}
+			if (rightButton != null)
+			{
+				rightButton.addActionListener(new OneTouchHandler(this, false));
+				add(rightButton);
+			}
 		}
 
 		protected BasicSplitPaneDivider(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
@@ -413,13 +621,7 @@ namespace javax.swing.plaf.basic
 			{
 				orientation = splitPane.getOrientation();
 				splitPane.addPropertyChangeListener(this);
-				if (splitPane.isOneTouchExpandable())
-				{
-					leftButton = createLeftOneTouchButton();
-					rightButton = createRightOneTouchButton();
-					if (leftButton != null) add(leftButton);
-					if (rightButton != null) add(rightButton);
-				}
+				CreateOneTouchButtons();
 			}
 		}
 
@@ -430,7 +632,11 @@ namespace javax.swing.plaf.basic
 		public virtual void setBorder(border.Border b) { border = b; }
 		protected internal virtual JButton createLeftOneTouchButton() => new BasicArrowButton(orientation == JSplitPane.VERTICAL_SPLIT ? SwingConstants.__Fields.NORTH : SwingConstants.__Fields.WEST);
 		protected internal virtual JButton createRightOneTouchButton() => new BasicArrowButton(orientation == JSplitPane.VERTICAL_SPLIT ? SwingConstants.__Fields.SOUTH : SwingConstants.__Fields.EAST);
-		public virtual void propertyChange(java.beans.PropertyChangeEvent e) { }
+		public virtual void propertyChange(java.beans.PropertyChangeEvent e)
+		{
+			if (e.getPropertyName() == "oneTouchExpandable") CreateOneTouchButtons();
+			else if (e.getPropertyName() == "orientation") orientation = splitPane.getOrientation();
+		}
 
 		public override void paint(Graphics g)
 		{
@@ -474,8 +680,42 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installColorsAndFont(frame, "InternalFrame.background", "InternalFrame.foreground", "InternalFrame.font");
 		}
 
-		protected internal virtual void installListeners() { }
-		protected internal virtual void uninstallListeners() { }
+		private java.beans.PropertyChangeListener desktopListener;
+
+		/// <summary>Iconify, maximize and their undoing go to the desktop manager of the desktop holding the frame.</summary>
+		protected internal virtual void installListeners()
+		{
+			desktopListener = new DesktopStateListener(this);
+			frame.addPropertyChangeListener(desktopListener);
+		}
+
+		protected internal virtual void uninstallListeners()
+		{
+			frame.removePropertyChangeListener(desktopListener);
+			desktopListener = null;
+		}
+
+		private sealed class DesktopStateListener : java.lang.Object, java.beans.PropertyChangeListener
+		{
+			private readonly BasicInternalFrameUI ui;
+
+			internal DesktopStateListener(BasicInternalFrameUI ui) { this.ui = ui; }
+
+			public void propertyChange(java.beans.PropertyChangeEvent e)
+			{
+				if (!(e.getNewValue() is java.lang.Boolean on)) return;
+				string name = e.getPropertyName();
+				if (name != "icon" && name != "maximum") return;
+				JInternalFrame f = ui.frame;
+				// Before the change the frame (or its icon) is still where it was.
+				Container desktop = name == "icon" ? (on.booleanValue() ? f.getParent() : f.getDesktopIcon().getParent()) : f.getParent();
+				DesktopManager m = (desktop as JDesktopPane)?.getDesktopManager() ?? (desktop != null ? new DefaultDesktopManager() : null);
+				if (m == null) return;
+				if (name == "icon") { if (on.booleanValue()) m.iconifyFrame(f); else m.deiconifyFrame(f); }
+				else { if (on.booleanValue()) m.maximizeFrame(f); else m.minimizeFrame(f); }
+			}
+		}
+
 		protected internal virtual void installKeyboardActions() { setupMenuOpenKey(); }
 		protected internal virtual void setupMenuOpenKey() { }
 		protected internal virtual bool isKeyBindingActive() => frame != null && frame.isSelected();

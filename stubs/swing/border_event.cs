@@ -201,6 +201,8 @@ namespace javax.swing.@event
 
 	public class InternalFrameEvent : java.awt.AWTEvent
 	{
+		public const int INTERNAL_FRAME_OPENED = 25549, INTERNAL_FRAME_CLOSING = 25550, INTERNAL_FRAME_CLOSED = 25551, INTERNAL_FRAME_ICONIFIED = 25552, INTERNAL_FRAME_DEICONIFIED = 25553, INTERNAL_FRAME_ACTIVATED = 25554, INTERNAL_FRAME_DEACTIVATED = 25555;
+
 		public InternalFrameEvent(JInternalFrame source, int id) : base(source, id) { }
 
 		public virtual JInternalFrame getInternalFrame() => (JInternalFrame)getSource();

@@ -434,6 +434,7 @@ namespace javax.swing
 		internal override void AddNotify()
 		{
 			base.AddNotify();
+			firePropertyChange("ancestor", null, getParent());
 			var e = new @event.AncestorEvent(this, @event.AncestorEvent.ANCESTOR_ADDED, this, getParent());
 			foreach (var l in ListenersOf<@event.AncestorListener>()) l.ancestorAdded(e);
 		}

@@ -576,14 +576,39 @@ namespace javax.swing
 
 	public class JFrame : Frame, RootPaneContainer
 	{
+		public const int DO_NOTHING_ON_CLOSE = 0, HIDE_ON_CLOSE = 1, DISPOSE_ON_CLOSE = 2, EXIT_ON_CLOSE = 3;
+		private static bool defaultLookAndFeelDecorated;
 		private readonly JRootPane rootPane;
+		private int defaultCloseOperation = HIDE_ON_CLOSE;
 
 		public JFrame() : this(null) { }
 
+		/// <summary>With look-and-feel decoration asked for (and supported), the frame is undecorated and its root pane draws the frame.</summary>
 		public JFrame(string title) : base(title)
 		{
 			rootPane = new JRootPane();
+			if (defaultLookAndFeelDecorated && UIManager.getLookAndFeel() != null && UIManager.getLookAndFeel().getSupportsWindowDecorations())
+			{
+				setUndecorated(true);
+				rootPane.setWindowDecorationStyle(JRootPane.FRAME);
+			}
 			add(rootPane);
+		}
+
+		public static void setDefaultLookAndFeelDecorated(bool b) { defaultLookAndFeelDecorated = b; }
+		public static bool isDefaultLookAndFeelDecorated() => defaultLookAndFeelDecorated;
+		public virtual int getDefaultCloseOperation() => defaultCloseOperation;
+		public virtual void setDefaultCloseOperation(int op) { defaultCloseOperation = op; }
+
+		/// <summary>After the listeners, a closing window is hidden or disposed as its close operation says.</summary>
+		protected internal override void processEvent(AWTEvent e)
+		{
+			base.processEvent(e);
+			if (e.getID() == java.awt.@event.WindowEvent.WINDOW_CLOSING && e is java.awt.@event.WindowEvent)
+			{
+				if (defaultCloseOperation == HIDE_ON_CLOSE) setVisible(false);
+				else if (defaultCloseOperation != DO_NOTHING_ON_CLOSE) dispose();
+			}
 		}
 
 		public virtual JRootPane getRootPane() => rootPane;
@@ -605,10 +630,27 @@ namespace javax.swing
 
 		public JDialog() : this(null) { }
 
+		private static bool defaultLookAndFeelDecorated;
+
 		public JDialog(Window owner) : base(owner)
 		{
 			rootPane = new JRootPane();
+			if (defaultLookAndFeelDecorated && UIManager.getLookAndFeel() != null && UIManager.getLookAndFeel().getSupportsWindowDecorations())
+			{
+				setUndecorated(true);
+				rootPane.setWindowDecorationStyle(JRootPane.PLAIN_DIALOG);
+			}
 			add(rootPane);
+		}
+
+		public static void setDefaultLookAndFeelDecorated(bool b) { defaultLookAndFeelDecorated = b; }
+		public static bool isDefaultLookAndFeelDecorated() => defaultLookAndFeelDecorated;
+
+		/// <summary>A closing dialog is hidden (its default close operation).</summary>
+		protected internal override void processEvent(AWTEvent e)
+		{
+			base.processEvent(e);
+			if (e.getID() == java.awt.@event.WindowEvent.WINDOW_CLOSING && e is java.awt.@event.WindowEvent) setVisible(false);
 		}
 
 		public virtual JRootPane getRootPane() => rootPane;
@@ -674,11 +716,59 @@ namespace javax.swing
 		public virtual bool isResizable() => resizable;
 		public virtual void setResizable(bool b) { resizable = b; }
 		public virtual bool isIcon() => iconState;
-		public virtual void setIcon(bool b) { bool old = iconState; iconState = b; firePropertyChange("icon", old, b); }
+		public virtual void setIcon(bool b)
+		{
+			bool old = iconState;
+			iconState = b;
+			firePropertyChange("icon", old, b);
+			if (old != b) FireInternalFrameEvent(b ? @event.InternalFrameEvent.INTERNAL_FRAME_ICONIFIED : @event.InternalFrameEvent.INTERNAL_FRAME_DEICONIFIED);
+		}
 		public virtual bool isMaximum() => maximumState;
 		public virtual void setMaximum(bool b) { bool old = maximumState; maximumState = b; firePropertyChange("maximum", old, b); }
+		internal bool closedState;
+
 		public virtual bool isSelected() => selectedState;
-		public virtual void setSelected(bool b) { bool old = selectedState; selectedState = b; firePropertyChange("selected", old, b); }
+
+		/// <summary>Fires "selected" and tells the internal-frame listeners of the activation.</summary>
+		public virtual void setSelected(bool b)
+		{
+			bool old = selectedState;
+			selectedState = b;
+			firePropertyChange("selected", old, b);
+			if (old != b) FireInternalFrameEvent(b ? @event.InternalFrameEvent.INTERNAL_FRAME_ACTIVATED : @event.InternalFrameEvent.INTERNAL_FRAME_DEACTIVATED);
+		}
+
+		public virtual bool isClosed() => closedState;
+
+		/// <summary>Closing hides the frame, takes it (or its icon) off the desktop and fires "closed".</summary>
+		public virtual void setClosed(bool b)
+		{
+			if (!b || closedState) return;
+			FireInternalFrameEvent(@event.InternalFrameEvent.INTERNAL_FRAME_CLOSING);
+			closedState = true;
+			setVisible(false);
+			getParent()?.remove(this);
+			desktopIcon.getParent()?.remove(desktopIcon);
+			firePropertyChange("closed", false, true);
+			FireInternalFrameEvent(@event.InternalFrameEvent.INTERNAL_FRAME_CLOSED);
+		}
+
+		internal void FireInternalFrameEvent(int id)
+		{
+			var e = new @event.InternalFrameEvent(this, id);
+			foreach (var l in ListenersOf<@event.InternalFrameListener>())
+			{
+				switch (id)
+				{
+					case @event.InternalFrameEvent.INTERNAL_FRAME_ACTIVATED: l.internalFrameActivated(e); break;
+					case @event.InternalFrameEvent.INTERNAL_FRAME_DEACTIVATED: l.internalFrameDeactivated(e); break;
+					case @event.InternalFrameEvent.INTERNAL_FRAME_ICONIFIED: l.internalFrameIconified(e); break;
+					case @event.InternalFrameEvent.INTERNAL_FRAME_DEICONIFIED: l.internalFrameDeiconified(e); break;
+					case @event.InternalFrameEvent.INTERNAL_FRAME_CLOSING: l.internalFrameClosing(e); break;
+					case @event.InternalFrameEvent.INTERNAL_FRAME_CLOSED: l.internalFrameClosed(e); break;
+				}
+			}
+		}
 		public virtual Icon getFrameIcon() => frameIcon;
 		public virtual void setFrameIcon(Icon i) { Icon old = frameIcon; frameIcon = i; firePropertyChange("frameIcon", old, i); }
 		public virtual JRootPane getRootPane_() => rootPane;
@@ -688,7 +778,7 @@ namespace javax.swing
 		public virtual Component getGlassPane() => rootPane.getGlassPane();
 		public virtual JMenuBar getJMenuBar() => rootPane.getJMenuBar();
 		public virtual JDesktopIcon getDesktopIcon() => desktopIcon;
-		public virtual void doDefaultCloseAction() => setVisible(false);
+		public virtual void doDefaultCloseAction() => setClosed(true);
 		public virtual void addInternalFrameListener(@event.InternalFrameListener l) => AddListener(l);
 		public virtual void removeInternalFrameListener(@event.InternalFrameListener l) => RemoveListener(l);
 
@@ -707,6 +797,82 @@ namespace javax.swing
 			public override void updateUI() => setUI(UIManager.getUI(this));
 
 			public virtual JInternalFrame getInternalFrame() => internalFrame;
+		}
+	}
+
+	/// <summary>What a desktop does with its frames: icons stand in for iconified frames, maximized frames fill the desktop.</summary>
+	public interface DesktopManager
+	{
+		void iconifyFrame(JInternalFrame f);
+		void deiconifyFrame(JInternalFrame f);
+		void maximizeFrame(JInternalFrame f);
+		void minimizeFrame(JInternalFrame f);
+	}
+
+	public class DefaultDesktopManager : java.lang.Object, DesktopManager
+	{
+		private readonly Dictionary<JInternalFrame, Rectangle> normalBounds = new Dictionary<JInternalFrame, Rectangle>();
+
+		/// <summary>Puts the frame's desktop icon where the frame was (at the bottom-left, left to right) and takes the frame away.</summary>
+		public virtual void iconifyFrame(JInternalFrame f)
+		{
+			Container desktop = f.getParent();
+			if (desktop == null) return;
+			JInternalFrame.JDesktopIcon icon = f.getDesktopIcon();
+			Dimension d = icon.getPreferredSize();
+			int count = 0;
+			foreach (Component c in desktop.getComponents()) if (c is JInternalFrame.JDesktopIcon) count++;
+			icon.setBounds(count * d.width, desktop.getHeight() - d.height, d.width, d.height);
+			desktop.remove(f);
+			desktop.add(icon);
+			icon.validate();
+		}
+
+		public virtual void deiconifyFrame(JInternalFrame f)
+		{
+			JInternalFrame.JDesktopIcon icon = f.getDesktopIcon();
+			Container desktop = icon.getParent();
+			if (desktop == null) return;
+			desktop.remove(icon);
+			desktop.add(f);
+			f.validate();
+		}
+
+		public virtual void maximizeFrame(JInternalFrame f)
+		{
+			Container desktop = f.getParent();
+			if (desktop == null) return;
+			normalBounds[f] = f.getBounds();
+			f.setBounds(0, 0, desktop.getWidth(), desktop.getHeight());
+			f.validate();
+		}
+
+		public virtual void minimizeFrame(JInternalFrame f)
+		{
+			if (normalBounds.TryGetValue(f, out Rectangle r)) f.setBounds(r);
+			normalBounds.Remove(f);
+			f.validate();
+		}
+	}
+
+	public class JDesktopPane : JLayeredPane
+	{
+		private DesktopManager desktopManager = new DefaultDesktopManager();
+
+		public JDesktopPane() { setOpaque(true); }
+
+		public virtual DesktopManager getDesktopManager() => desktopManager;
+		public virtual void setDesktopManager(DesktopManager m) { desktopManager = m; }
+
+		public virtual JInternalFrame[] getAllFrames()
+		{
+			var frames = new List<JInternalFrame>();
+			foreach (Component c in getComponents())
+			{
+				if (c is JInternalFrame f) frames.Add(f);
+				else if (c is JInternalFrame.JDesktopIcon i) frames.Add(i.getInternalFrame());
+			}
+			return frames.ToArray();
 		}
 	}
 
@@ -730,6 +896,8 @@ namespace javax.swing
 		}
 
 		public override string getUIClassID() => "TabbedPaneUI";
+
+		public virtual void setUI(plaf.TabbedPaneUI newUI) => base.setUI(newUI);
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
@@ -782,21 +950,62 @@ namespace javax.swing
 		public const int HORIZONTAL_SPLIT = 1, VERTICAL_SPLIT = 0;
 		internal int orientation = HORIZONTAL_SPLIT, dividerLocation = -1, dividerSize = 8;
 		internal bool oneTouchExpandable, continuousLayout;
+		internal Component leftComponent, rightComponent;
+		internal int lastDividerLocation;
 
 		public JSplitPane() { updateUI(); }
+
+		public JSplitPane(int newOrientation, Component left, Component right)
+		{
+			orientation = newOrientation;
+			updateUI();
+			setLeftComponent(left);
+			setRightComponent(right);
+		}
+
+		public virtual Component getLeftComponent() => leftComponent;
+		public virtual Component getRightComponent() => rightComponent;
+		public virtual Component getTopComponent() => leftComponent;
+		public virtual Component getBottomComponent() => rightComponent;
+		public virtual void setTopComponent(Component c) => setLeftComponent(c);
+		public virtual void setBottomComponent(Component c) => setRightComponent(c);
+
+		public virtual void setLeftComponent(Component c)
+		{
+			if (leftComponent != null) remove(leftComponent);
+			leftComponent = c;
+			if (c != null) add(c);
+		}
+
+		public virtual void setRightComponent(Component c)
+		{
+			if (rightComponent != null) remove(rightComponent);
+			rightComponent = c;
+			if (c != null) add(c);
+		}
+
+		public virtual int getLastDividerLocation() => lastDividerLocation;
+		public virtual void setLastDividerLocation(int l) { lastDividerLocation = l; }
 
 		public override string getUIClassID() => "SplitPaneUI";
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual int getOrientation() => orientation;
-		public virtual void setOrientation(int o) { orientation = o; }
+		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); revalidate(); }
 		public virtual int getDividerLocation() => dividerLocation;
-		public virtual void setDividerLocation(int l) { int old = dividerLocation; dividerLocation = l; firePropertyChange("dividerLocation", old, l); }
+		public virtual void setDividerLocation(int l)
+		{
+			int old = dividerLocation;
+			dividerLocation = l;
+			if (old != l) lastDividerLocation = old;
+			firePropertyChange("dividerLocation", old, l);
+			revalidate();
+		}
 		public virtual int getDividerSize() => dividerSize;
 		public virtual void setDividerSize(int s) { dividerSize = s; }
 		public virtual bool isOneTouchExpandable() => oneTouchExpandable;
-		public virtual void setOneTouchExpandable(bool b) { oneTouchExpandable = b; }
+		public virtual void setOneTouchExpandable(bool b) { bool old = oneTouchExpandable; oneTouchExpandable = b; firePropertyChange("oneTouchExpandable", old, b); }
 		public virtual bool isContinuousLayout() => continuousLayout;
 		public virtual void setContinuousLayout(bool b) { continuousLayout = b; }
 	}

@@ -63,6 +63,10 @@ namespace com.torvolio.plaf.alloy
 				"PasswordFieldUI", "AlloyPasswordFieldUI", "FormattedTextFieldUI", "AlloyFormattedTextFieldUI",
 				"TextAreaUI", "AlloyTextAreaUI", "TextPaneUI", "AlloyTextPaneUI", "EditorPaneUI", "AlloyEditorPaneUI",
 				"ColorChooserUI", "AlloyColorChooserUI", "ToolTipUI", "AlloyToolTipUI", "TreeUI", "AlloyTreeUI",
+				// AlloyTabbedPaneUI keeps the standard runs (the wrap layout every tabbed pane starts with);
+				// AlloyTabbedPane2UI (one scrolled run) is set on a pane by hand.
+				"TabbedPaneUI", "AlloyTabbedPaneUI", "SplitPaneUI", "AlloySplitPaneUI", "InternalFrameUI", "AlloyInternalFrameUI",
+				"DesktopIconUI", "AlloyDesktopIconUI", "RootPaneUI", "AlloyRootPaneUI",
 			};
 			for (int i = 0; i < delegates.Length; i += 2)
 			{
@@ -274,6 +278,113 @@ namespace com.torvolio.plaf.alloy
 			table.put("RootPane.titleFont", titleFont);
 			table.put("RootPane.titleBackground", cs.TitleColor());
 			table.put("RootPane.titleForeground", cs.TitleAccent());
+
+			// Tabbed pane, split pane divider.
+			table.put("TabbedPane.selected", bg.GetBackgroundColor());
+			foreach (string side in new[] { "Top", "Bottom", "Left", "Right" })
+			{
+				table.put("TabbedPane.tab" + side + "Background", bg.GetBaseColor());
+			}
+			table.put("SplitPane.dividerSize", java.lang.Integer.valueOf(10));
+			table.put("SplitPane.background", control);
+			table.put("SplitPaneDivider.arrowColor", border);
+			table.put("SplitPaneDivider.arrowPressedColor", focus);
+			table.put("SplitPaneDivider.arrowRolloverColor", rollover);
+
+			// Window and internal-frame decoration: borders by decoration style and message type, the
+			// title bars of option-pane dialogs, title-button icons and texts.
+			string[,] dialogs = { { "error", "errorDialog" }, { "warning", "warningDialog" }, { "information", "informationDialog" }, { "question", "questionDialog" } };
+			ColorUIResource[] dialogBackgrounds = { bg.GetRedGradient(), bg.GetYellowGradient(), cs.TitleColor(), cs.TitleColor() };
+			for (int i = 0; i < 4; i++)
+			{
+				string prefix = "OptionPane." + dialogs[i, 1];
+				table.put(prefix + ".titlePane.background", dialogBackgrounds[i]);
+				table.put(prefix + ".titlePane.foreground", cs.TitleAccent());
+				table.put(prefix + ".titleBackground", dialogBackgrounds[i]);
+				table.put("RootPane." + dialogs[i, 1] + "Border", Lazy(() => new InternalFrameBorder(prefix)));
+			}
+			table.put("RootPane.frameBorder", Lazy(() => new InternalFrameBorder("RootPane")));
+			table.put("RootPane.dialogBorder", Lazy(() => new InternalFrameBorder("RootPane")));
+			table.put("RootPane.paletteBorder", Lazy(() => new AlloyBevelBorder("RootPane")));
+			table.put("InternalFrame.border", Lazy(() => new InternalFrameBorder("InternalFrame")));
+			table.put("InternalFrame.paletteBorder", Lazy(() => new AlloyBevelBorder("InternalFrame")));
+			table.put("InternalFrame.ErrorDialog.border", Lazy(() => new InternalFrameBorder("OptionPane.errorDialog")));
+			table.put("InternalFrame.WarningDialog.border", Lazy(() => new InternalFrameBorder("OptionPane.warningDialog")));
+			table.put("DesktopIcon.border", Lazy(() => new InternalFrameBorder("InternalFrame")));
+			table.put("Desktop.background", shadow);
+			table.put("InternalFrame.background", control);
+			table.put("RootPane.background", control);
+			string[] kinds = { "iconify", "maximize", "restore", "close", "paletteClose" };
+			for (int k = 0; k < kinds.Length; k++)
+			{
+				table.put("InternalFrame." + kinds[k] + "Icon", new TitleButtonIcon(k, text));
+				table.put("InternalFrame." + kinds[k] + "RolloverIcon", new TitleButtonIcon(k, rollover));
+				table.put("InternalFrame." + kinds[k] + "PressedIcon", new TitleButtonIcon(k, focus));
+			}
+			table.put("InternalFrame.icon", new TitleButtonIcon(5, text));
+			table.put("InternalFrame.inactiveIcon", new TitleButtonIcon(5, disabledText));
+			table.put("RootPane.titleIcon", new TitleButtonIcon(5, text));
+			table.put("RootPane.titleInactiveIcon", new TitleButtonIcon(5, disabledText));
+			string[,] titles = { { "close", "Close", "67" }, { "iconify", "Minimize", "78" }, { "maximize", "Maximize", "88" }, { "restore", "Restore", "82" } };
+			for (int i = 0; i < 4; i++)
+			{
+				table.put("AlloyTitlePane." + titles[i, 0] + "Title", titles[i, 1]);
+				table.put("AlloyTitlePane." + titles[i, 0] + "Mnemonic", titles[i, 2]);
+				table.put("AlloyTitlePane." + titles[i, 0] + "ButtonToolTipText", titles[i, 1]);
+			}
+		}
+
+		/// <summary>
+		/// The glyphs of the title bars (no images ship with the look-and-feel): 0 iconify (a bar),
+		/// 1 maximize (a box), 2 restore (two boxes), 3 close and 4 palette close (a cross), 5 the
+		/// window icon of the system menu; drawn in one colour per state.
+		/// </summary>
+		private sealed class TitleButtonIcon : java.lang.Object, Icon, UIResource
+		{
+			private readonly int kind;
+			private readonly Color color;
+
+			internal TitleButtonIcon(int kind, Color color)
+			{
+				this.kind = kind;
+				this.color = color;
+			}
+
+			public int getIconWidth() => kind == 4 ? 12 : 16;
+
+			public int getIconHeight() => kind == 4 ? 12 : 16;
+
+			public void paintIcon(Component c, Graphics g, int x, int y)
+			{
+				g.setColor(color);
+				switch (kind)
+				{
+					case 0:
+						g.fillRect(x + 4, y + 10, 8, 2);
+						break;
+					case 1:
+						g.drawRect(x + 3, y + 3, 9, 9);
+						g.fillRect(x + 3, y + 4, 10, 1);
+						break;
+					case 2:
+						g.drawRect(x + 5, y + 2, 8, 7);
+						g.drawRect(x + 2, y + 6, 8, 7);
+						break;
+					case 3:
+					case 4:
+						int n = getIconWidth() - 8;
+						for (int i = 0; i < n; i++)
+						{
+							g.fillRect(x + 4 + i, y + 4 + i, 2, 1);
+							g.fillRect(x + 4 + n - 1 - i, y + 4 + i, 2, 1);
+						}
+						break;
+					default:
+						g.drawRect(x + 1, y + 2, 13, 11);
+						g.fillRect(x + 1, y + 2, 14, 3);
+						break;
+				}
+			}
 		}
 	}
 }
