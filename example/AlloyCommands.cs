@@ -11,7 +11,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -341,6 +341,13 @@ namespace Example
 		{
 			java.awt.Window w = SwingUtilities.getWindowAncestor(c);
 			JComponent subject = Subject(c);
+			TitlePane title = TitlePaneOf(subject);
+			if (title != null && title.SystemMenuItem.isPopupMenuVisible()) return StateOf(c, w, subject) + " menu=open";
+			return StateOf(c, w, subject);
+		}
+
+		private static string StateOf(JComponent c, java.awt.Window w, JComponent subject)
+		{
 			switch (subject)
 			{
 				case JRootPane _:
@@ -389,6 +396,13 @@ namespace Example
 				case "close":
 					title?.CloseButton.doClick();
 					break;
+				case "menu":
+				{
+					// The showSystemMenu key action of the root pane or internal frame.
+					javax.swing.Action show = subject.getActionMap().get("showSystemMenu");
+					if (show != null && show.isEnabled()) show.actionPerformed(new java.awt.@event.ActionEvent(subject, java.awt.@event.ActionEvent.ACTION_PERFORMED, "showSystemMenu"));
+					break;
+				}
 				case "inactive":
 					if (subject is JInternalFrame jif) jif.setSelected(false); else w.setActive(false);
 					break;
