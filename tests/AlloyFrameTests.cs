@@ -71,10 +71,18 @@ namespace Tests
 			Assert.Contains("bounds=0,0,1024x768 visible=True extendedState=6", State("frame:maximize"));
 			Assert.Contains("bounds=100,100,320x200 visible=True extendedState=0", State("frame:maximize:restore"));
 			Assert.Contains("extendedState=1", State("frame:iconify"));
+			// Iconified, the iconify button restores; a maximized frame comes back maximized.
+			Assert.Contains("extendedState=0", State("frame:iconify:deiconify"));
+			Assert.Contains("bounds=0,0,1024x768 visible=True extendedState=6", State("frame:maximize:iconify:deiconify"));
 			Assert.Contains("visible=False", State("frame:close"));
 			// The showSystemMenu key opens the frame's system menu; a dialog's title has none.
 			Assert.EndsWith("menu=open", State("frame:menu"));
 			Assert.DoesNotContain("menu=open", State("dialog:menu"));
+			// Activation repaints the four border strips.
+			var root = (JRootPane)AlloyCommands.CreatePlaced("frame");
+			int repaints = root.RepaintCount;
+			SwingUtilities.getWindowAncestor(root).setActive(false);
+			Assert.Equal(repaints + 4, root.RepaintCount);
 			// A maximized frame paints only its title strip, no edges or grips.
 			Assert.NotEqual(Painted("frame"), Painted("frame:maximize"));
 			Assert.NotEqual(Painted("frame"), Painted("frame:inactive"));
