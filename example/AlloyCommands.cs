@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using com.torvolio.plaf.alloy;
 using com.torvolio.plaf.alloy.Imaging;
 using java.awt;
@@ -351,7 +352,11 @@ namespace Example
 			switch (subject)
 			{
 				case JRootPane _:
-					return "bounds=" + Bounds(w.getBounds()) + " visible=" + w.isVisible() + (w is Frame f ? " extendedState=" + f.getExtendedState() : "") + " style=" + ((JRootPane)subject).getWindowDecorationStyle();
+				{
+					// XOR lines drawn straight on the window: the outline of a drag without dynamic layout.
+					int outline = w.DrawnDirectly.Sum(g => ((RecordingGraphics)g).getCalls().Count(call => call.Paint.Contains(" xor ")));
+					return "bounds=" + Bounds(w.getBounds()) + " visible=" + w.isVisible() + (w is Frame f ? " extendedState=" + f.getExtendedState() : "") + " style=" + ((JRootPane)subject).getWindowDecorationStyle() + (outline > 0 ? " outline=" + outline : "");
+				}
 				case JInternalFrame jif:
 					return "frame bounds=" + Bounds(jif.getBounds()) + " icon=" + jif.isIcon() + " maximum=" + jif.isMaximum() + " closed=" + jif.isClosed() + " selected=" + jif.isSelected();
 				case JInternalFrame.JDesktopIcon icon:

@@ -126,7 +126,9 @@ namespace Tests
 		{
 			Install(null);
 			Assert.Contains("bounds=130,120,320x200", State("frame:move"));
-			Assert.Contains("bounds=100,100,360x230", State("frame:resize"));
+			Assert.EndsWith("bounds=100,100,360x230 visible=True extendedState=0 style=1", State("frame:resize"));
+			// With dynamic layout off the drag draws the window's outline (four XOR lines) as it goes.
+			Assert.EndsWith("bounds=100,100,360x230 visible=True extendedState=0 style=1 outline=4", State("frame:outline"));
 			// A maximized frame neither moves nor resizes.
 			Assert.Contains("bounds=0,0,1024x768", State("frame:maximize:move"));
 			Assert.Contains("bounds=0,0,1024x768", State("frame:maximize:resize"));

@@ -476,6 +476,16 @@ namespace java.awt
 		public virtual void dispose() { visible = false; }
 		public virtual void toFront() { }
 
+		/// <summary>The Graphics handed out by getGraphics: what was drawn straight onto the window, outside painting.</summary>
+		public readonly List<Graphics> DrawnDirectly = new List<Graphics>();
+
+		public override Graphics getGraphics()
+		{
+			Graphics g = base.getGraphics();
+			DrawnDirectly.Add(g);
+			return g;
+		}
+
 		/// <summary>Window events go to the window listeners of their kind.</summary>
 		protected internal override void processEvent(AWTEvent e)
 		{
