@@ -24,8 +24,6 @@ namespace java.io
 			s.__ref = o;
 			return s;
 		}
-
-		public object ToObject() => __ref;
 	}
 
 	public class PrintStream : java.lang.Object

@@ -363,8 +363,6 @@ namespace java.util
 			time = Millis(f);
 		}
 
-		public int get(int field) => (int)Fields(time)[Index(field)];
-
 		public virtual void add(int field, int amount)
 		{
 			long[] f = Fields(time);
