@@ -431,8 +431,6 @@ namespace java.lang
 			return old;
 		}
 
-		public static string clearProperty(string key) => properties.TryRemove(key, out string old) ? old : null;
-
 		public static string getProperty(string key)
 		{
 			if (properties.TryGetValue(key, out string set)) return set;

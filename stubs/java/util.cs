@@ -293,29 +293,6 @@ namespace java.util
 			}
 			return true;
 		}
-
-		/// <summary>Natural-order search of a sorted array; -(insertion point)-1 when absent.</summary>
-		public static int binarySearch(object[] a, object key)
-		{
-			int low = 0, high = a.Length - 1;
-			while (low <= high)
-			{
-				int mid = (low + high) >> 1;
-				int c = Compare(a[mid], key);
-				if (c < 0) low = mid + 1;
-				else if (c > 0) high = mid - 1;
-				else return mid;
-			}
-			return -(low + 1);
-		}
-
-		private static int Compare(object a, object b)
-		{
-			if (a is java.lang.Number x && b is java.lang.Number y) return x.doubleValue().CompareTo(y.doubleValue());
-			if (a is string s && b is string t) return string.CompareOrdinal(s, t);
-			if (a is System.IComparable c) return c.CompareTo(b);
-			throw new java.lang.ClassCastException(java.lang.Object.instancehelper_getClass(a).getName() + " cannot be cast to java.lang.Comparable");
-		}
 	}
 
 	public class Date : Object
