@@ -78,6 +78,19 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SettingAKeyReplacesTheKeyAtThatIndex()
+		{
+			var m = new DenseDoubleMatrix2D(new object[] { "a", "b" }, new object[] { "x", "y" });
+			m.setElement("b", "y", 5.0);
+			m.setRowKey("c", 1);
+			m.setColumnKey("z", 0);
+			Assert.Equal(2, m.getRowKeys().size());
+			Assert.Equal(5.0, m.getElement("c", "y"));
+			Assert.Equal(0, m.getColumnIndex("z"));
+			Assert.Throws<java.lang.IllegalArgumentException>(() => m.setRowKey(new java.lang.Integer(1), 0));
+		}
+
+		[Fact]
 		public void MatricesConcatenate()
 		{
 			var (_, output) = Run("matrix", "double", Data("a.txt"), "concat:" + Data("b.txt") + ":South");
