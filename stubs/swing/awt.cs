@@ -51,8 +51,6 @@ namespace java.awt
 
 		public static AlphaComposite getInstance(int rule, float alpha) => new AlphaComposite(rule, alpha);
 
-		public int getRule() => rule;
-
 		public float getAlpha() => alpha;
 
 		public override string toString() => "AlphaComposite(" + rule + "," + alpha.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
@@ -186,8 +184,6 @@ namespace java.awt
 			hsbvals[2] = brightness;
 			return hsbvals;
 		}
-
-		public static Color getHSBColor(float h, float s, float b) => new Color(HSBtoRGB(h, s, b));
 	}
 
 	public class GradientPaint : java.lang.Object, Paint
@@ -202,9 +198,6 @@ namespace java.awt
 		{
 			this.x1 = x1; this.y1 = y1; this.c1 = c1; this.x2 = x2; this.y2 = y2; this.c2 = c2; this.cyclic = cyclic;
 		}
-
-		public Color getColor1() => c1;
-		public Color getColor2() => c2;
 
 		public int getTransparency() => c1.getAlpha() == 255 && c2.getAlpha() == 255 ? Transparency.__Fields.OPAQUE : Transparency.__Fields.TRANSLUCENT;
 
@@ -241,14 +234,9 @@ namespace java.awt
 		}
 
 		public string getName() => name;
-		public string getFamily() => name;
-		public string getFontName() => name;
-		public int getStyle() => style;
 		public int getSize() => size;
 		public float getSize2D() => pointSize;
 		public bool isBold() => (style & BOLD) != 0;
-		public bool isItalic() => (style & ITALIC) != 0;
-		public bool isPlain() => style == 0;
 
 		public Font deriveFont(float size) => new Font(name, style, (int)(size + 0.5f)) { pointSize = size };
 		public Font deriveFont(int style) => new Font(name, style, size) { pointSize = pointSize };
@@ -273,13 +261,9 @@ namespace java.awt
 		public virtual int getDescent() => font == null ? 3 : (font.getSize() * 2 + 5) / 10 + 1;
 		public virtual int getLeading() => 0;
 		public virtual int getHeight() => getAscent() + getDescent() + getLeading();
-		public virtual int getMaxAscent() => getAscent();
-		public virtual int getMaxDescent() => getDescent();
 		public virtual int charWidth(char c) => font == null ? 7 : (font.getSize() * 6 + 5) / 10;
 		public virtual int charWidth(int c) => charWidth((char)c);
 		public virtual int stringWidth(string s) => s == null ? 0 : s.Length * charWidth('x');
-		public virtual int charsWidth(char[] data, int off, int len) => len * charWidth('x');
-		public virtual int[] getWidths() { var w = new int[256]; for (int i = 0; i < 256; i++) w[i] = charWidth((char)i); return w; }
 	}
 
 	public class Insets : java.lang.Object, java.lang.Cloneable.__Interface, java.io.Serializable.__Interface
@@ -524,9 +508,6 @@ namespace java.awt
 		}
 
 		public virtual Rectangle getClipBounds() => clip == null ? null : new Rectangle(clip);
-		public virtual Shape getClip() => getClipBounds();
-		public virtual void setClip(int x, int y, int w, int h) { clip = new Rectangle(x, y, w, h); }
-		public virtual void setClip(Shape s) { clip = s == null ? null : s.getBounds(); }
 		public virtual void clipRect(int x, int y, int w, int h) { clip = clip == null ? new Rectangle(x, y, w, h) : clip.intersection(new Rectangle(x, y, w, h)); }
 		public virtual bool hitClip(int x, int y, int w, int h) => clip == null || clip.intersects(new Rectangle(x, y, w, h));
 
@@ -571,7 +552,6 @@ namespace java.awt
 		public virtual void fillPolygon(Polygon p) => fillPolygon(p.xpoints, p.ypoints, p.npoints);
 		public virtual void drawPolyline(int[] xs, int[] ys, int n) => Record("drawPolyline", null, Points(xs, ys, n));
 		public virtual void drawString(string s, int x, int y) => Record("drawString", s, x + originX, y + originY);
-		public virtual void drawChars(char[] data, int off, int len, int x, int y) => drawString(new string(data, off, len), x, y);
 		public virtual void draw3DRect(int x, int y, int w, int h, bool raised) => Record("draw3DRect", null, x + originX, y + originY, w, h, raised ? 1 : 0);
 
 		public virtual bool drawImage(Image img, int x, int y, image.ImageObserver observer)
@@ -738,8 +718,6 @@ namespace java.awt
 		private ComponentOrientation(bool ltr) { this.ltr = ltr; }
 
 		public bool isLeftToRight() => ltr;
-
-		public bool isHorizontal() => true;
 	}
 
 	public interface LayoutManager
@@ -882,8 +860,6 @@ namespace java.awt
 		public GraphicsDevice getDefaultScreenDevice() => device;
 
 		public string[] getAvailableFontFamilyNames() => Families.ToArray();
-
-		public static bool isHeadless() => true;
 	}
 
 	public sealed class GraphicsDevice : java.lang.Object
