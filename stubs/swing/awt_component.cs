@@ -84,7 +84,6 @@ namespace java.awt
 		}
 
 		public virtual bool isOpaque() => false;
-		public virtual bool isLightweight() => true;
 		public virtual bool isValid() => valid;
 		public virtual void invalidate() { valid = false; }
 		public virtual void validate() { valid = true; }
@@ -93,9 +92,7 @@ namespace java.awt
 		public virtual void setFocusable(bool b) { focusable = b; }
 		public virtual bool isFocusTraversable() => focusable;
 		public virtual bool hasFocus() => KeyboardFocusManager.getCurrentKeyboardFocusManager().focusOwner == this;
-		public virtual bool isFocusOwner() => hasFocus();
 		public virtual void requestFocus() { KeyboardFocusManager.getCurrentKeyboardFocusManager().focusOwner = this; }
-		public virtual bool requestFocusInWindow() { requestFocus(); return true; }
 		public virtual bool getIgnoreRepaint() => ignoreRepaint;
 		public virtual void setIgnoreRepaint(bool b) { ignoreRepaint = b; }
 
@@ -116,10 +113,6 @@ namespace java.awt
 			foreground = c;
 			firePropertyChange("foreground", old, c);
 		}
-
-		public virtual bool isBackgroundSet() => background != null;
-		public virtual bool isForegroundSet() => foreground != null;
-		public virtual bool isFontSet() => font != null;
 
 		public virtual Font getFont() => font ?? parent?.getFont();
 
@@ -156,12 +149,8 @@ namespace java.awt
 		}
 
 		public virtual Dimension getPreferredSize() => prefSize != null ? new Dimension(prefSize) : getMinimumSize();
-		public virtual void setPreferredSize(Dimension d) { prefSize = d; }
 		public virtual Dimension getMinimumSize() => minSize != null ? new Dimension(minSize) : new Dimension(width, height);
-		public virtual void setMinimumSize(Dimension d) { minSize = d; }
 		public virtual Dimension getMaximumSize() => maxSize != null ? new Dimension(maxSize) : new Dimension(short.MaxValue, short.MaxValue);
-		public virtual void setMaximumSize(Dimension d) { maxSize = d; }
-		public virtual bool isPreferredSizeSet() => prefSize != null;
 		public virtual float getAlignmentX() => CENTER_ALIGNMENT;
 		public virtual float getAlignmentY() => CENTER_ALIGNMENT;
 
@@ -176,7 +165,6 @@ namespace java.awt
 
 		public virtual void paint(Graphics g) { }
 		public virtual void update(Graphics g) => paint(g);
-		public virtual void paintAll(Graphics g) => paint(g);
 		public virtual void repaint() { RepaintCount++; }
 		public virtual void repaint(long tm) => repaint();
 		public virtual void repaint(int x, int y, int w, int h) => repaint();
@@ -217,10 +205,6 @@ namespace java.awt
 		public virtual void removeHierarchyListener(@event.HierarchyListener l) => RemoveListener(l);
 		public virtual void addFocusListener(@event.FocusListener l) => AddListener(l);
 		public virtual void removeFocusListener(@event.FocusListener l) => RemoveListener(l);
-		public virtual void addKeyListener(@event.KeyListener l) => AddListener(l);
-		public virtual void removeKeyListener(@event.KeyListener l) => RemoveListener(l);
-		public virtual void addComponentListener(@event.ComponentListener l) => AddListener(l);
-		public virtual void removeComponentListener(@event.ComponentListener l) => RemoveListener(l);
 
 		public virtual void addPropertyChangeListener(java.beans.PropertyChangeListener l) => addPropertyChangeListener(null, l);
 		public virtual void addPropertyChangeListener(string name, java.beans.PropertyChangeListener l) { if (l != null) propertyListeners.Add(new KeyValuePair<string, java.beans.PropertyChangeListener>(name, l)); }
@@ -309,13 +293,10 @@ namespace java.awt
 	public class AWTEvent : java.util.EventObject
 	{
 		protected internal int id;
-		protected internal bool consumed;
 
 		public AWTEvent(object source, int id) : base(source) { this.id = id; }
 
 		public virtual int getID() => id;
-		public virtual void consume() { consumed = true; }
-		public virtual bool isConsumed() => consumed;
 	}
 
 	public class Container : Component
@@ -370,17 +351,10 @@ namespace java.awt
 			foreach (var c in children.ToArray()) remove(c);
 		}
 
-		public virtual bool isAncestorOf(Component c)
-		{
-			for (Container p = c?.parent; p != null; p = p.parent) if (p == this) return true;
-			return false;
-		}
-
 		public virtual LayoutManager getLayout() => layout;
 		public virtual void setLayout(LayoutManager l) { layout = l; invalidate(); }
 		public virtual Insets getInsets() => new Insets(0, 0, 0, 0);
 		public virtual bool isFocusCycleRoot() => focusCycleRoot;
-		public virtual void setFocusCycleRoot(bool b) { focusCycleRoot = b; }
 		public virtual FocusTraversalPolicy getFocusTraversalPolicy() => focusPolicy ?? (focusPolicy = new FocusTraversalPolicy());
 
 		public virtual void addContainerListener(@event.ContainerListener l) => AddListener(l);
@@ -441,7 +415,6 @@ namespace java.awt
 	{
 		internal Window owner;
 		internal bool active;
-		internal Component focusOwner;
 
 		public Window() { visible = false; }
 
@@ -462,9 +435,7 @@ namespace java.awt
 			}
 		}
 
-		public virtual bool isFocused() => active;
 		public virtual Component getFocusOwner() => active ? KeyboardFocusManager.getCurrentKeyboardFocusManager().focusOwner : null;
-		public virtual Component getMostRecentFocusOwner() => focusOwner;
 
 		public virtual void pack()
 		{
@@ -474,7 +445,6 @@ namespace java.awt
 		}
 
 		public virtual void dispose() { visible = false; }
-		public virtual void toFront() { }
 
 		/// <summary>The Graphics handed out by getGraphics: what was drawn straight onto the window, outside painting.</summary>
 		public readonly List<Graphics> DrawnDirectly = new List<Graphics>();
@@ -512,8 +482,6 @@ namespace java.awt
 		public virtual void removeWindowListener(@event.WindowListener l) => RemoveListener(l);
 		public virtual void addWindowStateListener(@event.WindowStateListener l) => AddListener(l);
 		public virtual void removeWindowStateListener(@event.WindowStateListener l) => RemoveListener(l);
-		public virtual void addWindowFocusListener(@event.WindowFocusListener l) => AddListener(l);
-		public virtual void removeWindowFocusListener(@event.WindowFocusListener l) => RemoveListener(l);
 	}
 
 	public class Frame : Window
@@ -538,7 +506,6 @@ namespace java.awt
 		public virtual string getTitle() => title;
 		public virtual void setTitle(string t) { string old = title; title = t; firePropertyChange("title", old, t); }
 		public virtual int getState() => (state & ICONIFIED) != 0 ? ICONIFIED : NORMAL;
-		public virtual void setState(int s) => setExtendedState(s == ICONIFIED ? state | ICONIFIED : state & ~ICONIFIED);
 		public virtual int getExtendedState() => state;
 
 		private Rectangle normalBounds;
@@ -570,7 +537,6 @@ namespace java.awt
 		public virtual bool isUndecorated() => undecorated;
 		public virtual void setUndecorated(bool b) { undecorated = b; }
 		public virtual Image getIconImage() => iconImage;
-		public virtual void setIconImage(Image i) { iconImage = i; }
 		public virtual Rectangle getMaximizedBounds() => maximizedBounds;
 		public virtual void setMaximizedBounds(Rectangle r) { maximizedBounds = r; }
 	}
@@ -580,7 +546,6 @@ namespace java.awt
 		internal string title;
 		internal bool resizable = true;
 		internal bool undecorated;
-		internal bool modal;
 
 		public Dialog() { }
 
@@ -592,7 +557,5 @@ namespace java.awt
 		public virtual void setResizable(bool b) { resizable = b; }
 		public virtual bool isUndecorated() => undecorated;
 		public virtual void setUndecorated(bool b) { undecorated = b; }
-		public virtual bool isModal() => modal;
-		public virtual void setModal(bool b) { modal = b; }
 	}
 }
