@@ -136,7 +136,6 @@ namespace java.awt.@event
 			this.modifiers = modifiers;
 		}
 
-		public virtual string getActionCommand() => command;
 		public virtual int getModifiers() => modifiers;
 	}
 
@@ -156,10 +155,6 @@ namespace java.awt.@event
 		public InputEvent(java.awt.Component source, int id, int modifiers) : base(source, id) { this.modifiers = modifiers; }
 
 		public virtual int getModifiers() => modifiers;
-		public virtual bool isShiftDown() => (modifiers & SHIFT_MASK) != 0;
-		public virtual bool isControlDown() => (modifiers & CTRL_MASK) != 0;
-		public virtual bool isAltDown() => (modifiers & ALT_MASK) != 0;
-		public virtual bool isMetaDown() => (modifiers & META_MASK) != 0;
 	}
 
 	public class MouseEvent : InputEvent
@@ -184,8 +179,6 @@ namespace java.awt.@event
 		public virtual java.awt.Point getPoint() => new java.awt.Point(x, y);
 		public virtual int getClickCount() => clickCount;
 		public virtual int getButton() => button;
-		public virtual bool isPopupTrigger() => false;
-		public virtual void translatePoint(int dx, int dy) { x += dx; y += dy; }
 	}
 
 	public class KeyEvent : InputEvent
@@ -210,7 +203,6 @@ namespace java.awt.@event
 		public ContainerEvent(java.awt.Component source, int id, java.awt.Component child) : base(source, id) { this.child = child; }
 
 		public virtual java.awt.Component getChild() => child;
-		public virtual java.awt.Container getContainer() => source as java.awt.Container;
 	}
 
 	public class HierarchyEvent : java.awt.AWTEvent
@@ -229,8 +221,6 @@ namespace java.awt.@event
 		}
 
 		public virtual java.awt.Component getComponent() => source as java.awt.Component;
-		public virtual java.awt.Component getChanged() => changed;
-		public virtual java.awt.Container getChangedParent() => changedParent;
 		public virtual long getChangeFlags() => flags;
 	}
 
@@ -248,7 +238,5 @@ namespace java.awt.@event
 		}
 
 		public virtual java.awt.Window getWindow() => source as java.awt.Window;
-		public virtual int getOldState() => oldState;
-		public virtual int getNewState() => newState;
 	}
 }
