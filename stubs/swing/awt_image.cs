@@ -101,10 +101,7 @@ namespace java.awt.image
 
 		public int getWidth() => width;
 		public int getHeight() => height;
-		public int getMinX() => minX;
-		public int getMinY() => minY;
 		public int getTransferType() => DataBuffer.TYPE_INT;
-		public int getNumBands() => 1;
 
 		protected internal int Index(int x, int y) => (y - minY + offsetY) * scan + (x - minX + offsetX);
 
@@ -145,8 +142,6 @@ namespace java.awt.image
 				for (int i = 0; i < r.width; i++)
 					data[Index(x + i, y + j)] = r.data[r.Index(r.minX + i, r.minY + j)];
 		}
-
-		public virtual WritableRaster createWritableChild(int x, int y, int w, int h, int childMinX, int childMinY, int[] bands) => new WritableRaster(this, x, y, w, h, childMinX, childMinY);
 	}
 
 	/// <summary>An image of packed ARGB pixels (premultiplication is not modelled).</summary>
