@@ -14,8 +14,6 @@ namespace javax.swing.plaf.basic
 			if (text != null) g.drawString(text, x, y);
 		}
 
-		public static void drawStringUnderlineCharAt(Graphics g, string text, int index, int x, int y) => drawString(g, text, -1, x, y);
-
 		public static void drawDashedRect(Graphics g, int x, int y, int w, int h) => g.drawRect(x, y, w - 1, h - 1);
 	}
 
@@ -137,9 +135,7 @@ namespace javax.swing.plaf.basic
 		protected internal virtual void installKeyboardActions(AbstractButton b) { }
 		protected internal virtual void uninstallKeyboardActions(AbstractButton b) { }
 		protected internal virtual BasicButtonListener createButtonListener(AbstractButton b) => new BasicButtonListener(b);
-		public virtual int getDefaultTextIconGap(AbstractButton b) => defaultTextIconGap;
 		protected internal virtual int getTextShiftOffset() => shiftOffset;
-		protected internal virtual void setTextShiftOffset() { shiftOffset = 0; }
 		protected internal virtual void clearTextShiftOffset() { shiftOffset = 0; }
 
 		protected internal virtual string layout(AbstractButton b, FontMetrics fm, int width, int height)
@@ -1147,8 +1143,6 @@ namespace javax.swing.plaf.basic
 			public void actionPerformed(ActionEvent e) => ui.incrementAnimationIndex();
 		}
 
-		protected internal virtual int getAnimationIndex() => animationIndex;
-
 		protected internal virtual void incrementAnimationIndex()
 		{
 			animationIndex = (animationIndex + 1) % numFrames;
@@ -1156,9 +1150,7 @@ namespace javax.swing.plaf.basic
 		}
 
 		protected internal virtual int getCellLength() => progressBar.isStringPainted() ? 0 : cellLength;
-		protected internal virtual void setCellLength(int l) { cellLength = l; }
 		protected internal virtual int getCellSpacing() => progressBar.isStringPainted() ? 0 : cellSpacing;
-		protected internal virtual void setCellSpacing(int s) { cellSpacing = s; }
 
 		protected internal virtual int getAmountFull(Insets b, int width, int height)
 		{
@@ -1343,8 +1335,6 @@ namespace javax.swing.plaf.basic
 		protected internal virtual JButton createIncreaseButton(int orientation) => new BasicArrowButton(orientation);
 		protected internal virtual Dimension getMinimumThumbSize() => minimumThumbSize;
 		protected internal virtual Dimension getMaximumThumbSize() => maximumThumbSize;
-		protected internal virtual Rectangle getThumbBounds() => thumbRect;
-		protected internal virtual Rectangle getTrackBounds() => trackRect;
 
 		protected internal virtual void setThumbBounds(int x, int y, int width, int height)
 		{
@@ -1457,7 +1447,6 @@ namespace javax.swing.plaf.basic
 		protected internal virtual void installListeners(JSlider s) { }
 		protected internal virtual void uninstallListeners(JSlider s) { }
 		protected internal virtual Color getShadowColor() => shadowColor;
-		protected internal virtual Color getHighlightColor() => highlightColor;
 		protected internal virtual Color getFocusColor() => focusColor;
 		protected internal virtual bool drawInverted() => slider.getInverted() ^ (slider.getOrientation() == SwingConstants.__Fields.HORIZONTAL && !slider.getComponentOrientation().isLeftToRight());
 		protected internal virtual Dimension getThumbSize() => slider.getOrientation() == SwingConstants.__Fields.VERTICAL ? new Dimension(20, 11) : new Dimension(11, 20);
@@ -1876,12 +1865,10 @@ namespace javax.swing.plaf.basic
 
 		private sealed class SwatchPanel : colorchooser.AbstractColorChooserPanel
 		{
-			public override string getDisplayName() => "Swatches";
 		}
 
 		private sealed class RgbPanel : colorchooser.AbstractColorChooserPanel
 		{
-			public override string getDisplayName() => "RGB";
 		}
 	}
 
@@ -1942,8 +1929,6 @@ namespace javax.swing.plaf.basic
 			tree = null;
 			treeState = null;
 		}
-
-		public virtual TreeModelListener getTreeModelListener() => treeModelListener;
 
 		protected internal virtual TreeModelListener createTreeModelListener() => new TreeModelHandler(this);
 

@@ -1492,8 +1492,6 @@ namespace javax.swing.colorchooser
 {
 	public abstract class AbstractColorChooserPanel : JPanel
 	{
-		public abstract string getDisplayName();
-
 		public virtual void installChooserPanel(JColorChooser c) { }
 
 		public virtual void uninstallChooserPanel(JColorChooser c) { }
