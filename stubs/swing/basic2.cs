@@ -243,8 +243,6 @@ namespace javax.swing.plaf.basic
 			return -1;
 		}
 
-		public virtual int tabForCoordinate(JTabbedPane pane, int x, int y) => getTabAtLocation(x, y);
-
 		protected internal virtual int calculateTabHeight(int tabPlacement, int tabIndex, int fontHeight)
 		{
 			Insets i = getTabInsets(tabPlacement, tabIndex);
@@ -625,7 +623,6 @@ namespace javax.swing.plaf.basic
 			}
 		}
 
-		public virtual BasicSplitPaneUI getBasicSplitPaneUI() => splitPaneUI;
 		public virtual int getDividerSize() => dividerSize;
 		public virtual void setDividerSize(int s) { dividerSize = s; }
 		public virtual border.Border getBorder() => border;

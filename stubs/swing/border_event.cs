@@ -60,9 +60,6 @@ namespace javax.swing.border
 			insideBorder = inside;
 		}
 
-		public virtual Border getOutsideBorder() => outsideBorder;
-		public virtual Border getInsideBorder() => insideBorder;
-
 		public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
 		{
 			if (outsideBorder != null)
@@ -149,7 +146,6 @@ namespace javax.swing.@event
 		}
 
 		public int getType() => type;
-		public int getIndex0() => index0;
 		public int getIndex1() => index1;
 	}
 
@@ -172,8 +168,6 @@ namespace javax.swing.@event
 		}
 
 		public virtual JComponent getComponent() => (JComponent)getSource();
-		public virtual Container getAncestor() => ancestor;
-		public virtual Container getAncestorParent() => ancestorParent;
 	}
 
 	public interface PopupMenuListener : java.util.EventListener
@@ -250,8 +244,6 @@ namespace javax.swing.tree
 		public TreePath(object single) { path = new[] { single }; }
 
 		public virtual object[] getPath() => (object[])path.Clone();
-		public virtual object getLastPathComponent() => path[path.Length - 1];
-		public virtual int getPathCount() => path.Length;
 		public override bool equals(object o) => o is TreePath t && System.Linq.Enumerable.SequenceEqual(t.path, path);
 		public override int hashCode() => path.Length == 0 ? 0 : path[path.Length - 1].GetHashCode();
 	}
@@ -273,7 +265,6 @@ namespace javax.swing.tree
 		public int Relayouts;
 
 		public virtual bool isExpanded(TreePath path) => path != null && expanded.Contains(path);
-		public virtual void setExpandedState(TreePath path, bool b) { if (b) expanded.Add(path); else expanded.Remove(path); }
 		public virtual void treeNodesChanged(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesInserted(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesRemoved(@event.TreeModelEvent e) => Relayouts++;

@@ -297,7 +297,6 @@ namespace javax.swing.plaf.metal
 
 		protected internal virtual int getThumbOverhang() => (int)(getThumbSize().getHeight() - getTrackWidth()) / 2;
 		protected internal virtual int getTrackWidth() => trackWidth;
-		protected internal virtual int getTrackLength() => slider.getOrientation() == SwingConstants.__Fields.HORIZONTAL ? trackRect.width : trackRect.height;
 		protected internal override int getTickLength() => slider.getOrientation() == SwingConstants.__Fields.HORIZONTAL ? tickLength + TICK_BUFFER + 1 : tickLength + TICK_BUFFER + 3;
 		protected internal override Dimension getThumbSize() => slider.getOrientation() == SwingConstants.__Fields.VERTICAL ? new Dimension(16, 15) : new Dimension(15, 16);
 
