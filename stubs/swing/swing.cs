@@ -41,7 +41,6 @@ namespace javax.swing
 		public ImageIcon(string file) : this((java.net.URL)null) { }
 
 		public virtual Image getImage() => image;
-		public virtual void setImage(Image image) { this.image = image; }
 		public virtual int getIconWidth() => image == null ? -1 : image.getWidth(null);
 		public virtual int getIconHeight() => image == null ? -1 : image.getHeight(null);
 
@@ -259,7 +258,6 @@ namespace javax.swing
 		internal readonly java.util.Hashtable clientProperties = new java.util.Hashtable();
 		internal readonly InputMap[] inputMaps = new InputMap[3];
 		internal ActionMap actionMap;
-		internal bool inheritsPopupMenu;
 
 		public JComponent() { }
 
@@ -326,15 +324,11 @@ namespace javax.swing
 
 		public virtual bool isRequestFocusEnabled() => requestFocusEnabled;
 		public virtual void setRequestFocusEnabled(bool b) { requestFocusEnabled = b; }
-		public virtual bool isDoubleBuffered() => doubleBuffered;
 		public virtual void setDoubleBuffered(bool b) { doubleBuffered = b; }
-		public virtual bool getInheritsPopupMenu() => inheritsPopupMenu;
-		public virtual void setInheritsPopupMenu(bool b) { inheritsPopupMenu = b; }
 
 		public override float getAlignmentX() => alignmentX >= 0 ? alignmentX : base.getAlignmentX();
 		public virtual void setAlignmentX(float f) { alignmentX = f; }
 		public override float getAlignmentY() => alignmentY >= 0 ? alignmentY : base.getAlignmentY();
-		public virtual void setAlignmentY(float f) { alignmentY = f; }
 
 		public virtual string getToolTipText() => toolTipText;
 
@@ -379,18 +373,7 @@ namespace javax.swing
 
 		public virtual void revalidate() { invalidate(); }
 
-		public virtual Rectangle getVisibleRect() => new Rectangle(0, 0, getWidth(), getHeight());
-
 		public virtual JRootPane getRootPane() => SwingUtilities.getRootPane(this);
-
-		public virtual Container getTopLevelAncestor()
-		{
-			for (Container p = this; p != null; p = p.getParent())
-			{
-				if (p is Window) return p;
-			}
-			return null;
-		}
 
 		/// <summary>Paints the component: its delegate (update), its border, then its children.</summary>
 		public override void paint(Graphics g)
@@ -426,9 +409,6 @@ namespace javax.swing
 
 		protected internal virtual void paintChildren(Graphics g) => paintComponents(g);
 
-		public virtual void paintImmediately(int x, int y, int w, int h) { }
-
-		public virtual void addAncestorListener(@event.AncestorListener l) => AddListener(l);
 		public virtual void removeAncestorListener(@event.AncestorListener l) => RemoveListener(l);
 
 		internal override void AddNotify()
@@ -458,12 +438,6 @@ namespace javax.swing
 		public ActionMap getActionMap() => actionMap ?? (actionMap = new ActionMap());
 
 		public void setActionMap(ActionMap map) { actionMap = map; }
-
-		public virtual void registerKeyboardAction(ActionListener a, string command, KeyStroke k, int condition) { }
-
-		public virtual void unregisterKeyboardAction(KeyStroke k) { }
-
-		public virtual void setVerifyInputWhenFocusTarget(bool b) { }
 
 		public virtual void setFont(Font f, bool repaint) => base.setFont(f);
 
@@ -588,7 +562,6 @@ namespace javax.swing
 		public virtual void removeChangeListener(@event.ChangeListener l) => changeListeners.Remove(l);
 		public virtual void addActionListener(ActionListener l) { if (l != null) actionListeners.Add(l); }
 		public virtual void removeActionListener(ActionListener l) => actionListeners.Remove(l);
-		public virtual ActionListener[] getActionListeners() => actionListeners.ToArray();
 		public virtual @event.ChangeListener[] getChangeListeners() => changeListeners.ToArray();
 
 		public virtual string getText() => text;
@@ -602,22 +575,15 @@ namespace javax.swing
 			repaint();
 		}
 
-		public virtual string getLabel() => getText();
-		public virtual string getActionCommand() => actionCommand ?? text;
-		public virtual void setActionCommand(string c) { actionCommand = c; }
-
 		public virtual Icon getIcon() => defaultIcon;
 		public virtual void setIcon(Icon i) { Icon old = defaultIcon; defaultIcon = i; firePropertyChange("icon", old, i); }
 		public virtual Icon getPressedIcon() => pressedIcon;
 		public virtual void setPressedIcon(Icon i) { Icon old = pressedIcon; pressedIcon = i; firePropertyChange("pressedIcon", old, i); }
 		public virtual Icon getSelectedIcon() => selectedIcon;
-		public virtual void setSelectedIcon(Icon i) { Icon old = selectedIcon; selectedIcon = i; firePropertyChange("selectedIcon", old, i); }
 		public virtual Icon getRolloverIcon() => rolloverIcon;
 		public virtual void setRolloverIcon(Icon i) { Icon old = rolloverIcon; rolloverIcon = i; firePropertyChange("rolloverIcon", old, i); }
 		public virtual Icon getRolloverSelectedIcon() => rolloverSelectedIcon;
-		public virtual void setRolloverSelectedIcon(Icon i) { Icon old = rolloverSelectedIcon; rolloverSelectedIcon = i; firePropertyChange("rolloverSelectedIcon", old, i); }
 		public virtual Icon getDisabledSelectedIcon() => disabledSelectedIcon ?? getDisabledIcon();
-		public virtual void setDisabledSelectedIcon(Icon i) { Icon old = disabledSelectedIcon; disabledSelectedIcon = i; firePropertyChange("disabledSelectedIcon", old, i); }
 
 		public virtual Icon getDisabledIcon()
 		{
@@ -627,8 +593,6 @@ namespace javax.swing
 			}
 			return disabledIcon;
 		}
-
-		public virtual void setDisabledIcon(Icon i) { Icon old = disabledIcon; disabledIcon = i; firePropertyChange("disabledIcon", old, i); }
 
 		public virtual Insets getMargin() => margin == null ? null : (Insets)margin.clone();
 
@@ -645,25 +609,20 @@ namespace javax.swing
 		public virtual bool isFocusPainted() => paintFocus;
 		public virtual void setFocusPainted(bool b) { bool old = paintFocus; paintFocus = b; firePropertyChange("focusPainted", old, b); }
 		public virtual bool isContentAreaFilled() => contentAreaFilled;
-		public virtual void setContentAreaFilled(bool b) { bool old = contentAreaFilled; contentAreaFilled = b; firePropertyChange("contentAreaFilled", old, b); }
 		public virtual bool isRolloverEnabled() => rolloverEnabled;
 		public virtual void setRolloverEnabled(bool b) { bool old = rolloverEnabled; rolloverEnabled = b; firePropertyChange("rolloverEnabled", old, b); }
 
 		public virtual int getMnemonic() => model.getMnemonic();
 		public virtual void setMnemonic(int m) { int old = getMnemonic(); model.setMnemonic(m); firePropertyChange("mnemonic", old, m); }
 		public virtual void setMnemonic(char m) => setMnemonic((int)char.ToUpperInvariant(m));
-		public virtual int getDisplayedMnemonicIndex() => -1;
 
 		public virtual int getVerticalAlignment() => verticalAlignment;
-		public virtual void setVerticalAlignment(int a) { verticalAlignment = a; }
 		public virtual int getHorizontalAlignment() => horizontalAlignment;
 		public virtual void setHorizontalAlignment(int a) { int old = horizontalAlignment; horizontalAlignment = a; firePropertyChange("horizontalAlignment", old, a); }
 		public virtual int getVerticalTextPosition() => verticalTextPosition;
-		public virtual void setVerticalTextPosition(int p) { verticalTextPosition = p; }
 		public virtual int getHorizontalTextPosition() => horizontalTextPosition;
 		public virtual void setHorizontalTextPosition(int p) { horizontalTextPosition = p; }
 		public virtual int getIconTextGap() => iconTextGap;
-		public virtual void setIconTextGap(int g) { iconTextGap = g; }
 
 		public virtual bool isSelected() => model.isSelected();
 		public virtual void setSelected(bool b) => model.setSelected(b);
@@ -711,8 +670,6 @@ namespace javax.swing
 
 	public class JButton : AbstractButton
 	{
-		internal bool defaultCapable = true;
-
 		public JButton() : this(null, null) { }
 
 		public JButton(string text) : this(text, null) { }
@@ -743,9 +700,6 @@ namespace javax.swing
 			JRootPane root = SwingUtilities.getRootPane(this);
 			return root != null && root.getDefaultButton() == this;
 		}
-
-		public virtual bool isDefaultCapable() => defaultCapable;
-		public virtual void setDefaultCapable(bool b) { defaultCapable = b; }
 	}
 
 	public partial class JToggleButton : AbstractButton
@@ -829,7 +783,6 @@ namespace javax.swing
 		public virtual bool isArmed() => model.isArmed();
 		public virtual void setArmed(bool b) => model.setArmed(b);
 		public virtual KeyStroke getAccelerator() => accelerator;
-		public virtual void setAccelerator(KeyStroke k) { accelerator = k; }
 		public virtual MenuElement[] getSubElements() => new MenuElement[0];
 		public virtual Component getComponent() => this;
 	}
@@ -879,13 +832,9 @@ namespace javax.swing
 
 		public virtual Component[] getMenuComponents() => popupMenu == null ? new Component[0] : popupMenu.getComponents();
 
-		public virtual int getMenuComponentCount() => popupMenu == null ? 0 : popupMenu.getComponentCount();
-
 		public virtual bool isPopupMenuVisible() => popupMenu != null && popupMenu.isVisible();
 
 		public virtual void setPopupMenuVisible(bool b) => getPopupMenu().setVisible(b);
-
-		public virtual bool isTopLevelMenu() => getParent() is JMenuBar;
 
 		public override void doClick() => setPopupMenuVisible(!isPopupMenuVisible());
 
@@ -921,8 +870,6 @@ namespace javax.swing
 		public virtual void setMargin(Insets m) { margin = m; }
 		public virtual bool isBorderPainted() => borderPainted;
 		public virtual void setBorderPainted(bool b) { borderPainted = b; }
-		public virtual int getMenuCount() => getComponentCount();
-		public virtual JMenu getMenu(int i) => getComponent(i) as JMenu;
 		public virtual MenuElement[] getSubElements() => new MenuElement[0];
 		public virtual Component getComponent() => this;
 	}
@@ -946,8 +893,6 @@ namespace javax.swing
 
 		public virtual Insets getMargin() => margin ?? new Insets(0, 0, 0, 0);
 		public virtual void setMargin(Insets m) { margin = m; }
-		public virtual Component getInvoker() => invoker;
-		public virtual void setInvoker(Component c) { invoker = c; }
 		public virtual void addPopupMenuListener(@event.PopupMenuListener l) { if (l != null) popupListeners.Add(l); }
 		public virtual void removePopupMenuListener(@event.PopupMenuListener l) => popupListeners.Remove(l);
 		public virtual JMenuItem add(JMenuItem item) { base.add(item); return item; }
@@ -1020,8 +965,6 @@ namespace javax.swing
 		internal int verticalAlignment = SwingConstants.__Fields.CENTER, horizontalAlignment = SwingConstants.__Fields.LEADING;
 		internal int verticalTextPosition = SwingConstants.__Fields.CENTER, horizontalTextPosition = SwingConstants.__Fields.TRAILING;
 		internal int iconTextGap = 4;
-		internal int mnemonic;
-		internal Component labelFor;
 
 		public JLabel() : this("", null, SwingConstants.__Fields.LEADING) { }
 
@@ -1057,22 +1000,13 @@ namespace javax.swing
 			return disabledIcon;
 		}
 
-		public virtual void setDisabledIcon(Icon i) { disabledIcon = i; }
 		public virtual int getVerticalAlignment() => verticalAlignment;
-		public virtual void setVerticalAlignment(int a) { verticalAlignment = a; }
 		public virtual int getHorizontalAlignment() => horizontalAlignment;
 		public virtual void setHorizontalAlignment(int a) { horizontalAlignment = a; }
 		public virtual int getVerticalTextPosition() => verticalTextPosition;
-		public virtual void setVerticalTextPosition(int p) { verticalTextPosition = p; }
 		public virtual int getHorizontalTextPosition() => horizontalTextPosition;
 		public virtual void setHorizontalTextPosition(int p) { horizontalTextPosition = p; }
 		public virtual int getIconTextGap() => iconTextGap;
-		public virtual void setIconTextGap(int g) { iconTextGap = g; }
-		public virtual int getDisplayedMnemonic() => mnemonic;
-		public virtual void setDisplayedMnemonic(int m) { mnemonic = m; }
-		public virtual int getDisplayedMnemonicIndex() => -1;
-		public virtual Component getLabelFor() => labelFor;
-		public virtual void setLabelFor(Component c) { labelFor = c; }
 	}
 
 	public class JToolTip : JComponent
@@ -1120,7 +1054,6 @@ namespace javax.swing
 		public virtual int getOrientation() => orientation;
 		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
 		public virtual bool isFloatable() => floatable;
-		public virtual void setFloatable(bool b) { bool old = floatable; floatable = b; firePropertyChange("floatable", old, b); }
 		public virtual bool isRollover() => rollover;
 		public virtual void setRollover(bool b) { bool old = rollover; rollover = b; firePropertyChange("JToolBar.isRollover", old, b); }
 		public virtual bool isBorderPainted() => borderPainted;
@@ -1191,9 +1124,7 @@ namespace javax.swing
 		public virtual int getOrientation() => orientation;
 		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
 		public virtual bool isStringPainted() => paintString;
-		public virtual void setStringPainted(bool b) { bool old = paintString; paintString = b; firePropertyChange("stringPainted", old, b); }
 		public virtual string getString() => progressString ?? ((int)(getPercentComplete() * 100)).ToString() + "%";
-		public virtual void setString(string s) { progressString = s; }
 		public virtual bool isBorderPainted() => paintBorder;
 		public virtual void setBorderPainted(bool b) { paintBorder = b; }
 		public virtual bool isIndeterminate() => indeterminate;
@@ -1278,7 +1209,7 @@ namespace javax.swing
 		public const int VERTICAL = 1;
 		internal int orientation;
 		internal BoundedRangeModel model;
-		internal int unitIncrement = 1, blockIncrement;
+		internal int blockIncrement;
 
 		public JScrollBar() : this(VERTICAL) { }
 
@@ -1306,14 +1237,8 @@ namespace javax.swing
 		public virtual int getMaximum() => model.getMaximum();
 		public virtual void setMaximum(int v) => model.setMaximum(v);
 		public virtual int getVisibleAmount() => model.getExtent();
-		public virtual void setVisibleAmount(int v) => model.setExtent(v);
-		public virtual int getUnitIncrement() => unitIncrement;
-		public virtual int getUnitIncrement(int direction) => unitIncrement;
-		public virtual int getBlockIncrement() => blockIncrement;
-		public virtual int getBlockIncrement(int direction) => blockIncrement;
 		public virtual bool getValueIsAdjusting() => model.getValueIsAdjusting();
 		public virtual void setValueIsAdjusting(bool b) => model.setValueIsAdjusting(b);
-		public virtual plaf.ScrollBarUI getUI_ScrollBar() => ui as plaf.ScrollBarUI;
 	}
 
 	public class JSlider : JComponent, SwingConstants
@@ -1321,8 +1246,7 @@ namespace javax.swing
 		internal int orientation;
 		internal BoundedRangeModel model;
 		internal int majorTickSpacing, minorTickSpacing;
-		internal bool paintTicks, paintLabels, paintTrack = true, inverted, snapToTicks;
-		internal java.util.Hashtable labelTable;
+		internal bool paintTicks, paintTrack = true, inverted;
 		private readonly List<@event.ChangeListener> changeListeners = new List<@event.ChangeListener>();
 
 		public JSlider() : this(SwingConstants.__Fields.HORIZONTAL, 0, 100, 50) { }
@@ -1355,19 +1279,10 @@ namespace javax.swing
 		public virtual bool getValueIsAdjusting() => model.getValueIsAdjusting();
 		public virtual void setValueIsAdjusting(bool b) => model.setValueIsAdjusting(b);
 		public virtual int getMajorTickSpacing() => majorTickSpacing;
-		public virtual void setMajorTickSpacing(int n) { majorTickSpacing = n; }
 		public virtual int getMinorTickSpacing() => minorTickSpacing;
-		public virtual void setMinorTickSpacing(int n) { minorTickSpacing = n; }
 		public virtual bool getPaintTicks() => paintTicks;
-		public virtual void setPaintTicks(bool b) { paintTicks = b; }
-		public virtual bool getPaintLabels() => paintLabels;
-		public virtual void setPaintLabels(bool b) { paintLabels = b; }
 		public virtual bool getPaintTrack() => paintTrack;
-		public virtual void setPaintTrack(bool b) { paintTrack = b; }
 		public virtual bool getInverted() => inverted;
-		public virtual void setInverted(bool b) { inverted = b; }
-		public virtual bool getSnapToTicks() => snapToTicks;
-		public virtual java.util.Hashtable getLabelTable() => labelTable;
 		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) changeListeners.Add(l); }
 		public virtual void removeChangeListener(@event.ChangeListener l) => changeListeners.Remove(l);
 
@@ -1398,14 +1313,9 @@ namespace javax.swing
 
 		public virtual void addActionListener(ActionListener l) { if (l != null) listeners.Add(l); }
 		public virtual void removeActionListener(ActionListener l) => listeners.Remove(l);
-		public virtual int getDelay() => delay;
 		public virtual void setDelay(int d) { delay = d; }
-		public virtual int getInitialDelay() => initialDelay;
 		public virtual void setInitialDelay(int d) { initialDelay = d; }
-		public virtual void setRepeats(bool b) { repeats = b; }
-		public virtual bool isRepeats() => repeats;
 		public virtual void setCoalesce(bool b) { coalesce = b; }
-		public virtual bool isCoalesce() => coalesce;
 		public virtual void start() { running = true; }
 		public virtual void restart() { running = true; }
 		public virtual void stop() { running = false; }
