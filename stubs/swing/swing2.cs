@@ -100,7 +100,6 @@ namespace javax.swing
 		public virtual ListModel getModel() => model;
 		public virtual void setModel(ListModel m) { ListModel old = model; model = m; firePropertyChange("model", old, m); }
 		public virtual ListCellRenderer getCellRenderer() => renderer;
-		public virtual void setCellRenderer(ListCellRenderer r) { ListCellRenderer old = renderer; renderer = r; firePropertyChange("cellRenderer", old, r); }
 		public virtual Color getSelectionBackground() => selectionBackground;
 		public virtual void setSelectionBackground(Color c) { selectionBackground = c; }
 		public virtual Color getSelectionForeground() => selectionForeground;
@@ -109,7 +108,6 @@ namespace javax.swing
 		public virtual void setSelectedIndex(int i) { selectedIndex = i; repaint(); }
 		public virtual bool isSelectedIndex(int i) => i == selectedIndex;
 		public virtual int getFixedCellHeight() => fixedCellHeight;
-		public virtual void setFixedCellHeight(int h) { fixedCellHeight = h; }
 	}
 
 	public class JComboBox : JComponent
@@ -117,9 +115,7 @@ namespace javax.swing
 		internal ComboBoxModel model;
 		internal ListCellRenderer renderer;
 		internal bool editable, popupVisible;
-		internal int maximumRowCount = 8;
 		private readonly List<ActionListener> actionListeners = new List<ActionListener>();
-		private readonly List<ItemListener> itemListeners = new List<ItemListener>();
 
 		public JComboBox() : this(new DefaultComboBoxModel()) { }
 
@@ -139,7 +135,6 @@ namespace javax.swing
 		public virtual ComboBoxModel getModel() => model;
 		public virtual void setModel(ComboBoxModel m) { ComboBoxModel old = model; model = m; firePropertyChange("model", old, m); }
 		public virtual ListCellRenderer getRenderer() => renderer;
-		public virtual void setRenderer(ListCellRenderer r) { ListCellRenderer old = renderer; renderer = r; firePropertyChange("renderer", old, r); }
 		public virtual object getSelectedItem() => model.getSelectedItem();
 		public virtual void setSelectedItem(object o) { model.setSelectedItem(o); repaint(); }
 
@@ -154,9 +149,6 @@ namespace javax.swing
 		public virtual int getItemCount() => model.getSize();
 		public virtual object getItemAt(int i) => model.getElementAt(i);
 		public virtual bool isEditable() => editable;
-		public virtual void setEditable(bool b) { bool old = editable; editable = b; firePropertyChange("editable", old, b); }
-		public virtual int getMaximumRowCount() => maximumRowCount;
-		public virtual void setMaximumRowCount(int n) { maximumRowCount = n; }
 
 		public virtual bool isPopupVisible() => ui is plaf.ComboBoxUI c ? c.isPopupVisible(this) : popupVisible;
 
@@ -165,12 +157,8 @@ namespace javax.swing
 			if (ui is plaf.ComboBoxUI c) c.setPopupVisible(this, b); else popupVisible = b;
 		}
 
-		public virtual void showPopup() => setPopupVisible(true);
-		public virtual void hidePopup() => setPopupVisible(false);
 		public virtual void addActionListener(ActionListener l) { if (l != null) actionListeners.Add(l); }
 		public virtual void removeActionListener(ActionListener l) => actionListeners.Remove(l);
-		public virtual void addItemListener(ItemListener l) { if (l != null) itemListeners.Add(l); }
-		public virtual void removeItemListener(ItemListener l) => itemListeners.Remove(l);
 		public virtual void addPopupMenuListener(@event.PopupMenuListener l) => AddListener(l);
 		public virtual void removePopupMenuListener(@event.PopupMenuListener l) => RemoveListener(l);
 
@@ -303,13 +291,6 @@ namespace javax.swing
 		public virtual SpinnerModel getModel() => model;
 		public virtual JComponent getEditor() => editor;
 
-		public virtual void setEditor(JComponent e)
-		{
-			JComponent old = editor;
-			editor = e;
-			firePropertyChange("editor", old, e);
-		}
-
 		public virtual object getValue() => model.getValue();
 		public virtual void setValue(object v) { model.setValue(v); Fire(); }
 		public virtual object getNextValue() => model.getNextValue();
@@ -392,7 +373,6 @@ namespace javax.swing
 
 		public abstract class AbstractFormatter : java.lang.Object
 		{
-			public abstract object stringToValue(string text);
 			public abstract string valueToString(object value);
 		}
 	}
@@ -426,8 +406,6 @@ namespace javax.swing
 		public JPasswordField(string text) : base(text) { }
 
 		public override string getUIClassID() => "PasswordFieldUI";
-
-		public virtual char getEchoChar() => '*';
 	}
 
 	public class JTextArea : text.JTextComponent
@@ -471,15 +449,12 @@ namespace javax.swing
 
 		public virtual Color getColor() => color;
 		public virtual void setColor(Color c) { color = c; }
-		public virtual colorchooser.AbstractColorChooserPanel[] getChooserPanels() => panels.ToArray();
 
 		public virtual void setChooserPanels(colorchooser.AbstractColorChooserPanel[] ps)
 		{
 			panels.Clear();
 			panels.AddRange(ps);
 		}
-
-		public virtual void addChooserPanel(colorchooser.AbstractColorChooserPanel p) => panels.Add(p);
 
 		public virtual colorchooser.AbstractColorChooserPanel removeChooserPanel(colorchooser.AbstractColorChooserPanel p)
 		{
@@ -490,7 +465,6 @@ namespace javax.swing
 
 	public class JTree : JComponent
 	{
-		internal bool rootVisible = true;
 		internal int rowHeight = 16;
 		internal tree.TreeModel model;
 
@@ -501,9 +475,6 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual bool isFixedRowHeight() => rowHeight > 0;
-		public virtual int getRowHeight() => rowHeight;
-		public virtual void setRowHeight(int h) { rowHeight = h; }
-		public virtual bool isRootVisible() => rootVisible;
 		public virtual tree.TreeModel getModel() => model;
 	}
 
@@ -596,9 +567,6 @@ namespace javax.swing
 		}
 
 		public static void setDefaultLookAndFeelDecorated(bool b) { defaultLookAndFeelDecorated = b; }
-		public static bool isDefaultLookAndFeelDecorated() => defaultLookAndFeelDecorated;
-		public virtual int getDefaultCloseOperation() => defaultCloseOperation;
-		public virtual void setDefaultCloseOperation(int op) { defaultCloseOperation = op; }
 
 		/// <summary>After the listeners, a closing window is hidden or disposed as its close operation says.</summary>
 		protected internal override void processEvent(AWTEvent e)
@@ -644,7 +612,6 @@ namespace javax.swing
 		}
 
 		public static void setDefaultLookAndFeelDecorated(bool b) { defaultLookAndFeelDecorated = b; }
-		public static bool isDefaultLookAndFeelDecorated() => defaultLookAndFeelDecorated;
 
 		/// <summary>A closing dialog is hidden (its default close operation).</summary>
 		protected internal override void processEvent(AWTEvent e)
@@ -771,7 +738,6 @@ namespace javax.swing
 		}
 		public virtual Icon getFrameIcon() => frameIcon;
 		public virtual void setFrameIcon(Icon i) { Icon old = frameIcon; frameIcon = i; firePropertyChange("frameIcon", old, i); }
-		public virtual JRootPane getRootPane_() => rootPane;
 		public override JRootPane getRootPane() => rootPane;
 		public virtual Container getContentPane() => rootPane.getContentPane();
 		public virtual JLayeredPane getLayeredPane() => rootPane.getLayeredPane();
@@ -862,7 +828,6 @@ namespace javax.swing
 		public JDesktopPane() { setOpaque(true); }
 
 		public virtual DesktopManager getDesktopManager() => desktopManager;
-		public virtual void setDesktopManager(DesktopManager m) { desktopManager = m; }
 
 		public virtual JInternalFrame[] getAllFrames()
 		{
@@ -903,7 +868,6 @@ namespace javax.swing
 
 		public virtual int getTabCount() => tabs.Count;
 		public virtual int getTabPlacement() => tabPlacement;
-		public virtual void setTabPlacement(int p) { tabPlacement = p; }
 		public virtual int getTabLayoutPolicy() => tabLayoutPolicy;
 		public virtual void setTabLayoutPolicy(int p) { int old = tabLayoutPolicy; tabLayoutPolicy = p; firePropertyChange("tabLayoutPolicy", old, p); }
 		public virtual int getSelectedIndex() => selectedIndex;
@@ -965,10 +929,6 @@ namespace javax.swing
 
 		public virtual Component getLeftComponent() => leftComponent;
 		public virtual Component getRightComponent() => rightComponent;
-		public virtual Component getTopComponent() => leftComponent;
-		public virtual Component getBottomComponent() => rightComponent;
-		public virtual void setTopComponent(Component c) => setLeftComponent(c);
-		public virtual void setBottomComponent(Component c) => setRightComponent(c);
 
 		public virtual void setLeftComponent(Component c)
 		{
@@ -985,7 +945,6 @@ namespace javax.swing
 		}
 
 		public virtual int getLastDividerLocation() => lastDividerLocation;
-		public virtual void setLastDividerLocation(int l) { lastDividerLocation = l; }
 
 		public override string getUIClassID() => "SplitPaneUI";
 
@@ -1028,8 +987,6 @@ namespace javax.swing
 			lock (dirty) { regions = dirty.ToArray(); dirty.Clear(); }
 			foreach (var d in regions) d.c.repaint(d.r.x, d.r.y, d.r.width, d.r.height);
 		}
-
-		public virtual void markCompletelyDirty(JComponent c) => addDirtyRegion(c, 0, 0, c.getWidth(), c.getHeight());
 	}
 
 	public class UIDefaults : java.util.Hashtable
@@ -1083,7 +1040,6 @@ namespace javax.swing
 		public virtual Insets getInsets(object key) => get(key) as Insets;
 		public virtual Dimension getDimension(object key) => get(key) as Dimension;
 		public virtual int getInt(object key) => get(key) is java.lang.Integer i ? i.intValue() : 0;
-		public virtual bool getBoolean(object key) => get(key) is java.lang.Boolean b && b.booleanValue();
 
 		/// <summary>The delegate class that the table names for the component's UIClassID: a class name, a Class or a .NET type.</summary>
 		public virtual System.Type getUIClass(string uiClassID)
@@ -1189,21 +1145,12 @@ namespace javax.swing
 			}
 		}
 
-		public static InputMap makeInputMap(object[] keys)
-		{
-			var map = new plaf.InputMapUIResource();
-			loadKeyBindings(map, keys);
-			return map;
-		}
-
 		public static ComponentInputMap makeComponentInputMap(JComponent c, object[] keys)
 		{
 			var map = new plaf.ComponentInputMapUIResource(c);
 			loadKeyBindings(map, keys);
 			return map;
 		}
-
-		public static object makeIcon(System.Type baseClass, string path) => null;
 	}
 
 	public class UnsupportedLookAndFeelException : java.lang.Exception
@@ -1260,8 +1207,6 @@ namespace javax.swing
 			return merged;
 		}
 
-		public static UIDefaults getLookAndFeelDefaults() => Laf();
-
 		/// <summary>Forgets the application's own puts (as a fresh program start would).</summary>
 		public static void clearUserDefaults() => userDefaults.clear();
 
@@ -1286,7 +1231,6 @@ namespace javax.swing
 		public static Insets getInsets(object key) => get(key) as Insets;
 		public static Dimension getDimension(object key) => get(key) as Dimension;
 		public static int getInt(object key) => get(key) is java.lang.Integer i ? i.intValue() : 0;
-		public static bool getBoolean(object key) => get(key) is java.lang.Boolean b && b.booleanValue();
 
 		public static plaf.ComponentUI getUI(JComponent target)
 		{
@@ -1306,17 +1250,6 @@ namespace javax.swing
 			for (Container p = c?.getParent(); p != null; p = p.getParent())
 			{
 				if (p is Window w) return w;
-			}
-			return null;
-		}
-
-		public static Window windowForComponent(Component c) => getWindowAncestor(c);
-
-		public static Container getAncestorOfClass(System.Type t, Component c)
-		{
-			for (Container p = c?.getParent(); p != null; p = p.getParent())
-			{
-				if (t.IsInstanceOfType(p)) return p;
 			}
 			return null;
 		}
@@ -1492,8 +1425,5 @@ namespace javax.swing.colorchooser
 {
 	public abstract class AbstractColorChooserPanel : JPanel
 	{
-		public virtual void installChooserPanel(JColorChooser c) { }
-
-		public virtual void uninstallChooserPanel(JColorChooser c) { }
 	}
 }

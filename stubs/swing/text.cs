@@ -35,7 +35,7 @@ namespace javax.swing.text
 		internal bool editable = true;
 		internal Insets margin;
 		internal int selectionStart, selectionEnd;
-		internal Color caretColor, selectionColor, selectedTextColor, disabledTextColor;
+		internal Color selectionColor, disabledTextColor;
 
 		protected JTextComponent() { }
 
@@ -52,17 +52,9 @@ namespace javax.swing.text
 
 		public virtual bool isEditable() => editable;
 
-		public virtual void setEditable(bool b)
-		{
-			bool old = editable;
-			editable = b;
-			firePropertyChange("editable", old, b);
-		}
-
 		public virtual Insets getMargin() => margin;
 		public virtual void setMargin(Insets m) { Insets old = margin; margin = m; firePropertyChange("margin", old, m); }
 		public virtual int getSelectionStart() => selectionStart;
-		public virtual int getSelectionEnd() => selectionEnd;
 
 		public virtual void select(int start, int end)
 		{
@@ -71,13 +63,8 @@ namespace javax.swing.text
 			selectionEnd = System.Math.Max(selectionStart, System.Math.Min(end, len));
 		}
 
-		public virtual string getSelectedText() => document.text.Substring(selectionStart, selectionEnd - selectionStart);
-		public virtual Color getCaretColor() => caretColor;
-		public virtual void setCaretColor(Color c) { caretColor = c; }
 		public virtual Color getSelectionColor() => selectionColor;
 		public virtual void setSelectionColor(Color c) { selectionColor = c; }
-		public virtual Color getSelectedTextColor() => selectedTextColor;
-		public virtual void setSelectedTextColor(Color c) { selectedTextColor = c; }
 		public virtual Color getDisabledTextColor() => disabledTextColor;
 		public virtual void setDisabledTextColor(Color c) { disabledTextColor = c; }
 
@@ -139,7 +126,6 @@ namespace javax.swing.text
 
 	public class DefaultFormatter : JFormattedTextField.AbstractFormatter
 	{
-		public override object stringToValue(string text) => text;
 		public override string valueToString(object value) => value == null ? "" : java.lang.Object.instancehelper_toString(value);
 	}
 
