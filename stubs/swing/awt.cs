@@ -507,7 +507,6 @@ namespace java.awt
 			if (clip != null) clip.translate(-x, -y);
 		}
 
-		public virtual Rectangle getClipBounds() => clip == null ? null : new Rectangle(clip);
 		public virtual void clipRect(int x, int y, int w, int h) { clip = clip == null ? new Rectangle(x, y, w, h) : clip.intersection(new Rectangle(x, y, w, h)); }
 		public virtual bool hitClip(int x, int y, int w, int h) => clip == null || clip.intersects(new Rectangle(x, y, w, h));
 

@@ -1163,7 +1163,6 @@ namespace javax.swing
 		int getValue();
 		void setValue(int v);
 		int getExtent();
-		void setExtent(int v);
 		bool getValueIsAdjusting();
 		void setValueIsAdjusting(bool b);
 		void addChangeListener(@event.ChangeListener l);
@@ -1190,7 +1189,6 @@ namespace javax.swing
 		public virtual int getValue() => value;
 		public virtual void setValue(int v) { value = SysMath.Max(min, SysMath.Min(v, max - extent)); Fire(); }
 		public virtual int getExtent() => extent;
-		public virtual void setExtent(int v) { extent = v; Fire(); }
 		public virtual bool getValueIsAdjusting() => adjusting;
 		public virtual void setValueIsAdjusting(bool b) { adjusting = b; Fire(); }
 		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) listeners.Add(l); }
