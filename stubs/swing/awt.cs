@@ -210,7 +210,6 @@ namespace java.awt
 	{
 		public const int PLAIN = 0;
 		public const int BOLD = 1;
-		public const int ITALIC = 2;
 
 		protected internal string name;
 		protected internal int style;

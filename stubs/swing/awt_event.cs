@@ -148,7 +148,6 @@ namespace java.awt.@event
 
 	public class InputEvent : ComponentEvent
 	{
-		public const int SHIFT_MASK = 1, CTRL_MASK = 2, META_MASK = 4, ALT_MASK = 8;
 		public const int BUTTON1_MASK = 16, BUTTON2_MASK = 8, BUTTON3_MASK = 4;
 		protected internal int modifiers;
 
