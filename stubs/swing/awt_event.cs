@@ -24,21 +24,6 @@ namespace java.awt.@event
 		void focusLost(FocusEvent e);
 	}
 
-	public interface KeyListener : java.util.EventListener
-	{
-		void keyTyped(KeyEvent e);
-		void keyPressed(KeyEvent e);
-		void keyReleased(KeyEvent e);
-	}
-
-	public interface ComponentListener : java.util.EventListener
-	{
-		void componentResized(ComponentEvent e);
-		void componentMoved(ComponentEvent e);
-		void componentShown(ComponentEvent e);
-		void componentHidden(ComponentEvent e);
-	}
-
 	public interface ContainerListener : java.util.EventListener
 	{
 		void componentAdded(ContainerEvent e);
@@ -178,13 +163,6 @@ namespace java.awt.@event
 		public virtual java.awt.Point getPoint() => new java.awt.Point(x, y);
 		public virtual int getClickCount() => clickCount;
 		public virtual int getButton() => button;
-	}
-
-	public class KeyEvent : InputEvent
-	{
-		public const int VK_SPACE = 32, VK_ENTER = 10, VK_ESCAPE = 27, VK_F4 = 115, VK_UP = 38, VK_DOWN = 40, VK_LEFT = 37, VK_RIGHT = 39;
-
-		public KeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, char keyChar) : base(source, id, modifiers) { }
 	}
 
 	public class FocusEvent : ComponentEvent

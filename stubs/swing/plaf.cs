@@ -67,8 +67,6 @@ namespace javax.swing.plaf
 
 	public class ActionMapUIResource : ActionMap, UIResource { }
 
-	public class InputMapUIResource : InputMap, UIResource { }
-
 	public class ComponentInputMapUIResource : ComponentInputMap, UIResource
 	{
 		public ComponentInputMapUIResource(JComponent c) : base(c) { }

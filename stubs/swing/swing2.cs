@@ -176,11 +176,6 @@ namespace javax.swing
 		}
 	}
 
-	public interface ItemListener : java.util.EventListener
-	{
-		void itemStateChanged(java.util.EventObject e);
-	}
-
 	public interface SpinnerModel
 	{
 		object getValue();
