@@ -24,21 +24,6 @@ namespace java.awt.@event
 		void focusLost(FocusEvent e);
 	}
 
-	public interface KeyListener : java.util.EventListener
-	{
-		void keyTyped(KeyEvent e);
-		void keyPressed(KeyEvent e);
-		void keyReleased(KeyEvent e);
-	}
-
-	public interface ComponentListener : java.util.EventListener
-	{
-		void componentResized(ComponentEvent e);
-		void componentMoved(ComponentEvent e);
-		void componentShown(ComponentEvent e);
-		void componentHidden(ComponentEvent e);
-	}
-
 	public interface ContainerListener : java.util.EventListener
 	{
 		void componentAdded(ContainerEvent e);
@@ -136,7 +121,6 @@ namespace java.awt.@event
 			this.modifiers = modifiers;
 		}
 
-		public virtual string getActionCommand() => command;
 		public virtual int getModifiers() => modifiers;
 	}
 
@@ -149,17 +133,12 @@ namespace java.awt.@event
 
 	public class InputEvent : ComponentEvent
 	{
-		public const int SHIFT_MASK = 1, CTRL_MASK = 2, META_MASK = 4, ALT_MASK = 8;
 		public const int BUTTON1_MASK = 16, BUTTON2_MASK = 8, BUTTON3_MASK = 4;
 		protected internal int modifiers;
 
 		public InputEvent(java.awt.Component source, int id, int modifiers) : base(source, id) { this.modifiers = modifiers; }
 
 		public virtual int getModifiers() => modifiers;
-		public virtual bool isShiftDown() => (modifiers & SHIFT_MASK) != 0;
-		public virtual bool isControlDown() => (modifiers & CTRL_MASK) != 0;
-		public virtual bool isAltDown() => (modifiers & ALT_MASK) != 0;
-		public virtual bool isMetaDown() => (modifiers & META_MASK) != 0;
 	}
 
 	public class MouseEvent : InputEvent
@@ -184,15 +163,6 @@ namespace java.awt.@event
 		public virtual java.awt.Point getPoint() => new java.awt.Point(x, y);
 		public virtual int getClickCount() => clickCount;
 		public virtual int getButton() => button;
-		public virtual bool isPopupTrigger() => false;
-		public virtual void translatePoint(int dx, int dy) { x += dx; y += dy; }
-	}
-
-	public class KeyEvent : InputEvent
-	{
-		public const int VK_SPACE = 32, VK_ENTER = 10, VK_ESCAPE = 27, VK_F4 = 115, VK_UP = 38, VK_DOWN = 40, VK_LEFT = 37, VK_RIGHT = 39;
-
-		public KeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, char keyChar) : base(source, id, modifiers) { }
 	}
 
 	public class FocusEvent : ComponentEvent
@@ -210,7 +180,6 @@ namespace java.awt.@event
 		public ContainerEvent(java.awt.Component source, int id, java.awt.Component child) : base(source, id) { this.child = child; }
 
 		public virtual java.awt.Component getChild() => child;
-		public virtual java.awt.Container getContainer() => source as java.awt.Container;
 	}
 
 	public class HierarchyEvent : java.awt.AWTEvent
@@ -229,8 +198,6 @@ namespace java.awt.@event
 		}
 
 		public virtual java.awt.Component getComponent() => source as java.awt.Component;
-		public virtual java.awt.Component getChanged() => changed;
-		public virtual java.awt.Container getChangedParent() => changedParent;
 		public virtual long getChangeFlags() => flags;
 	}
 
@@ -248,7 +215,5 @@ namespace java.awt.@event
 		}
 
 		public virtual java.awt.Window getWindow() => source as java.awt.Window;
-		public virtual int getOldState() => oldState;
-		public virtual int getNewState() => newState;
 	}
 }
