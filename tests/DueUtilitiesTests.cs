@@ -186,6 +186,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void IncrementKeepsTheRunningValueWhereTheNewSampleHasNoData()
+		{
+			// The new sample holds -1 (no data) in the first cell: the running minimum 5 stays, in each dimension.
+			Assert.Contains("[0]\t5.0\t\n", Run("statistic", "increment", "MINIMUM", "-1", Temp("5\n2\n"), Temp("-1\n3\n"), Temp("1\n1\n")).output);
+			Assert.Contains("[0]\t5.0\t2.0\t\n", Run("statistic", "increment", "MINIMUM", "-1", Temp("5 2\n"), Temp("-1 3\n"), Temp("1 1\n")).output);
+			Assert.Contains("[0]\t5.0\t2.0\t\n", Run("statistic", "increment", "MINIMUM", "-1", Temp("5 2\n\n1 8\n"), Temp("-1 3\n\n0 9\n"), Temp("1 1\n\n1 1\n")).output);
+		}
+
+		[Fact]
 		public void ChiSquarePValuePoolsLowExpectedCounts()
 		{
 			Assert.Equal("p = 0.18887560283756122\n", Run("statistic", "chisquare", "2", "10,20,30", "15,15,30").output);

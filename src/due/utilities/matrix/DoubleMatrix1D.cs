@@ -120,8 +120,7 @@ namespace due.utilities.matrix
 		}
 
 		/// <summary>
-		/// Only this vector's element is compared with avoid; the element from input is never
-		/// checked.
+		/// An element is left as it is where this vector or input holds avoid.
 		/// </summary>
 		[LineNumberTable(new byte[]
 		{
@@ -149,7 +148,7 @@ namespace due.utilities.matrix
 			for (int i = 0; i < nRows; i++)
 			{
 				double num = internalGetElement(i);
-				if (num != avoid)
+				if (num != avoid && ((DoubleMatrix1D)input).internalGetElement(i) != avoid)
 				{
 					doubleMatrix1D.internalSetElement(i, function.apply(num, ((DoubleMatrix1D)input).internalGetElement(i)));
 				}

@@ -180,7 +180,7 @@ namespace due.utilities.matrix
 			}
 			return matrix;
 		}
-		// The avoid test looks only at this matrix's value, never at the value from input.
+		// A cell is left as it is where this matrix or input holds avoid.
 		[IKVM.Attributes.Throws(new string[]{"java.lang.ArithmeticException", "java.lang.IllegalArgumentException"}), IKVM.Attributes.LineNumberTable(new byte[]{159, 93, 65, 67, 112, 145, 131, 100, 99, 195, 112, 147, 111, 108, 108, 31, 6, 39, 234, 70})]
 		public virtual  DoubleMatrix assign(DoubleMatrix input, global::due.utilities.mathutil.DoubleDoubleFunction function, bool overwrite, double avoid)
 		{
@@ -208,7 +208,7 @@ namespace due.utilities.matrix
 				for (int column = 0; column < this.nColumns; column++)
 				{
 					double value = internalGetElement(row, column); 
-					if(value != (double)avoid)
+					if(value != (double)avoid && ((DoubleMatrix2D) input).internalGetElement(row, column) != (double)avoid)
 						matrix.internalSetElement(row,column, function.apply(value,((DoubleMatrix2D) input).internalGetElement(row, column)));
 				}
 			}

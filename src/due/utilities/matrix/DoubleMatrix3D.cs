@@ -129,8 +129,7 @@ namespace due.utilities.matrix
 			}
 			return matrix;
 		}
-		// Pairwise form with avoid: only this matrix's value is compared with avoid, and input's
-		// value is never tested.
+		// Pairwise form with avoid: a cell is left as it is where this matrix or input holds avoid.
 		[IKVM.Attributes.Throws(new string[]{"java.lang.ArithmeticException", "java.lang.IllegalArgumentException"}), IKVM.Attributes.LineNumberTable(new byte[]{159, 91, 97, 67, 112, 145, 99, 100, 99, 131, 112, 153, 111, 111, 110, 110, 31, 10, 41, 42, 234, 72})]
 		public virtual  DoubleMatrix assign(DoubleMatrix input, global::due.utilities.mathutil.DoubleDoubleFunction function, bool overwrite, double avoid)
 		{
@@ -160,7 +159,7 @@ namespace due.utilities.matrix
 					for (int depth = 0; depth < this.nDepth; depth++)
 					{
 						double value = internalGetElement(row, column, depth); 
-						if(value != (double)avoid) 
+						if(value != (double)avoid && ((DoubleMatrix3D) input).internalGetElement(row, column, depth) != (double)avoid) 
 							matrix.internalSetElement(row,column, depth, function.apply(value,((DoubleMatrix3D) input).internalGetElement(row, column, depth)));				
 						}
 				}
