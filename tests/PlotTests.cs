@@ -103,10 +103,20 @@ namespace Tests
 			var (_, after) = Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0", "points:" + Data("flat.txt") + ":1");
 			Assert.StartsWith("data set 0:\ndata set 1: (0.0, 1.0) (1.0, 1.0)\n", after);
 			Assert.DoesNotContain("drawString", after);
+			// The same set plotted with lines after its bars joins its points.
+			Assert.StartsWith("data set 0: (0.0, 0.0) -(1.0, 2.0) -(2.0, 1.0)\n", Run("plot", "115x60", "bars:" + Data("curve.txt") + ":0", "points:" + Data("curve.txt") + ":0:lines").output);
 
 			var (refused, message) = Run("plot", "115x60", "points:" + Data("curve.txt") + ":10");
 			Assert.Equal(1, refused);
 			Assert.Contains("Unsupported dataset ID: use 0 - 9.", message);
+		}
+
+		[Fact]
+		public void BarsStandOnZeroAndEverySetsBarsFitTheFrame()
+		{
+			// Bars 0.4 wide, set 1 shifted 0.2: x pads 0.4 a side (-0.4..1.4) and y takes in 0 (0..2) in the 100 x 50 frame at 10,10.
+			var (_, output) = Run("plot", "120x70", "barwidth:0.4:0.2", "add:0:0:1:unjoined", "add:0:1:2:unjoined", "add:1:0:1:unjoined", "add:1:1:2:unjoined");
+			Assert.EndsWith("fillRect 21,35,22,25 #ffff0000\nfillRect 77,10,22,50 #ffff0000\nfillRect 32,35,22,25 #ff0000ff\nfillRect 88,10,22,50 #ff0000ff\n", output);
 		}
 
 		[Fact]

@@ -84,7 +84,7 @@ namespace due.utilities.functionplotting.genericplot
 		}
 
 		/// <summary>
-		/// Removes every point; with axes true also the ranges and x ticks.
+		/// Removes every point; with axes true also the ranges, x ticks and per-set connected flags.
 		/// </summary>
 		public virtual void clear(bool axes)
 		{
@@ -200,7 +200,8 @@ namespace due.utilities.functionplotting.genericplot
 		}
 
 		/// <summary>
-		/// The clear worker: empties every data set; with axes also forgets the ranges and ticks.
+		/// The clear worker: empties every data set; with axes also forgets the ranges, ticks and
+		/// connected flags.
 		/// </summary>
 		internal static void oyy(Plot p, bool axes)
 		{
@@ -212,6 +213,7 @@ namespace due.utilities.functionplotting.genericplot
 			{
 				p._xMin = p._xMax = p._yMin = p._yMax = double.NaN;
 				p._xTicks.clear();
+				p._connected.clear();
 			}
 			p.repaint();
 		}
@@ -241,13 +243,14 @@ namespace due.utilities.functionplotting.genericplot
 
 		/// <summary>
 		/// Maps data to pixels within the plotting rectangle (y grows upwards); a range of one
-		/// value maps to the rectangle's left or bottom edge. With bars the x range widens by half
-		/// a bar on each side, so the outer bars fit.
+		/// value maps to the rectangle's left or bottom edge. With bars the x range widens on each
+		/// side by half a bar and the offsets of the further data sets, so every set's bars fit,
+		/// and the y range takes in 0.
 		/// </summary>
 		protected internal int toX(double x)
 		{
 			int width = getWidth() - _leftPadding - _rightPadding;
-			double pad = _bars ? _barWidth / 2.0 : 0.0;
+			double pad = _bars ? _barWidth / 2.0 + System.Math.Abs(_barOffset) * (_points.size() - 1) : 0.0;
 			double span = _xMax - _xMin + 2.0 * pad;
 			return _leftPadding + (int)System.Math.Round(span > 0.0 ? (x - _xMin + pad) * width / span : 0.0);
 		}
@@ -255,8 +258,8 @@ namespace due.utilities.functionplotting.genericplot
 		protected internal int toY(double y)
 		{
 			int height = getHeight() - _topPadding - _bottomPadding;
-			double span = _yMax - _yMin;
-			return getHeight() - _bottomPadding - (int)System.Math.Round(span > 0.0 ? (y - _yMin) * height / span : 0.0);
+			double low = _bars ? System.Math.Min(_yMin, 0.0) : _yMin, span = (_bars ? System.Math.Max(_yMax, 0.0) : _yMax) - low;
+			return getHeight() - _bottomPadding - (int)System.Math.Round(span > 0.0 ? (y - low) * height / span : 0.0);
 		}
 
 		protected internal static Color color(int dataset)
@@ -302,7 +305,7 @@ namespace due.utilities.functionplotting.genericplot
 					{
 						// Each data set's bar is shifted by the offset, so bars of several sets sit side by side.
 						int left = toX(point.x - _barWidth / 2 + d * _barOffset), right = toX(point.x + _barWidth / 2 + d * _barOffset);
-						int zero = toY(System.Math.Max(_yMin, 0.0));
+						int zero = toY(0.0);
 						g.fillRect(left, System.Math.Min(y, zero), right - left, System.Math.Abs(zero - y));
 					}
 					if ("dots".Equals(marks))
