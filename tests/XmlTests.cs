@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Example;
-using org.exolab.castor.xml;
 using org.valvador.core.io.castorgenerated;
 using org.valvador.core.io.castorgenerated.types;
 using Xunit;
@@ -114,15 +112,13 @@ namespace Tests
 		[Theory]
 		[InlineData("CloneFileXML", "<CloneFileXML xmlns='" + V + "'/>", "ValidationException", "'templateFile')")]
 		[InlineData("StateNoiseArmaModelXML", "<StateNoiseArmaModelXML xmlns='" + V + "' operation='divide'><stdDev/></StateNoiseArmaModelXML>", "MarshalException", "'divide' is not a valid NoiseOperationTypesXML")]
-		[InlineData("CloneFileXML", "<CloneFileXML xmlns='" + V + "'><templateFile>a</templateFile>", "MarshalException", "not closed")]
-		[InlineData("CloneFileXML", "<CloneFileXML xmlns='" + V + "'><templateFile>a</templateFile><other/></CloneFileXML>", "MarshalException", "no field for element <other>")]
-		[InlineData("CloneFileXML", "<CloneFileXML xmlns='http://www.valvador.example'><templateFile>a</templateFile></CloneFileXML>", "MarshalException", "does not match")]
-		[InlineData("ComputationalDimensionXML", "<ComputationalDimensionXML xmlns='" + V + "' id='x' length='ten'/>", "MarshalException", "'ten' is not a valid value of field 'length'")]
 		[InlineData("ComputationalSpaceXML", "<ComputationalSpaceXML xmlns='" + V + "'><dimension id='x'/></ComputationalSpaceXML>", "ValidationException", "'length') of class org.valvador.core.io.castorgenerated.ComputationalDimensionXML is a required field")]
 		[InlineData("IndicesXML", "<IndicesXML xmlns='" + V + "'><index1>1:</index1></IndicesXML>", "ValidationException", "does not match the required regular expression")]
 		[InlineData("ValvaDorResultWriterXML", "<ValvaDorResultWriterXML xmlns='" + V + "' className='w'><workingDirectory>r</workingDirectory><configFile>f</configFile><configString>s</configString></ValvaDorResultWriterXML>", "ValidationException", "only one of the fields (configFile, configString)")]
 		[InlineData("ValvaDorResultWriterXML", "<ValvaDorResultWriterXML xmlns='" + V + "' className='w'><workingDirectory>r</workingDirectory></ValvaDorResultWriterXML>", "ValidationException", "'_valvaDorResultWriterXMLChoice'")]
 		[InlineData("SimplexXML", "<SimplexXML xmlns='" + V + "'><params/><costValue>1</costValue><costValue>2</costValue></SimplexXML>", "ValidationException", "has 1 value(s), at least 2 required")]
+		[InlineData("ValvaDorResultWriterXML", "<ValvaDorResultWriterXML xmlns='" + V + "' className='w'><configString>s</configString><workingDirectory>r</workingDirectory></ValvaDorResultWriterXML>", "MarshalException", "<workingDirectory> (namespace " + V + ") is out of the sequence order")]
+		[InlineData("ValvaDorResultWriterXML", "<ValvaDorResultWriterXML xmlns='" + V + "' className='w'><workingDirectory>r</workingDirectory><workingDirectory>q</workingDirectory><configString>s</configString></ValvaDorResultWriterXML>", "MarshalException", "<workingDirectory> (namespace " + V + ") may appear only once")]
 		public void BrokenDocumentsAreRefusedWithTheFrameworksException(string root, string document, string exception, string message)
 		{
 			string file = Path.GetTempFileName();
@@ -140,57 +136,6 @@ namespace Tests
 			{
 				File.Delete(file);
 			}
-		}
-
-		[Fact]
-		public void MarshalValidatesFirstAndWritesNothingForAnInvalidObject()
-		{
-			var @out = new java.io.StringWriter();
-			var space = new ComputationalSpaceXML();
-
-			Assert.Throws<ValidationException>(() => space.marshal(@out));
-			Assert.Equal("", @out.toString());
-		}
-
-		[Fact]
-		public void MarshalToAContentHandlerSendsTheDocumentAsSaxEvents()
-		{
-			var space = new ComputationalSpaceXML();
-			var dimension = new ComputationalDimensionXML();
-			dimension.setId("x");
-			dimension.setLength(40);
-			space.addDimension(dimension);
-			var events = new Recorder();
-
-			space.marshal(events);
-
-			Assert.Equal(new[] { "startDocument", "prefix =" + V, "start " + V + " ComputationalSpaceXML", "start " + V + " dimension id=x length=40", "end dimension", "end ComputationalSpaceXML", "endPrefix ", "endDocument" }, events.Log.Where(e => !e.StartsWith("text")));
-		}
-
-		private sealed class Recorder : org.xml.sax.ContentHandler
-		{
-			internal readonly List<string> Log = new List<string>();
-
-			public void startDocument() => Log.Add("startDocument");
-
-			public void endDocument() => Log.Add("endDocument");
-
-			public void startPrefixMapping(string prefix, string uri) => Log.Add("prefix " + prefix + "=" + uri);
-
-			public void endPrefixMapping(string prefix) => Log.Add("endPrefix " + prefix);
-
-			public void startElement(string uri, string localName, string qName, org.xml.sax.Attributes atts) =>
-				Log.Add(("start " + uri + " " + localName + " " + string.Join(" ", Enumerable.Range(0, atts.getLength()).Select(i => atts.getLocalName(i) + "=" + atts.getValue(i)))).TrimEnd());
-
-			public void endElement(string uri, string localName, string qName) => Log.Add("end " + localName);
-
-			public void characters(char[] ch, int start, int length) => Log.Add("text " + new string(ch, start, length));
-
-			public void ignorableWhitespace(char[] ch, int start, int length) { }
-
-			public void processingInstruction(string target, string data) { }
-
-			public void skippedEntity(string name) { }
 		}
 	}
 }

@@ -480,7 +480,9 @@ namespace org.exolab.castor.xml
 					SetSimple(obj, field, attribute.Value, attribute);
 				}
 			}
-			var containers = new Dictionary<(object, XMLFieldDescriptorImpl), object>(new PairComparer());
+			var containers = new Dictionary<(object, XMLFieldDescriptorImpl), object>(new PairComparer<XMLFieldDescriptorImpl>());
+			var positions = new Dictionary<(object, XMLClassDescriptorImpl), int>(new PairComparer<XMLClassDescriptorImpl>());
+			var singles = new HashSet<(object, XMLFieldDescriptorImpl)>(new PairComparer<XMLFieldDescriptorImpl>());
 			foreach (XElement child in element.Elements())
 			{
 				List<XMLFieldDescriptorImpl> path = FindPath(desc, child.Name);
@@ -489,11 +491,21 @@ namespace org.exolab.castor.xml
 					throw new MarshalException("no field for element " + Describe(child.Name) + " in " + Describe(element.Name) + " (class " + obj.GetType().FullName + ")" + Where(child));
 				}
 				object parent = obj;
-				for (int i = 0; i < path.Count - 1; i++)
+				XMLClassDescriptorImpl level = desc;
+				for (int i = 0; i < path.Count; i++)
 				{
-					parent = Container(parent, path[i], path[i + 1], containers, child);
+					InSequence(parent, level, path[i], positions, child);
+					if (i < path.Count - 1)
+					{
+						parent = Container(parent, path[i], path[i + 1], containers, child);
+						level = DescriptorOf(path[i]);
+					}
 				}
 				XMLFieldDescriptorImpl leaf = path[path.Count - 1];
+				if (!leaf.isMultivalued() && !singles.Add((parent, leaf)))
+				{
+					throw new MarshalException("element " + Describe(child.Name) + " may appear only once in " + Describe(element.Name) + " (class " + parent.GetType().FullName + ")" + Where(child));
+				}
 				Type leafType = leaf.getFieldType()?.Type;
 				if (leaf.getHandler() is handlers.EnumFieldHandler || IsSimple(leafType))
 				{
@@ -520,6 +532,23 @@ namespace org.exolab.castor.xml
 					SetSimple(obj, content, text, element);
 				}
 			}
+		}
+
+		/// <summary>Where the descriptor's compositor is a sequence, refuses a child element whose field was added
+		/// before the field of an element read earlier into the same object.</summary>
+		private static void InSequence(object parent, XMLClassDescriptorImpl desc, XMLFieldDescriptorImpl field, Dictionary<(object, XMLClassDescriptorImpl), int> positions, XElement child)
+		{
+			if (desc == null || !desc.isSequence())
+			{
+				return;
+			}
+			XMLFieldDescriptorImpl[] elements = desc.getElementDescriptors();
+			int position = Array.IndexOf(elements, field);
+			if (positions.TryGetValue((parent, desc), out int last) && position < last)
+			{
+				throw new MarshalException("element " + Describe(child.Name) + " is out of the sequence order of class " + parent.GetType().FullName + ": it comes after the field '" + FieldName(elements[last]) + "'" + Where(child));
+			}
+			positions[(parent, desc)] = position;
 		}
 
 		/// <summary>The chain of fields that leads to a child element: container fields, then the element's field.</summary>
@@ -678,11 +707,11 @@ namespace org.exolab.castor.xml
 			return x is java.lang.Throwable t ? t.getMessage() ?? t.toString() : x.Message;
 		}
 
-		private sealed class PairComparer : IEqualityComparer<(object, XMLFieldDescriptorImpl)>
+		private sealed class PairComparer<T> : IEqualityComparer<(object, T)>
 		{
-			public bool Equals((object, XMLFieldDescriptorImpl) a, (object, XMLFieldDescriptorImpl) b) => ReferenceEquals(a.Item1, b.Item1) && ReferenceEquals(a.Item2, b.Item2);
+			public bool Equals((object, T) a, (object, T) b) => ReferenceEquals(a.Item1, b.Item1) && ReferenceEquals(a.Item2, b.Item2);
 
-			public int GetHashCode((object, XMLFieldDescriptorImpl) p) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(p.Item1) ^ System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(p.Item2);
+			public int GetHashCode((object, T) p) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(p.Item1) ^ System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(p.Item2);
 		}
 
 		// ---- marshalling ----
