@@ -235,128 +235,117 @@ namespace org.valvador.core.io.castorgenerated
 }
 namespace org.valvador.core.io.castorgenerated
 {
-	using IKVM.Attributes;
-	using ikvm.@internal;
-	using org.exolab.castor.mapping;
-	using org.exolab.castor.xml;
-	using org.exolab.castor.xml.handlers;
-	using org.exolab.castor.xml.util;
-	using org.exolab.castor.xml.validators;
-
-	/// <summary>
-	/// Describes StateNoiseXML: the string attributes id, className, workingDirectory and configFile, registered in the order of their handlers.
-	/// </summary>
-	public class StateNoiseXMLDescriptor : XMLClassDescriptorImpl
-	{
-		private string nsPrefix;
-
-		private string nsURI;
-
-		private string xmlName;
-
-		private XMLFieldDescriptor identity;
-
-		public StateNoiseXMLDescriptor()
-			: base()
-		{
-			nsURI = "http://www.valvador.org";
-			xmlName = "StateNoiseXML";
-			setCompositorAsSequence();
-			XMLFieldDescriptorImpl desc = null;
-			XMLFieldHandler handler = null;
-			FieldValidator fieldValidator = null;
-			//-- _id
-			desc = new XMLFieldDescriptorImpl(ClassLiteral<string>.Value, "_id", "id", NodeType.Attribute);
-			desc.setImmutable(true);
-			handler = new IdFieldHandler6(this);
-			desc.setHandler(handler);
-			addFieldDescriptor(desc);
-			fieldValidator = new FieldValidator();
-			{
-				StringValidator typeValidator = new StringValidator();
-				typeValidator.setWhiteSpace("preserve");
-				fieldValidator.setValidator(typeValidator);
-			}
-			desc.setValidator(fieldValidator);
-			//-- _className
-			desc = new XMLFieldDescriptorImpl(ClassLiteral<string>.Value, "_className", "className", NodeType.Attribute);
-			desc.setImmutable(true);
-			handler = new ClassNameFieldHandler(this);
-			desc.setHandler(handler);
-			addFieldDescriptor(desc);
-			fieldValidator = new FieldValidator();
-			{
-				StringValidator typeValidator = new StringValidator();
-				typeValidator.setWhiteSpace("preserve");
-				fieldValidator.setValidator(typeValidator);
-			}
-			desc.setValidator(fieldValidator);
-			//-- _workingDirectory
-			desc = new XMLFieldDescriptorImpl(ClassLiteral<string>.Value, "_workingDirectory", "workingDirectory", NodeType.Attribute);
-			desc.setImmutable(true);
-			handler = new WorkingDirectoryFieldHandler(this);
-			desc.setHandler(handler);
-			addFieldDescriptor(desc);
-			fieldValidator = new FieldValidator();
-			{
-				StringValidator typeValidator = new StringValidator();
-				typeValidator.setWhiteSpace("preserve");
-				fieldValidator.setValidator(typeValidator);
-			}
-			desc.setValidator(fieldValidator);
-			//-- _configFile
-			desc = new XMLFieldDescriptorImpl(ClassLiteral<string>.Value, "_configFile", "configFile", NodeType.Attribute);
-			desc.setImmutable(true);
-			handler = new ConfigFileFieldHandler(this);
-			desc.setHandler(handler);
-			addFieldDescriptor(desc);
-			fieldValidator = new FieldValidator();
-			{
-				StringValidator typeValidator = new StringValidator();
-				typeValidator.setWhiteSpace("preserve");
-				fieldValidator.setValidator(typeValidator);
-			}
-			desc.setValidator(fieldValidator);
-		}
-
-		public override AccessMode getAccessMode()
-		{
-			return null;
-		}
-
-		public override ClassDescriptor getExtends()
-		{
-			return null;
-		}
-
-		public override FieldDescriptor getIdentity()
-		{
-			return identity;
-		}
-
-		public override java.lang.Class getJavaClass()
-		{
-			return ClassLiteral<StateNoiseXML>.Value;
-		}
-
-		public override string getNameSpacePrefix()
-		{
-			return nsPrefix;
-		}
-
-		public override string getNameSpaceURI()
-		{
-			return nsURI;
-		}
-
-		public override TypeValidator getValidator()
-		{
-			return this;
-		}
-
-		public override string getXMLName()
-		{
-			return xmlName;
-		}
-	}
+    /// <summary>
+    /// Describes StateNoiseXML: the string attributes id, className, workingDirectory and configFile, registered in the order of their handlers.
+    /// </summary>
+    public class StateNoiseXMLDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+    {
+        private string nsPrefix;
+        private string nsURI;
+        private string xmlName;
+        private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+        
+        public StateNoiseXMLDescriptor()
+            : base()
+        {
+            this.nsURI = "http://www.valvador.org";
+            this.xmlName = "StateNoiseXML";
+            this.setCompositorAsSequence();
+            global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = (global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl)null;
+            global::org.exolab.castor.xml.XMLFieldHandler handler = (global::org.exolab.castor.xml.XMLFieldHandler)null;
+            global::org.exolab.castor.xml.FieldValidator fieldValidator = (global::org.exolab.castor.xml.FieldValidator)null;
+            //-- _id
+            desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Attribute);
+            desc.setImmutable(true);
+            handler = new global::org.valvador.core.io.castorgenerated.IdFieldHandler6(this);
+            desc.setHandler(handler);
+            this.addFieldDescriptor((global::org.exolab.castor.xml.XMLFieldDescriptor)desc);
+            fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+            {
+                global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+                typeValidator.setWhiteSpace("preserve");
+                fieldValidator.setValidator(typeValidator);
+            }
+            desc.setValidator(fieldValidator);
+            //-- _className
+            desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_className", "className", global::org.exolab.castor.xml.NodeType.Attribute);
+            desc.setImmutable(true);
+            handler = new global::org.valvador.core.io.castorgenerated.ClassNameFieldHandler(this);
+            desc.setHandler(handler);
+            this.addFieldDescriptor((global::org.exolab.castor.xml.XMLFieldDescriptor)desc);
+            fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+            {
+                global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+                typeValidator.setWhiteSpace("preserve");
+                fieldValidator.setValidator(typeValidator);
+            }
+            desc.setValidator(fieldValidator);
+            //-- _workingDirectory
+            desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_workingDirectory", "workingDirectory", global::org.exolab.castor.xml.NodeType.Attribute);
+            desc.setImmutable(true);
+            handler = new global::org.valvador.core.io.castorgenerated.WorkingDirectoryFieldHandler(this);
+            desc.setHandler(handler);
+            this.addFieldDescriptor((global::org.exolab.castor.xml.XMLFieldDescriptor)desc);
+            fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+            {
+                global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+                typeValidator.setWhiteSpace("preserve");
+                fieldValidator.setValidator(typeValidator);
+            }
+            desc.setValidator(fieldValidator);
+            //-- _configFile
+            desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configFile", "configFile", global::org.exolab.castor.xml.NodeType.Attribute);
+            desc.setImmutable(true);
+            handler = new global::org.valvador.core.io.castorgenerated.ConfigFileFieldHandler(this);
+            desc.setHandler(handler);
+            this.addFieldDescriptor((global::org.exolab.castor.xml.XMLFieldDescriptor)desc);
+            fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+            {
+                global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+                typeValidator.setWhiteSpace("preserve");
+                fieldValidator.setValidator(typeValidator);
+            }
+            desc.setValidator(fieldValidator);
+        }
+        
+        public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+        {
+            return null;
+        }
+        
+        public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+        {
+            return null;
+        }
+        
+        public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+        {
+            return this.identity;
+        }
+        
+        public override global::java.lang.Class getJavaClass()
+        {
+            return global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.StateNoiseXML>.Value;
+        }
+        
+        public override string getNameSpacePrefix()
+        {
+            return this.nsPrefix;
+        }
+        
+        public override string getNameSpaceURI()
+        {
+            return this.nsURI;
+        }
+        
+        public override global::org.exolab.castor.xml.TypeValidator getValidator()
+        {
+            return this;
+        }
+        
+        public override string getXMLName()
+        {
+            return this.xmlName;
+        }
+    }
 }
