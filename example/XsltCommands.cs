@@ -112,7 +112,7 @@ namespace Example
 			transformer.executeChildTemplates(owner);
 			for (int i = 0; i < owner.getChildCount(); i++)
 			{
-				if (owner.getChildElem(i) is ElemVariable p && !(p is ElemExsltFuncResult))
+				if (owner.getChildElem(i) is ElemParam p)
 				{
 					notes[p] = "= " + stack.getLocalVariable(p.getIndex()) + (byCaller.Contains(p.getIndex()) ? " (caller)" : " (default)");
 				}
