@@ -125,6 +125,16 @@ namespace Tests
 			Assert.NotEqual(Painted("radio:selected"), Painted("radio:disabled"));
 		}
 
+		[Fact]
+		public void ButtonFaceAndDefaultRingFillInsideTheBorderWithoutTheMargin()
+		{
+			Install(null);
+			foreach (string state in new[] { "", ":pressed", ":disabled", ":rollover" })
+			{
+				Assert.StartsWith("  fillRect 1,1,47,17 ", Painted("button" + state));
+			}
+			Assert.Contains("  drawRect 1,1,46,16 ", Painted("button:default"));
+		}
 
 		[Fact]
 		public void ThemesGiveTheirOwnColours()

@@ -169,7 +169,7 @@ namespace com.torvolio.plaf.alloy
 			table.put("Button.background", bg.GetBaseColor());
 			table.put("Button.disabledBackground", bg.GetDisabledColor());
 			table.put("Button.defaultIndicatorColor", cs.AccentColor());
-			table.put("Button.border", Lazy(() => new BorderUIResource.CompoundBorderUIResource(new DefaultButtonBorder(), new javax.swing.plaf.basic.BasicBorders.MarginBorder())));
+			table.put("Button.border", Lazy(() => new ButtonBorder()));
 			table.put("Button.margin", new InsetsUIResource(2, 14, 2, 14));
 			table.put("Button.toolBarMargin", new InsetsUIResource(2, 2, 2, 2));
 			table.put("Button.isRollover", java.lang.Boolean.TRUE);
@@ -332,6 +332,16 @@ namespace com.torvolio.plaf.alloy
 				table.put("AlloyTitlePane." + titles[i, 0] + "Mnemonic", titles[i, 2]);
 				table.put("AlloyTitlePane." + titles[i, 0] + "ButtonToolTipText", titles[i, 1]);
 			}
+		}
+
+		/// <summary>The button border around the margin; its insets without the margin are those of the outer border, inside which the face is filled.</summary>
+		private sealed class ButtonBorder : BorderUIResource.CompoundBorderUIResource, IBorderInsetsProvider
+		{
+			internal ButtonBorder() : base(new DefaultButtonBorder(), new javax.swing.plaf.basic.BasicBorders.MarginBorder())
+			{
+			}
+
+			public Insets a(Component c, Insets i) => ((javax.swing.border.AbstractBorder)outsideBorder).getBorderInsets(c, i);
 		}
 
 		/// <summary>
