@@ -108,6 +108,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void NewInternalFrameShowsItsTitleButtons()
+		{
+			Install(null);
+			string painted = Painted("internalframe");
+			// Iconify (a bar), maximize (a box) and close (a cross), right to left.
+			Assert.Contains("  fillRect 164,33,8,2 ", painted);
+			Assert.Contains("  drawRect 181,26,9,9 ", painted);
+			Assert.Contains("  fillRect 200,27,2,1 ", painted);
+		}
+
+		[Fact]
 		public void BordersFollowDecorationStyleAndMessageType()
 		{
 			Install(null);

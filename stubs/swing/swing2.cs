@@ -670,13 +670,13 @@ namespace javax.swing
 		public virtual string getTitle() => title;
 		public virtual void setTitle(string t) { string old = title; title = t; firePropertyChange("title", old, t); }
 		public virtual bool isClosable() => closable;
-		public virtual void setClosable(bool b) { closable = b; }
+		public virtual void setClosable(bool b) { bool old = closable; closable = b; firePropertyChange("closable", old, b); }
 		public virtual bool isIconifiable() => iconable;
-		public virtual void setIconifiable(bool b) { iconable = b; }
+		public virtual void setIconifiable(bool b) { bool old = iconable; iconable = b; firePropertyChange("iconable", old, b); }
 		public virtual bool isMaximizable() => maximizable;
-		public virtual void setMaximizable(bool b) { maximizable = b; }
+		public virtual void setMaximizable(bool b) { bool old = maximizable; maximizable = b; firePropertyChange("maximizable", old, b); }
 		public virtual bool isResizable() => resizable;
-		public virtual void setResizable(bool b) { resizable = b; }
+		public virtual void setResizable(bool b) { bool old = resizable; resizable = b; firePropertyChange("resizable", old, b); }
 		public virtual bool isIcon() => iconState;
 		public virtual void setIcon(bool b)
 		{
