@@ -108,6 +108,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void DisabledTitleActionsStayDisabled()
+		{
+			Install(null);
+			// A message dialog has no close action, a palette frame no maximize action.
+			Assert.Contains("visible=True", State("dialog:warning:close"));
+			Assert.Contains("bounds=100,100,320x200 visible=True extendedState=0", State("frame:palette:maximize"));
+		}
+
+		[Fact]
 		public void NewInternalFrameShowsItsTitleButtons()
 		{
 			Install(null);

@@ -80,12 +80,15 @@ namespace javax.swing
 		void putValue(string key, object value);
 		void setEnabled(bool b);
 		bool isEnabled();
+		void addPropertyChangeListener(java.beans.PropertyChangeListener l);
+		void removePropertyChangeListener(java.beans.PropertyChangeListener l);
 	}
 
 	public abstract class AbstractAction : java.lang.Object, Action, java.lang.Cloneable.__Interface, java.io.Serializable.__Interface
 	{
 		protected internal bool enabled = true;
 		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+		private readonly List<java.beans.PropertyChangeListener> listeners = new List<java.beans.PropertyChangeListener>();
 
 		public AbstractAction() { }
 
@@ -96,7 +99,19 @@ namespace javax.swing
 		public virtual object getValue(string key) => values.TryGetValue(key, out var v) ? v : null;
 		public virtual void putValue(string key, object value) { values[key] = value; }
 		public virtual bool isEnabled() => enabled;
-		public virtual void setEnabled(bool b) { enabled = b; }
+
+		/// <summary>Fires "enabled" when the state changes.</summary>
+		public virtual void setEnabled(bool b)
+		{
+			bool old = enabled;
+			enabled = b;
+			if (old == b) return;
+			var e = new java.beans.PropertyChangeEvent(this, "enabled", java.lang.Boolean.valueOf(old), java.lang.Boolean.valueOf(b));
+			foreach (var l in listeners.ToArray()) l.propertyChange(e);
+		}
+
+		public virtual void addPropertyChangeListener(java.beans.PropertyChangeListener l) { if (l != null) listeners.Add(l); }
+		public virtual void removePropertyChangeListener(java.beans.PropertyChangeListener l) => listeners.Remove(l);
 		public abstract void actionPerformed(ActionEvent e);
 	}
 
@@ -496,11 +511,13 @@ namespace javax.swing
 		private readonly List<@event.ChangeListener> changeListeners = new List<@event.ChangeListener>();
 		private readonly @event.ChangeListener modelListener;
 		private readonly ActionListener modelActionListener;
+		private readonly java.beans.PropertyChangeListener actionEnabledListener;
 
 		protected AbstractButton()
 		{
 			modelListener = new ModelForwarder(this);
 			modelActionListener = new ActionForwarder(this);
+			actionEnabledListener = new ActionEnabledForwarder(this);
 		}
 
 		protected AbstractButton(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
@@ -517,6 +534,14 @@ namespace javax.swing
 			private readonly AbstractButton button;
 			internal ActionForwarder(AbstractButton b) { button = b; }
 			public void actionPerformed(ActionEvent e) => button.fireActionPerformed(e);
+		}
+
+		/// <summary>Keeps the button enabled as its action is.</summary>
+		private sealed class ActionEnabledForwarder : java.lang.Object, java.beans.PropertyChangeListener
+		{
+			private readonly AbstractButton button;
+			internal ActionEnabledForwarder(AbstractButton b) { button = b; }
+			public void propertyChange(java.beans.PropertyChangeEvent e) { if (e.getPropertyName() == "enabled") button.setEnabled(button.action.isEnabled()); }
 		}
 
 		protected internal virtual void init(string text, Icon icon)
@@ -639,11 +664,16 @@ namespace javax.swing
 		public virtual void setAction(Action a)
 		{
 			Action old = action;
-			if (old != null) removeActionListener(old);
+			if (old != null)
+			{
+				removeActionListener(old);
+				old.removePropertyChangeListener(actionEnabledListener);
+			}
 			action = a;
 			if (a != null)
 			{
 				addActionListener(a);
+				a.addPropertyChangeListener(actionEnabledListener);
 				if (a.getValue("Name") is string name) setText(name);
 				setEnabled(a.isEnabled());
 			}
