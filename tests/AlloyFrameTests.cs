@@ -128,6 +128,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void MaximizeFromTheDesktopIconDeiconifiesThenFillsTheDesktop()
+		{
+			Install(null);
+			Assert.Equal("  state frame bounds=0,0,400x300 icon=False maximum=True closed=False selected=True", State("desktopicon:maximize"));
+			Assert.Contains("frame bounds=20,20,200x120 icon=False maximum=False", State("desktopicon:maximize:restore"));
+		}
+
+		[Fact]
 		public void BordersFollowDecorationStyleAndMessageType()
 		{
 			Install(null);

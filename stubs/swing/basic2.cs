@@ -704,8 +704,8 @@ namespace javax.swing.plaf.basic
 				string name = e.getPropertyName();
 				if (name != "icon" && name != "maximum") return;
 				JInternalFrame f = ui.frame;
-				// Before the change the frame (or its icon) is still where it was.
-				Container desktop = name == "icon" ? (on.booleanValue() ? f.getParent() : f.getDesktopIcon().getParent()) : f.getParent();
+				// The desktop holds the frame, or its icon while the frame is iconified.
+				Container desktop = f.getParent() ?? f.getDesktopIcon().getParent();
 				DesktopManager m = (desktop as JDesktopPane)?.getDesktopManager() ?? (desktop != null ? new DefaultDesktopManager() : null);
 				if (m == null) return;
 				if (name == "icon") { if (on.booleanValue()) m.iconifyFrame(f); else m.deiconifyFrame(f); }

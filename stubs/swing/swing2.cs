@@ -799,8 +799,10 @@ namespace javax.swing
 			f.validate();
 		}
 
+		/// <summary>An iconified frame is de-iconified first, then fills the desktop.</summary>
 		public virtual void maximizeFrame(JInternalFrame f)
 		{
+			if (f.isIcon()) f.setIcon(false);
 			Container desktop = f.getParent();
 			if (desktop == null) return;
 			normalBounds[f] = f.getBounds();
