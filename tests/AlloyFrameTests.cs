@@ -191,10 +191,11 @@ namespace Tests
 			Install(null);
 			Assert.Equal("  state divider=150 last=100 left=0,0,150x100 right=160,0,140x100", State("splitpane:drag"));
 			Assert.StartsWith("  state divider=150", State("splitpane:vertical:drag"));
-			// The heavyweight drag moves only the dark drag divider until the mouse is let go.
+			// The heavyweight drag moves only the dark drag divider until the mouse is let go; the
+			// drag divider (child 0) is painted last, over its siblings.
 			List<string> heavy = Run("splitpane:hwdrag");
 			Assert.StartsWith("  state divider=100", heavy[1]);
-			Assert.Contains("  fillRect 150,0,10,100 #ff404040", heavy);
+			Assert.Equal("  fillRect 150,0,10,100 #ff404040", heavy.Last());
 			Assert.StartsWith("  state divider=0 last=100", State("splitpane:left"));
 			Assert.StartsWith("  state divider=290", State("splitpane:right"));
 			// From the collapsed end the other button brings the divider back.

@@ -387,11 +387,13 @@ namespace java.awt
 			return layout is LayoutManager2 l2 ? l2.maximumLayoutSize(this) : base.getMaximumSize();
 		}
 
-		/// <summary>Paints each visible child, translated to its bounds.</summary>
+		/// <summary>Paints each visible child, translated to its bounds, from the highest index down, so index 0 ends on top.</summary>
 		public virtual void paintComponents(Graphics g)
 		{
-			foreach (var c in children.ToArray())
+			Component[] all = children.ToArray();
+			for (int i = all.Length - 1; i >= 0; i--)
 			{
+				Component c = all[i];
 				if (!c.isVisible()) continue;
 				Graphics cg = g.create(c.x, c.y, c.width, c.height);
 				try { c.paint(cg); } finally { cg.dispose(); }
