@@ -12,7 +12,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
+		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick|:insert]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -154,7 +154,17 @@ namespace Example
 				case "editorpane": return new JEditorPane();
 				case "colorchooser": return new JColorChooser();
 				case "tooltip": { var b = new JButton("Open"); b.setMnemonic('O'); var t = b.createToolTip(); t.setTipText("Tip"); return t; }
-				case "tree": return new JTree();
+				case "tree":
+				{
+					var root = new javax.swing.tree.DefaultMutableTreeNode("Tree");
+					foreach (string branch in new[] { "colors", "sports" })
+					{
+						var node = new javax.swing.tree.DefaultMutableTreeNode(branch);
+						node.add(new javax.swing.tree.DefaultMutableTreeNode(branch == "colors" ? "blue" : "soccer"));
+						root.add(node);
+					}
+					return new JTree(new javax.swing.tree.DefaultTreeModel(root));
+				}
 				default: return null;
 			}
 		}
@@ -169,11 +179,13 @@ namespace Example
 			Dimension d = c.getPreferredSize();
 			c.setBounds(0, 0, Math.Max(d.width, 1), Math.Max(d.height, 1));
 			c.validate();
+			var report = new List<string>();
 			for (int i = 1; i < states.Length; i++)
 			{
 				AbstractButton b = c as AbstractButton;
 				switch (states[i])
 				{
+					case "insert": if (c is JTree tree) report.AddRange(InsertIntoTree(tree)); break;
 					case "disabled": c.setEnabled(false); break;
 					case "focused": c.requestFocus(); break;
 					case "default": if (c is JButton jb) c.getRootPane().setDefaultButton(jb); break;
@@ -202,9 +214,30 @@ namespace Example
 			var g = new RecordingGraphics();
 			c.paint(g);
 			var lines = new List<string> { "== " + string.Join(":", states) + " " + c.getUI()?.GetType().Name + " " + c.getWidth() + "x" + c.getHeight() };
+			lines.AddRange(report);
 			foreach (DrawingCall call in g.getCalls()) lines.Add("  " + call);
 			frame.getContentPane().remove(c);
 			return lines;
+		}
+
+		/// <summary>
+		/// Inserts a node under the collapsed "colors", then under "sports" once expanded, and tells
+		/// for each what reached the delegate's own model handling (relayout and repaint of the
+		/// tree) and the layout cache.
+		/// </summary>
+		private static IEnumerable<string> InsertIntoTree(JTree tree)
+		{
+			var model = (javax.swing.tree.DefaultTreeModel)tree.getModel();
+			var root = (javax.swing.tree.DefaultMutableTreeNode)model.getRoot();
+			javax.swing.tree.AbstractLayoutCache cache = ((javax.swing.plaf.basic.BasicTreeUI)tree.getUI()).LayoutCache;
+			tree.expandPath(new javax.swing.tree.TreePath(root.getChildAt(1).getPath()));
+			for (int i = 0; i < 2; i++)
+			{
+				javax.swing.tree.DefaultMutableTreeNode parent = root.getChildAt(i);
+				int repaints = tree.RepaintCount, notices = cache.Relayouts;
+				model.insertNodeInto(new javax.swing.tree.DefaultMutableTreeNode("new"), parent, 0);
+				yield return "  insert under " + (i == 0 ? "collapsed " : "expanded ") + parent + ": delegate relayout " + (tree.RepaintCount - repaints) + ", layout cache " + (cache.Relayouts - notices);
+			}
 		}
 
 		/// <summary>

@@ -137,6 +137,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TreeModelInsertsUnderCollapsedNodesGoOnlyToTheLayoutCache()
+		{
+			Install(null);
+			Assert.Equal(new[] { "  insert under collapsed colors: delegate relayout 0, layout cache 1", "  insert under expanded sports: delegate relayout 1, layout cache 1" }, AlloyCommands.Paint(AlloyCommands.Create("tree"), new[] { "tree", "insert" }).Skip(1).Take(2));
+		}
+
+		[Fact]
 		public void ThemesGiveTheirOwnColours()
 		{
 			var seen = new HashSet<int>();

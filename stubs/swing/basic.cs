@@ -1922,15 +1922,27 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installColorsAndFont(tree, "Tree.background", "Tree.foreground", "Tree.font");
 			LookAndFeel.installProperty(tree, "opaque", java.lang.Boolean.TRUE);
 			treeModelListener = createTreeModelListener();
+			if (treeModelListener != null) tree.getModel()?.addTreeModelListener(treeModelListener);
 		}
 
 		public override void uninstallUI(JComponent c)
 		{
+			tree.getModel()?.removeTreeModelListener(treeModelListener);
 			tree = null;
 			treeState = null;
 		}
 
 		protected internal virtual TreeModelListener createTreeModelListener() => new TreeModelHandler(this);
+
+		/// <summary>The layout cache, for the record (Swing keeps it protected).</summary>
+		public tree.AbstractLayoutCache LayoutCache => treeState;
+
+		/// <summary>The tree lays its rows out again and repaints.</summary>
+		protected internal virtual void updateSize()
+		{
+			tree.revalidate();
+			tree.repaint();
+		}
 
 		public class TreeModelHandler : java.lang.Object, TreeModelListener
 		{
@@ -1938,10 +1950,10 @@ namespace javax.swing.plaf.basic
 
 			public TreeModelHandler(BasicTreeUI ui) { this.ui = ui; }
 
-			public virtual void treeNodesChanged(TreeModelEvent e) => ui.treeState?.treeNodesChanged(e);
-			public virtual void treeNodesInserted(TreeModelEvent e) => ui.treeState?.treeNodesInserted(e);
-			public virtual void treeNodesRemoved(TreeModelEvent e) => ui.treeState?.treeNodesRemoved(e);
-			public virtual void treeStructureChanged(TreeModelEvent e) => ui.treeState?.treeStructureChanged(e);
+			public virtual void treeNodesChanged(TreeModelEvent e) { ui.treeState?.treeNodesChanged(e); ui.updateSize(); }
+			public virtual void treeNodesInserted(TreeModelEvent e) { ui.treeState?.treeNodesInserted(e); ui.updateSize(); }
+			public virtual void treeNodesRemoved(TreeModelEvent e) { ui.treeState?.treeNodesRemoved(e); ui.updateSize(); }
+			public virtual void treeStructureChanged(TreeModelEvent e) { ui.treeState?.treeStructureChanged(e); ui.updateSize(); }
 		}
 	}
 }

@@ -250,10 +250,58 @@ namespace javax.swing.tree
 
 	public interface TreeModel
 	{
-		object getRoot();
-		object getChild(object parent, int index);
-		int getChildCount(object parent);
-		bool isLeaf(object node);
+		void addTreeModelListener(@event.TreeModelListener l);
+		void removeTreeModelListener(@event.TreeModelListener l);
+	}
+
+	/// <summary>A node holding its parent and children.</summary>
+	public class DefaultMutableTreeNode : java.lang.Object
+	{
+		private readonly object userObject;
+		private DefaultMutableTreeNode parent;
+		private readonly System.Collections.Generic.List<DefaultMutableTreeNode> children = new System.Collections.Generic.List<DefaultMutableTreeNode>();
+
+		public DefaultMutableTreeNode(object userObject) { this.userObject = userObject; }
+
+		public virtual void add(DefaultMutableTreeNode child) => insert(child, children.Count);
+
+		public virtual void insert(DefaultMutableTreeNode child, int index)
+		{
+			child.parent = this;
+			children.Insert(index, child);
+		}
+
+		public virtual DefaultMutableTreeNode getChildAt(int index) => children[index];
+
+		/// <summary>The nodes from the root down to this one.</summary>
+		public virtual object[] getPath()
+		{
+			var path = new System.Collections.Generic.List<object>();
+			for (DefaultMutableTreeNode n = this; n != null; n = n.parent) path.Insert(0, n);
+			return path.ToArray();
+		}
+
+		public override string toString() => userObject?.ToString();
+	}
+
+	/// <summary>A model over nodes; inserting a node tells the listeners, with the path of its parent.</summary>
+	public class DefaultTreeModel : java.lang.Object, TreeModel
+	{
+		private readonly DefaultMutableTreeNode root;
+		private readonly System.Collections.Generic.List<@event.TreeModelListener> listeners = new System.Collections.Generic.List<@event.TreeModelListener>();
+
+		public DefaultTreeModel(DefaultMutableTreeNode root) { this.root = root; }
+
+		public virtual object getRoot() => root;
+		public virtual void addTreeModelListener(@event.TreeModelListener l) { if (l != null) listeners.Add(l); }
+		public virtual void removeTreeModelListener(@event.TreeModelListener l) => listeners.Remove(l);
+
+		public virtual void insertNodeInto(DefaultMutableTreeNode child, DefaultMutableTreeNode parent, int index)
+		{
+			parent.insert(child, index);
+			var e = new @event.TreeModelEvent(this, new TreePath(parent.getPath()));
+			foreach (var l in listeners.ToArray()) l.treeNodesInserted(e);
+		}
 	}
 
 	/// <summary>Tracks which paths are expanded and how often the tree was told of changes.</summary>
@@ -265,6 +313,7 @@ namespace javax.swing.tree
 		public int Relayouts;
 
 		public virtual bool isExpanded(TreePath path) => path != null && expanded.Contains(path);
+		public virtual void setExpandedState(TreePath path, bool isExpanded) { if (isExpanded) expanded.Add(path); else expanded.Remove(path); }
 		public virtual void treeNodesChanged(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesInserted(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesRemoved(@event.TreeModelEvent e) => Relayouts++;

@@ -465,12 +465,21 @@ namespace javax.swing
 
 		public JTree() { updateUI(); }
 
+		public JTree(tree.TreeModel newModel)
+		{
+			model = newModel;
+			updateUI();
+		}
+
 		public override string getUIClassID() => "TreeUI";
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual bool isFixedRowHeight() => rowHeight > 0;
 		public virtual tree.TreeModel getModel() => model;
+
+		/// <summary>The Basic delegate's expansion listener, in short: its layout cache marks the path expanded.</summary>
+		public virtual void expandPath(tree.TreePath path) => (ui as plaf.basic.BasicTreeUI)?.treeState?.setExpandedState(path, true);
 	}
 
 	public interface RootPaneContainer
