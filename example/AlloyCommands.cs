@@ -12,7 +12,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick|:insert]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
+		private const string LafUsage = "<default|acid|bedouin|glass|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick|:insert]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -91,7 +91,7 @@ namespace Example
 			}
 		}
 
-		/// <summary>default, acid, bedouin, or custom:c1,...,c6 / c1,...,c8 (hex RRGGBB) through CustomThemeFactory.</summary>
+		/// <summary>default, acid, bedouin, glass, or custom:c1,...,c6 / c1,...,c8 (hex RRGGBB) through CustomThemeFactory.</summary>
 		public static AlloyTheme ParseTheme(string name, AlloyFontTheme font)
 		{
 			switch (name)
@@ -99,6 +99,7 @@ namespace Example
 				case "default": return new DefaultAlloyTheme(font);
 				case "acid": return new com.torvolio.plaf.alloy.themes.acid.AcidTheme(font);
 				case "bedouin": return new com.torvolio.plaf.alloy.themes.bedouin.BedouinTheme(font);
+				case "glass": return new GlassTheme(font);
 			}
 			if (!name.StartsWith("custom:", StringComparison.Ordinal)) return null;
 			string[] hex = name.Substring(7).Split(',');
@@ -111,6 +112,15 @@ namespace Example
 			if (colors.Length == 6) return com.torvolio.plaf.alloy.themes.custom.CustomThemeFactory.createTheme(colors[0], colors[1], colors[2], colors[3], colors[4], colors[5], font);
 			if (colors.Length == 8) return com.torvolio.plaf.alloy.themes.custom.CustomThemeFactory.createTheme(colors[0], colors[1], colors[2], colors[3], colors[4], colors[5], colors[6], colors[7], font);
 			return null;
+		}
+
+		/// <summary>The default theme with the glass background painters as its background theme.</summary>
+		private sealed class GlassTheme : DefaultAlloyTheme
+		{
+			internal GlassTheme(AlloyFontTheme font) : base(font)
+			{
+				backgroundTheme = new com.torvolio.plaf.alloy.themes.glass.GlassColorTheme(getColorTheme());
+			}
 		}
 
 		/// <summary>"default" for the default font theme, else Family[:size[:subsize]] for a custom one.</summary>

@@ -33,7 +33,7 @@ namespace Tests
 		[Fact]
 		public void LafCommandPaintsTheDecoratedPartsUnderEachTheme()
 		{
-			foreach (string theme in new[] { "default", "acid", "bedouin", "custom:102030,405060,708090,a0b0c0,d0e0f0,ffeedd" })
+			foreach (string theme in new[] { "default", "acid", "bedouin", "glass", "custom:102030,405060,708090,a0b0c0,d0e0f0,ffeedd" })
 			{
 				UIManager.clearUserDefaults();
 				var output = new StringWriter();

@@ -159,6 +159,9 @@ namespace Tests
 				var stateful = (StatefulColor)painter;
 				Assert.NotEqual(stateful.a().getRGB(), stateful.b().getRGB());
 			}
+			// laf glass: the default theme with the glass painters as its background theme.
+			Install(AlloyCommands.ParseTheme("glass", null));
+			Assert.Contains("GlassBackgroundColor", Painted("button"));
 			// A dark surface colour (the eighth) gets white text, a light one black.
 			ColorSchemeBase dark = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, new Color(20, 20, 20), null).getColorTheme();
 			ColorSchemeBase light = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, Color.white, null).getColorTheme();
