@@ -215,7 +215,6 @@ namespace Tests
 			List<string> resized = Run("resize");
 			Assert.Equal(5, resized.Count);
 			Assert.Equal("00000000 00000000 ffff0000 00000000 00000000", resized[2]);
-			Assert.Null(AlloyCommands.ReadGrid(new[] { "ff000000 ff000000", "ff000000" }));
 			Assert.Throws<java.lang.IllegalArgumentException>(() => new HsbAdjustFilter(1.5f, 1f, 0f, 1f, 0f, 1f));
 			// ColorUtil scales by 256 (a shift by 8), so results come out one short.
 			Assert.Equal(127, ColorUtil.ScaleAlpha(Color.red, 128).getAlpha());

@@ -12,8 +12,6 @@ namespace com.torvolio.plaf.alloy
 	/// </summary>
 	public class AlloyLookAndFeel : javax.swing.plaf.metal.MetalLookAndFeel
 	{
-		private static bool textAntialiasing = true;
-
 		private readonly AlloyTheme theme;
 
 		public AlloyLookAndFeel() : this(null)
@@ -25,15 +23,8 @@ namespace com.torvolio.plaf.alloy
 			this.theme = theme ?? new DefaultAlloyTheme();
 		}
 
-		/// <summary>Whether the delegates turn text antialiasing on.</summary>
-		public static bool isTextAntialiasingEnabled() => textAntialiasing;
-
-		public static void setTextAntialiasingEnabled(bool b)
-		{
-			textAntialiasing = b;
-		}
-
-		public virtual AlloyTheme getTheme() => theme;
+		/// <summary>Whether the delegates turn text antialiasing on: always.</summary>
+		public static bool isTextAntialiasingEnabled() => true;
 
 		public override string getName() => "Alloy";
 
