@@ -51,25 +51,19 @@ namespace java.awt
 
 		public static AlphaComposite getInstance(int rule, float alpha) => new AlphaComposite(rule, alpha);
 
-		public float getAlpha() => alpha;
-
 		public override string toString() => "AlphaComposite(" + rule + "," + alpha.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 	}
 
 	public class Color : java.lang.Object, Paint, java.io.Serializable.__Interface
 	{
 		public static readonly Color white = new Color(255, 255, 255);
-		public static readonly Color WHITE = white;
 		public static readonly Color lightGray = new Color(192, 192, 192);
 		public static readonly Color gray = new Color(128, 128, 128);
 		public static readonly Color darkGray = new Color(64, 64, 64);
 		public static readonly Color black = new Color(0, 0, 0);
-		public static readonly Color BLACK = black;
 		public static readonly Color red = new Color(255, 0, 0);
-		public static readonly Color green = new Color(0, 255, 0);
 		public static readonly Color blue = new Color(0, 0, 255);
 		public static readonly Color yellow = new Color(255, 255, 0);
-		public static readonly Color orange = new Color(255, 200, 0);
 
 		internal int value;
 
@@ -87,10 +81,6 @@ namespace java.awt
 		public Color(int rgb) { value = unchecked((int)0xff000000) | rgb; }
 
 		public Color(int argb, bool hasAlpha) { value = hasAlpha ? argb : unchecked((int)0xff000000) | argb; }
-
-		public Color(float r, float g, float b) : this((int)(r * 255 + 0.5f), (int)(g * 255 + 0.5f), (int)(b * 255 + 0.5f)) { }
-
-		public Color(float r, float g, float b, float a) : this((int)(r * 255 + 0.5f), (int)(g * 255 + 0.5f), (int)(b * 255 + 0.5f), (int)(a * 255 + 0.5f)) { }
 
 		protected Color(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 
@@ -186,26 +176,6 @@ namespace java.awt
 		}
 	}
 
-	public class GradientPaint : java.lang.Object, Paint
-	{
-		private readonly float x1, y1, x2, y2;
-		private readonly Color c1, c2;
-		private readonly bool cyclic;
-
-		public GradientPaint(float x1, float y1, Color c1, float x2, float y2, Color c2) : this(x1, y1, c1, x2, y2, c2, false) { }
-
-		public GradientPaint(float x1, float y1, Color c1, float x2, float y2, Color c2, bool cyclic)
-		{
-			this.x1 = x1; this.y1 = y1; this.c1 = c1; this.x2 = x2; this.y2 = y2; this.c2 = c2; this.cyclic = cyclic;
-		}
-
-		public int getTransparency() => c1.getAlpha() == 255 && c2.getAlpha() == 255 ? Transparency.__Fields.OPAQUE : Transparency.__Fields.TRANSLUCENT;
-
-		public PaintContext createContext(image.ColorModel cm, Rectangle r, geom.Rectangle2D r2d, geom.AffineTransform xform, RenderingHints hints) => new image.SolidPaintContext(c1.getRGB());
-
-		public override string toString() => "GradientPaint(" + x1 + "," + y1 + " " + Graphics.Describe(c1) + " -> " + x2 + "," + y2 + " " + Graphics.Describe(c2) + (cyclic ? " cyclic" : "") + ")";
-	}
-
 	public class Font : java.lang.Object, java.io.Serializable.__Interface
 	{
 		public const int PLAIN = 0;
@@ -238,8 +208,6 @@ namespace java.awt
 		public bool isBold() => (style & BOLD) != 0;
 
 		public Font deriveFont(float size) => new Font(name, style, (int)(size + 0.5f)) { pointSize = size };
-		public Font deriveFont(int style) => new Font(name, style, size) { pointSize = pointSize };
-		public Font deriveFont(int style, float size) => new Font(name, style, (int)(size + 0.5f)) { pointSize = size };
 
 		public override bool equals(object obj) => obj is Font f && f.name == name && f.style == style && f.pointSize == pointSize;
 
@@ -255,13 +223,11 @@ namespace java.awt
 
 		public FontMetrics(Font font) { this.font = font; }
 
-		public Font getFont() => font;
 		public virtual int getAscent() => font == null ? 10 : (font.getSize() * 8 + 5) / 10;
 		public virtual int getDescent() => font == null ? 3 : (font.getSize() * 2 + 5) / 10 + 1;
 		public virtual int getLeading() => 0;
 		public virtual int getHeight() => getAscent() + getDescent() + getLeading();
 		public virtual int charWidth(char c) => font == null ? 7 : (font.getSize() * 6 + 5) / 10;
-		public virtual int charWidth(int c) => charWidth((char)c);
 		public virtual int stringWidth(string s) => s == null ? 0 : s.Length * charWidth('x');
 	}
 
@@ -295,11 +261,7 @@ namespace java.awt
 
 		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
 
-		public override double getWidth() => width;
 		public override double getHeight() => height;
-		public Dimension getSize() => new Dimension(width, height);
-		public void setSize(int width, int height) { this.width = width; this.height = height; }
-		public void setSize(Dimension d) { width = d.width; height = d.height; }
 		public override bool equals(object obj) => obj is Dimension d && d.width == width && d.height == height;
 		public override int hashCode() => width * 65537 + height;
 		public override string toString() => "java.awt.Dimension[width=" + width + ",height=" + height + "]";
@@ -311,12 +273,7 @@ namespace java.awt
 
 		public Point() { }
 		public Point(int x, int y) { this.x = x; this.y = y; }
-		public Point(Point p) { x = p.x; y = p.y; }
 
-		public double getX() => x;
-		public double getY() => y;
-		public void setLocation(int x, int y) { this.x = x; this.y = y; }
-		public void translate(int dx, int dy) { x += dx; y += dy; }
 		public override bool equals(object obj) => obj is Point p && p.x == x && p.y == y;
 		public override int hashCode() => x * 65537 + y;
 		public override string toString() => "java.awt.Point[x=" + x + ",y=" + y + "]";
@@ -330,24 +287,14 @@ namespace java.awt
 		public Rectangle(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
 		public Rectangle(int width, int height) { this.width = width; this.height = height; }
 		public Rectangle(Rectangle r) { x = r.x; y = r.y; width = r.width; height = r.height; }
-		public Rectangle(Dimension d) { width = d.width; height = d.height; }
-		public Rectangle(Point p, Dimension d) { x = p.x; y = p.y; width = d.width; height = d.height; }
 
-		public override double getX() => x;
-		public override double getY() => y;
-		public override double getWidth() => width;
-		public override double getHeight() => height;
 		public Rectangle getBounds() => new Rectangle(x, y, width, height);
-		public Point getLocation() => new Point(x, y);
-		public Dimension getSize() => new Dimension(width, height);
 		public void setBounds(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
 		public void setBounds(Rectangle r) => setBounds(r.x, r.y, r.width, r.height);
 		public void setLocation(int x, int y) { this.x = x; this.y = y; }
 		public void setSize(int width, int height) { this.width = width; this.height = height; }
 		public void translate(int dx, int dy) { x += dx; y += dy; }
 		public bool contains(int px, int py) => width > 0 && height > 0 && px >= x && py >= y && px < x + width && py < y + height;
-		public bool contains(Point p) => contains(p.x, p.y);
-		public bool contains(Rectangle r) => r.width > 0 && r.height > 0 && contains(r.x, r.y) && r.x + r.width <= x + width && r.y + r.height <= y + height;
 		public bool intersects(Rectangle r) => r.width > 0 && r.height > 0 && width > 0 && height > 0 && r.x < x + width && r.y < y + height && r.x + r.width > x && r.y + r.height > y;
 		public bool isEmpty() => width <= 0 || height <= 0;
 
@@ -370,46 +317,6 @@ namespace java.awt
 		public override string toString() => GetType().FullName + "[x=" + x + ",y=" + y + ",width=" + width + ",height=" + height + "]";
 	}
 
-	public class Polygon : java.lang.Object, Shape
-	{
-		public int npoints;
-		public int[] xpoints = new int[4];
-		public int[] ypoints = new int[4];
-
-		public Polygon() { }
-
-		public Polygon(int[] xpoints, int[] ypoints, int npoints)
-		{
-			this.npoints = npoints;
-			this.xpoints = (int[])xpoints.Clone();
-			this.ypoints = (int[])ypoints.Clone();
-		}
-
-		public void addPoint(int x, int y)
-		{
-			if (npoints == xpoints.Length)
-			{
-				System.Array.Resize(ref xpoints, npoints * 2);
-				System.Array.Resize(ref ypoints, npoints * 2);
-			}
-			xpoints[npoints] = x;
-			ypoints[npoints] = y;
-			npoints++;
-		}
-
-		public Rectangle getBounds()
-		{
-			if (npoints == 0) return new Rectangle();
-			int x1 = int.MaxValue, y1 = int.MaxValue, x2 = int.MinValue, y2 = int.MinValue;
-			for (int i = 0; i < npoints; i++)
-			{
-				x1 = SysMath.Min(x1, xpoints[i]); x2 = SysMath.Max(x2, xpoints[i]);
-				y1 = SysMath.Min(y1, ypoints[i]); y2 = SysMath.Max(y2, ypoints[i]);
-			}
-			return new Rectangle(x1, y1, x2 - x1, y2 - y1);
-		}
-	}
-
 	public class RenderingHints : java.lang.Object
 	{
 		public sealed class Key : java.lang.Object
@@ -419,13 +326,8 @@ namespace java.awt
 			public override string toString() => name;
 		}
 
-		public static readonly Key KEY_ANTIALIASING = new Key("Global antialiasing enable key");
-		public static readonly object VALUE_ANTIALIAS_ON = "Antialiased rendering mode";
-		public static readonly object VALUE_ANTIALIAS_OFF = "Nonantialiased rendering mode";
 		public static readonly Key KEY_TEXT_ANTIALIASING = new Key("Text-specific antialiasing enable key");
 		public static readonly object VALUE_TEXT_ANTIALIAS_ON = "Antialiased text mode";
-		public static readonly object VALUE_TEXT_ANTIALIAS_OFF = "Nonantialiased text mode";
-		public static readonly object VALUE_TEXT_ANTIALIAS_DEFAULT = "Default antialiasing text mode";
 	}
 
 	/// <summary>One drawing call as the recording Graphics saw it: absolute coordinates, the colour or paint in force.</summary>
@@ -521,21 +423,10 @@ namespace java.awt
 			if (target != null && xorColor == null) target.Fill(x + originX, y + originY, w, h, SolidRgb());
 		}
 
-		public virtual void clearRect(int x, int y, int w, int h)
-		{
-			Record("clearRect", null, x + originX, y + originY, w, h);
-			if (target != null) target.Fill(x + originX, y + originY, w, h, 0, true);
-		}
-
 		protected internal virtual int SolidRgb() => color.getRGB();
 
 		public virtual void drawRect(int x, int y, int w, int h) => Record("drawRect", null, x + originX, y + originY, w, h);
-		public virtual void drawRoundRect(int x, int y, int w, int h, int aw, int ah) => Record("drawRoundRect", null, x + originX, y + originY, w, h, aw, ah);
-		public virtual void fillRoundRect(int x, int y, int w, int h, int aw, int ah) => Record("fillRoundRect", null, x + originX, y + originY, w, h, aw, ah);
-		public virtual void drawOval(int x, int y, int w, int h) => Record("drawOval", null, x + originX, y + originY, w, h);
 		public virtual void fillOval(int x, int y, int w, int h) => Record("fillOval", null, x + originX, y + originY, w, h);
-		public virtual void drawArc(int x, int y, int w, int h, int start, int arc) => Record("drawArc", null, x + originX, y + originY, w, h, start, arc);
-		public virtual void fillArc(int x, int y, int w, int h, int start, int arc) => Record("fillArc", null, x + originX, y + originY, w, h, start, arc);
 
 		private int[] Points(int[] xs, int[] ys, int n)
 		{
@@ -544,13 +435,8 @@ namespace java.awt
 			return a;
 		}
 
-		public virtual void drawPolygon(int[] xs, int[] ys, int n) => Record("drawPolygon", null, Points(xs, ys, n));
 		public virtual void fillPolygon(int[] xs, int[] ys, int n) => Record("fillPolygon", null, Points(xs, ys, n));
-		public virtual void drawPolygon(Polygon p) => drawPolygon(p.xpoints, p.ypoints, p.npoints);
-		public virtual void fillPolygon(Polygon p) => fillPolygon(p.xpoints, p.ypoints, p.npoints);
-		public virtual void drawPolyline(int[] xs, int[] ys, int n) => Record("drawPolyline", null, Points(xs, ys, n));
 		public virtual void drawString(string s, int x, int y) => Record("drawString", s, x + originX, y + originY);
-		public virtual void draw3DRect(int x, int y, int w, int h, bool raised) => Record("draw3DRect", null, x + originX, y + originY, w, h, raised ? 1 : 0);
 
 		public virtual bool drawImage(Image img, int x, int y, image.ImageObserver observer)
 		{
@@ -568,17 +454,6 @@ namespace java.awt
 			if (target != null && img is image.BufferedImage bi) target.DrawOver(bi, x + originX, y + originY, w, h);
 			return true;
 		}
-
-		public virtual bool drawImage(Image img, int x, int y, Color bg, image.ImageObserver observer) => drawImage(img, x, y, observer);
-
-		public virtual bool drawImage(Image img, int dx1, int dy1, int dx2, int dy2, int sx1, int sy1, int sx2, int sy2, image.ImageObserver observer)
-		{
-			if (img == null) return true;
-			Record("drawImage", null, dx1 + originX, dy1 + originY, dx2 - dx1, dy2 - dy1, sx1, sy1, sx2, sy2);
-			return true;
-		}
-
-		public virtual void copyArea(int x, int y, int w, int h, int dx, int dy) => Record("copyArea", null, x + originX, y + originY, w, h, dx, dy);
 	}
 
 	public abstract class Graphics2D : Graphics
@@ -617,18 +492,6 @@ namespace java.awt
 		public virtual void setRenderingHint(RenderingHints.Key key, object value) { hints[key] = value; }
 		public virtual object getRenderingHint(RenderingHints.Key key) => hints.TryGetValue(key, out var v) ? v : null;
 		public virtual GraphicsConfiguration getDeviceConfiguration() => GraphicsEnvironment.getLocalGraphicsEnvironment().getDefaultScreenDevice().getDefaultConfiguration();
-
-		public virtual void fill(Shape s)
-		{
-			Rectangle r = s.getBounds();
-			Record("fill", null, r.x + originX, r.y + originY, r.width, r.height);
-		}
-
-		public virtual void draw(Shape s)
-		{
-			Rectangle r = s.getBounds();
-			Record("draw", null, r.x + originX, r.y + originY, r.width, r.height);
-		}
 	}
 
 	/// <summary>The Graphics the stand-in hands out: every copy made with create() writes to the same call list.</summary>
@@ -664,41 +527,19 @@ namespace java.awt
 
 	public abstract class Image : java.lang.Object
 	{
-		public const int SCALE_DEFAULT = 1;
-		public const int SCALE_SMOOTH = 4;
-		public static readonly object UndefinedProperty = new java.lang.Object();
-
 		public abstract int getWidth(image.ImageObserver observer);
 		public abstract int getHeight(image.ImageObserver observer);
 		public abstract image.ImageProducer getSource();
 		public abstract Graphics getGraphics();
-		public virtual object getProperty(string name, image.ImageObserver observer) => UndefinedProperty;
-		public virtual void flush() { }
 	}
 
 	public class Cursor : java.lang.Object
 	{
 		public const int DEFAULT_CURSOR = 0;
-		public const int CROSSHAIR_CURSOR = 1;
-		public const int TEXT_CURSOR = 2;
-		public const int WAIT_CURSOR = 3;
-		public const int SW_RESIZE_CURSOR = 4;
-		public const int SE_RESIZE_CURSOR = 5;
-		public const int NW_RESIZE_CURSOR = 6;
-		public const int NE_RESIZE_CURSOR = 7;
-		public const int N_RESIZE_CURSOR = 8;
-		public const int S_RESIZE_CURSOR = 9;
-		public const int W_RESIZE_CURSOR = 10;
-		public const int E_RESIZE_CURSOR = 11;
-		public const int HAND_CURSOR = 12;
-		public const int MOVE_CURSOR = 13;
 
 		private static readonly Cursor[] predefined = new Cursor[14];
-		private readonly int type;
 
-		public Cursor(int type) { this.type = type; }
-
-		public int getType() => type;
+		public Cursor(int type) { }
 
 		public static Cursor getPredefinedCursor(int type) => predefined[type] ?? (predefined[type] = new Cursor(type));
 
@@ -708,7 +549,6 @@ namespace java.awt
 	public sealed class ComponentOrientation : java.lang.Object
 	{
 		public static readonly ComponentOrientation LEFT_TO_RIGHT = new ComponentOrientation(true);
-		public static readonly ComponentOrientation RIGHT_TO_LEFT = new ComponentOrientation(false);
 		public static readonly ComponentOrientation UNKNOWN = LEFT_TO_RIGHT;
 
 		private readonly bool ltr;
@@ -779,27 +619,15 @@ namespace java.awt
 
 	public class BorderLayout : FlowLayout
 	{
-		public const string NORTH = "North";
-		public const string SOUTH = "South";
-		public const string EAST = "East";
-		public const string WEST = "West";
-		public const string CENTER = "Center";
 	}
 
 	public class GridBagLayout : FlowLayout { }
 
+	/// <summary>Constraints the stand-in's layouts do not read.</summary>
 	public class GridBagConstraints : java.lang.Object
 	{
-		public const int NONE = 0, BOTH = 1, HORIZONTAL = 2, VERTICAL = 3, CENTER = 10, NORTH = 11, EAST = 13, SOUTH = 15, WEST = 17, RELATIVE = -1, REMAINDER = 0;
-		public int gridx, gridy, gridwidth, gridheight, anchor, fill, ipadx, ipady;
-		public double weightx, weighty;
-		public Insets insets;
-
 		public GridBagConstraints(int gridx, int gridy, int gridwidth, int gridheight, double weightx, double weighty, int anchor, int fill, Insets insets, int ipadx, int ipady)
 		{
-			this.gridx = gridx; this.gridy = gridy; this.gridwidth = gridwidth; this.gridheight = gridheight;
-			this.weightx = weightx; this.weighty = weighty; this.anchor = anchor; this.fill = fill;
-			this.insets = insets; this.ipadx = ipadx; this.ipady = ipady;
 		}
 	}
 
@@ -834,8 +662,6 @@ namespace java.awt
 		/// <summary>Decodes nothing: every image file (found or not) becomes a blank placeholder of MissingImageSize.</summary>
 		public Image createImage(java.net.URL url) => new image.BufferedImage(MissingImageSize.width, MissingImageSize.height, image.BufferedImage.TYPE_INT_ARGB);
 
-		public Image getImage(java.net.URL url) => createImage(url);
-
 		/// <summary>Runs the producer at once into a new image of its pixels.</summary>
 		public Image createImage(image.ImageProducer producer)
 		{
@@ -863,8 +689,6 @@ namespace java.awt
 	public sealed class GraphicsDevice : java.lang.Object
 	{
 		public const int TYPE_RASTER_SCREEN = 0;
-		public const int TYPE_PRINTER = 1;
-		public const int TYPE_IMAGE_BUFFER = 2;
 		private readonly GraphicsConfiguration config;
 
 		internal GraphicsDevice() { config = new GraphicsConfiguration(this); }
@@ -883,8 +707,6 @@ namespace java.awt
 		public GraphicsDevice getDevice() => device;
 
 		public Rectangle getBounds() => new Rectangle(0, 0, 1024, 768);
-
-		public image.BufferedImage createCompatibleImage(int w, int h) => new image.BufferedImage(w, h, image.BufferedImage.TYPE_INT_RGB);
 
 		public image.BufferedImage createCompatibleImage(int w, int h, int transparency) => new image.BufferedImage(w, h, transparency == Transparency.__Fields.OPAQUE ? image.BufferedImage.TYPE_INT_RGB : image.BufferedImage.TYPE_INT_ARGB);
 	}
@@ -914,16 +736,11 @@ namespace java.awt.geom
 {
 	public abstract class Dimension2D : java.lang.Object
 	{
-		public abstract double getWidth();
 		public abstract double getHeight();
 	}
 
 	public abstract class Rectangle2D : java.lang.Object
 	{
-		public abstract double getX();
-		public abstract double getY();
-		public abstract double getWidth();
-		public abstract double getHeight();
 	}
 
 	public class AffineTransform : java.lang.Object { }

@@ -7,8 +7,6 @@ namespace java.awt
 	public class Component : java.lang.Object, image.ImageObserver, java.io.Serializable.__Interface
 	{
 		public const float CENTER_ALIGNMENT = 0.5f;
-		public const float LEFT_ALIGNMENT = 0f;
-		public const float RIGHT_ALIGNMENT = 1f;
 
 		internal Container parent;
 		internal int x, y, width, height;
@@ -34,7 +32,6 @@ namespace java.awt
 		protected Component(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 
 		public virtual string getName() => name;
-		public virtual void setName(string name) { this.name = name; }
 		public virtual Container getParent() => parent;
 
 		public virtual int getX() => x;
@@ -42,10 +39,7 @@ namespace java.awt
 		public virtual int getWidth() => width;
 		public virtual int getHeight() => height;
 		public virtual Rectangle getBounds() => new Rectangle(x, y, width, height);
-		public virtual Rectangle getBounds(Rectangle r) { if (r == null) return getBounds(); r.setBounds(x, y, width, height); return r; }
 		public virtual Dimension getSize() => new Dimension(width, height);
-		public virtual Dimension getSize(Dimension d) { if (d == null) return getSize(); d.width = width; d.height = height; return d; }
-		public virtual Point getLocation() => new Point(x, y);
 
 		public virtual Point getLocationOnScreen()
 		{
@@ -65,7 +59,6 @@ namespace java.awt
 		public virtual void setLocation(int x, int y) => setBounds(x, y, width, height);
 		public virtual void setLocation(Point p) => setLocation(p.x, p.y);
 		public virtual void setSize(int w, int h) => setBounds(x, y, w, h);
-		public virtual void setSize(Dimension d) => setSize(d.width, d.height);
 
 		public virtual bool contains(int px, int py) => px >= 0 && py >= 0 && px < width && py < height;
 		public virtual bool contains(Point p) => contains(p.x, p.y);
@@ -73,7 +66,6 @@ namespace java.awt
 		public virtual bool isVisible() => visible;
 		public virtual void setVisible(bool b) { visible = b; }
 		public virtual bool isShowing() => visible && parent != null && parent.isShowing();
-		public virtual bool isDisplayable() => parent != null && parent.isDisplayable();
 		public virtual bool isEnabled() => enabled;
 
 		public virtual void setEnabled(bool b)
@@ -164,12 +156,8 @@ namespace java.awt
 		}
 
 		public virtual void paint(Graphics g) { }
-		public virtual void update(Graphics g) => paint(g);
 		public virtual void repaint() { RepaintCount++; }
-		public virtual void repaint(long tm) => repaint();
 		public virtual void repaint(int x, int y, int w, int h) => repaint();
-		public virtual void repaint(long tm, int x, int y, int w, int h) => repaint();
-		public virtual bool imageUpdate(Image img, int flags, int x, int y, int w, int h) => false;
 
 		protected internal void AddListener(java.util.EventListener l) { if (l != null) listeners.Add(l); }
 		protected internal void RemoveListener(java.util.EventListener l) { listeners.Remove(l); }
@@ -315,10 +303,8 @@ namespace java.awt
 		public virtual Component[] getComponents() => children.ToArray();
 
 		public virtual Component add(Component c) { addImpl(c, null, -1); return c; }
-		public virtual Component add(Component c, int index) { addImpl(c, null, index); return c; }
 		public virtual void add(Component c, object constraints) => addImpl(c, constraints, -1);
 		public virtual void add(Component c, object constraints, int index) => addImpl(c, constraints, index);
-		public virtual Component add(string name, Component c) { addImpl(c, name, -1); return c; }
 
 		protected internal virtual void addImpl(Component c, object constraints, int index)
 		{
@@ -332,8 +318,6 @@ namespace java.awt
 			c.HierarchyChanged(@event.HierarchyEvent.PARENT_CHANGED, c, this);
 			processEvent(new @event.ContainerEvent(this, @event.ContainerEvent.COMPONENT_ADDED, c));
 		}
-
-		public virtual void remove(int index) => remove(children[index]);
 
 		public virtual void remove(Component c)
 		{
@@ -423,7 +407,6 @@ namespace java.awt
 		public Window(Window owner) : this() { this.owner = owner; }
 
 		public override bool isShowing() => visible;
-		public override bool isDisplayable() => true;
 		public virtual Window getOwner() => owner;
 		public virtual bool isActive() => active;
 
@@ -490,8 +473,6 @@ namespace java.awt
 	{
 		public const int NORMAL = 0;
 		public const int ICONIFIED = 1;
-		public const int MAXIMIZED_HORIZ = 2;
-		public const int MAXIMIZED_VERT = 4;
 		public const int MAXIMIZED_BOTH = 6;
 
 		internal string title;
@@ -506,7 +487,6 @@ namespace java.awt
 		public Frame(string title) { this.title = title; }
 
 		public virtual string getTitle() => title;
-		public virtual void setTitle(string t) { string old = title; title = t; firePropertyChange("title", old, t); }
 		public virtual int getState() => (state & ICONIFIED) != 0 ? ICONIFIED : NORMAL;
 		public virtual int getExtendedState() => state;
 
@@ -535,7 +515,6 @@ namespace java.awt
 		}
 
 		public virtual bool isResizable() => resizable;
-		public virtual void setResizable(bool b) { resizable = b; }
 		public virtual bool isUndecorated() => undecorated;
 		public virtual void setUndecorated(bool b) { undecorated = b; }
 		public virtual Image getIconImage() => iconImage;

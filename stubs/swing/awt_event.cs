@@ -45,12 +45,6 @@ namespace java.awt.@event
 
 	public interface WindowStateListener : java.util.EventListener { void windowStateChanged(WindowEvent e); }
 
-	public interface WindowFocusListener : java.util.EventListener
-	{
-		void windowGainedFocus(WindowEvent e);
-		void windowLostFocus(WindowEvent e);
-	}
-
 	/// <summary>Keeps a mouse listener apart from the same object registered for motion.</summary>
 	internal sealed class MouseListenerSlot : java.util.EventListener
 	{
@@ -75,25 +69,13 @@ namespace java.awt.@event
 		public virtual void mouseMoved(MouseEvent e) { }
 	}
 
-	public abstract class MouseMotionAdapter : java.lang.Object, MouseMotionListener
-	{
-		public virtual void mouseDragged(MouseEvent e) { }
-		public virtual void mouseMoved(MouseEvent e) { }
-	}
-
 	public abstract class ContainerAdapter : java.lang.Object, ContainerListener
 	{
 		public virtual void componentAdded(ContainerEvent e) { }
 		public virtual void componentRemoved(ContainerEvent e) { }
 	}
 
-	public abstract class FocusAdapter : java.lang.Object, FocusListener
-	{
-		public virtual void focusGained(FocusEvent e) { }
-		public virtual void focusLost(FocusEvent e) { }
-	}
-
-	public abstract class WindowAdapter : java.lang.Object, WindowListener, WindowStateListener, WindowFocusListener
+	public abstract class WindowAdapter : java.lang.Object, WindowListener, WindowStateListener
 	{
 		public virtual void windowOpened(WindowEvent e) { }
 		public virtual void windowClosing(WindowEvent e) { }
@@ -103,25 +85,17 @@ namespace java.awt.@event
 		public virtual void windowActivated(WindowEvent e) { }
 		public virtual void windowDeactivated(WindowEvent e) { }
 		public virtual void windowStateChanged(WindowEvent e) { }
-		public virtual void windowGainedFocus(WindowEvent e) { }
-		public virtual void windowLostFocus(WindowEvent e) { }
 	}
 
 	public class ActionEvent : java.awt.AWTEvent
 	{
 		public const int ACTION_PERFORMED = 1001;
-		private readonly string command;
-		private readonly int modifiers;
 
 		public ActionEvent(object source, int id, string command) : this(source, id, command, 0) { }
 
 		public ActionEvent(object source, int id, string command, int modifiers) : base(source, id)
 		{
-			this.command = command;
-			this.modifiers = modifiers;
 		}
-
-		public virtual int getModifiers() => modifiers;
 	}
 
 	public class ComponentEvent : java.awt.AWTEvent
@@ -133,7 +107,7 @@ namespace java.awt.@event
 
 	public class InputEvent : ComponentEvent
 	{
-		public const int BUTTON1_MASK = 16, BUTTON2_MASK = 8, BUTTON3_MASK = 4;
+		public const int BUTTON1_MASK = 16;
 		protected internal int modifiers;
 
 		public InputEvent(java.awt.Component source, int id, int modifiers) : base(source, id) { this.modifiers = modifiers; }
@@ -144,11 +118,9 @@ namespace java.awt.@event
 	public class MouseEvent : InputEvent
 	{
 		public const int MOUSE_CLICKED = 500, MOUSE_PRESSED = 501, MOUSE_RELEASED = 502, MOUSE_MOVED = 503, MOUSE_ENTERED = 504, MOUSE_EXITED = 505, MOUSE_DRAGGED = 506;
-		public const int NOBUTTON = 0, BUTTON1 = 1, BUTTON2 = 2, BUTTON3 = 3;
+		public const int BUTTON1 = 1, BUTTON2 = 2, BUTTON3 = 3;
 		private int x, y;
 		private readonly int clickCount, button;
-
-		public MouseEvent(java.awt.Component source, int id, long when, int modifiers, int x, int y, int clickCount, bool popupTrigger) : this(source, id, when, modifiers, x, y, clickCount, popupTrigger, BUTTON1) { }
 
 		public MouseEvent(java.awt.Component source, int id, long when, int modifiers, int x, int y, int clickCount, bool popupTrigger, int button) : base(source, id, modifiers)
 		{
@@ -167,7 +139,7 @@ namespace java.awt.@event
 
 	public class FocusEvent : ComponentEvent
 	{
-		public const int FOCUS_GAINED = 1004, FOCUS_LOST = 1005;
+		public const int FOCUS_GAINED = 1004;
 
 		public FocusEvent(java.awt.Component source, int id) : base(source, id) { }
 	}
@@ -185,15 +157,11 @@ namespace java.awt.@event
 	public class HierarchyEvent : java.awt.AWTEvent
 	{
 		public const int HIERARCHY_CHANGED = 1400;
-		public const long PARENT_CHANGED = 1, DISPLAYABILITY_CHANGED = 2, SHOWING_CHANGED = 4;
-		private readonly java.awt.Component changed;
-		private readonly java.awt.Container changedParent;
+		public const long PARENT_CHANGED = 1;
 		private readonly long flags;
 
 		public HierarchyEvent(java.awt.Component source, int id, java.awt.Component changed, java.awt.Container changedParent, long flags) : base(source, id)
 		{
-			this.changed = changed;
-			this.changedParent = changedParent;
 			this.flags = flags;
 		}
 
@@ -204,14 +172,11 @@ namespace java.awt.@event
 	public class WindowEvent : ComponentEvent
 	{
 		public const int WINDOW_OPENED = 200, WINDOW_CLOSING = 201, WINDOW_CLOSED = 202, WINDOW_ICONIFIED = 203, WINDOW_DEICONIFIED = 204, WINDOW_ACTIVATED = 205, WINDOW_DEACTIVATED = 206, WINDOW_STATE_CHANGED = 209;
-		private readonly int oldState, newState;
 
 		public WindowEvent(java.awt.Window source, int id) : base(source, id) { }
 
 		public WindowEvent(java.awt.Window source, int id, int oldState, int newState) : base(source, id)
 		{
-			this.oldState = oldState;
-			this.newState = newState;
 		}
 
 		public virtual java.awt.Window getWindow() => source as java.awt.Window;

@@ -5,7 +5,6 @@ namespace java.awt.image
 {
 	public interface ImageObserver
 	{
-		bool imageUpdate(Image img, int infoflags, int x, int y, int width, int height);
 	}
 
 	public interface ImageConsumer
@@ -22,18 +21,13 @@ namespace java.awt.image
 	public static class ImageConsumerStatus
 	{
 		public const int IMAGEERROR = 1;
-		public const int SINGLEFRAMEDONE = 2;
 		public const int STATICIMAGEDONE = 3;
 		public const int IMAGEABORTED = 4;
 	}
 
 	public interface ImageProducer
 	{
-		void addConsumer(ImageConsumer ic);
-		bool isConsumer(ImageConsumer ic);
-		void removeConsumer(ImageConsumer ic);
 		void startProduction(ImageConsumer ic);
-		void requestTopDownLeftRightResend(ImageConsumer ic);
 	}
 
 	/// <summary>Colour model of packed ARGB ints (the only model the stand-in uses); byte pixels read as grey levels.</summary>
@@ -48,7 +42,6 @@ namespace java.awt.image
 
 		public virtual int getRGB(int pixel) => pixel;
 		public virtual int getTransparency() => transparency;
-		public virtual bool hasAlpha() => transparency != Transparency.__Fields.OPAQUE;
 
 		public virtual object getDataElements(int rgb, object pixel)
 		{
@@ -60,14 +53,8 @@ namespace java.awt.image
 		public virtual WritableRaster createCompatibleWritableRaster(int w, int h) => new WritableRaster(w, h);
 	}
 
-	public class DirectColorModel : ColorModel
-	{
-		public DirectColorModel(int bits, int rmask, int gmask, int bmask, int amask) : base(amask != 0 ? Transparency.__Fields.TRANSLUCENT : Transparency.__Fields.OPAQUE) { }
-	}
-
 	public class DataBuffer : java.lang.Object
 	{
-		public const int TYPE_BYTE = 0;
 		public const int TYPE_INT = 3;
 	}
 
@@ -112,18 +99,9 @@ namespace java.awt.image
 			return p;
 		}
 
-		public virtual object getDataElements(int x, int y, object obj)
-		{
-			int[] p = obj as int[] ?? new int[1];
-			p[0] = data[Index(x, y)];
-			return p;
-		}
-
 		public virtual Raster createChild(int x, int y, int w, int h, int childMinX, int childMinY, int[] bands) => new WritableRaster(this, x, y, w, h, childMinX, childMinY);
 
 		public virtual WritableRaster createCompatibleWritableRaster(int w, int h) => new WritableRaster(w, h);
-
-		public virtual WritableRaster createCompatibleWritableRaster() => new WritableRaster(width, height);
 	}
 
 	public class WritableRaster : Raster
@@ -135,19 +113,11 @@ namespace java.awt.image
 		public virtual void setPixel(int x, int y, int[] pixel) { data[Index(x, y)] = pixel[0]; }
 
 		public virtual void setDataElements(int x, int y, object obj) { data[Index(x, y)] = ((int[])obj)[0]; }
-
-		public virtual void setDataElements(int x, int y, Raster r)
-		{
-			for (int j = 0; j < r.height; j++)
-				for (int i = 0; i < r.width; i++)
-					data[Index(x + i, y + j)] = r.data[r.Index(r.minX + i, r.minY + j)];
-		}
 	}
 
 	/// <summary>An image of packed ARGB pixels (premultiplication is not modelled).</summary>
 	public class BufferedImage : Image, Transparency
 	{
-		public const int TYPE_CUSTOM = 0;
 		public const int TYPE_INT_RGB = 1;
 		public const int TYPE_INT_ARGB = 2;
 		public const int TYPE_INT_ARGB_PRE = 3;
@@ -174,24 +144,13 @@ namespace java.awt.image
 
 		public int getWidth() => width;
 		public int getHeight() => height;
-		public int getType() => type;
 		public override int getWidth(ImageObserver o) => width;
 		public override int getHeight(ImageObserver o) => height;
 		public int getTransparency() => type == TYPE_INT_RGB ? Transparency.__Fields.OPAQUE : Transparency.__Fields.TRANSLUCENT;
-		public ColorModel getColorModel() => ColorModel.getRGBdefault();
 
 		public int getRGB(int x, int y) => pixels[y * width + x];
 
 		public void setRGB(int x, int y, int argb) { pixels[y * width + x] = type == TYPE_INT_RGB ? argb | unchecked((int)0xff000000) : argb; }
-
-		public int[] getRGB(int x, int y, int w, int h, int[] array, int offset, int scansize)
-		{
-			int[] a = array ?? new int[offset + h * scansize];
-			for (int j = 0; j < h; j++)
-				for (int i = 0; i < w; i++)
-					a[offset + j * scansize + i] = pixels[(y + j) * width + x + i];
-			return a;
-		}
 
 		public void setRGB(int x, int y, int w, int h, int[] array, int offset, int scansize)
 		{
@@ -199,8 +158,6 @@ namespace java.awt.image
 				for (int i = 0; i < w; i++)
 					setRGB(x + i, y + j, array[offset + j * scansize + i]);
 		}
-
-		public override object getProperty(string name, ImageObserver observer) => properties.containsKey(name) ? properties.get(name) : UndefinedProperty;
 
 		internal void SetProperties(java.util.Hashtable props)
 		{
@@ -270,11 +227,6 @@ namespace java.awt.image
 			this.pixels = pixels;
 			this.properties = properties;
 		}
-
-		public void addConsumer(ImageConsumer ic) => startProduction(ic);
-		public bool isConsumer(ImageConsumer ic) => false;
-		public void removeConsumer(ImageConsumer ic) { }
-		public void requestTopDownLeftRightResend(ImageConsumer ic) => startProduction(ic);
 
 		public void startProduction(ImageConsumer ic)
 		{
@@ -419,10 +371,6 @@ namespace java.awt.image
 			filter = imgf;
 		}
 
-		public virtual void addConsumer(ImageConsumer ic) => startProduction(ic);
-		public virtual bool isConsumer(ImageConsumer ic) => false;
-		public virtual void removeConsumer(ImageConsumer ic) { }
-		public virtual void requestTopDownLeftRightResend(ImageConsumer ic) => startProduction(ic);
 		public virtual void startProduction(ImageConsumer ic) => source.startProduction(filter.getFilterInstance(ic));
 	}
 

@@ -454,10 +454,6 @@ namespace javax.swing.plaf.basic
 			setRequestFocusEnabled(false);
 		}
 
-		protected BasicArrowButton(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
-
-		public virtual int getDirection() => direction;
-		public virtual void setDirection(int d) { direction = d; }
 		public override Dimension getPreferredSize() => new Dimension(16, 16);
 		public override Dimension getMinimumSize() => new Dimension(5, 5);
 		public override Dimension getMaximumSize() => new Dimension(int.MaxValue, int.MaxValue);
@@ -486,42 +482,22 @@ namespace javax.swing.plaf.basic
 
 	public interface ComboPopup
 	{
-		void show();
-		void hide();
 		bool isVisible();
 		JList getList();
-		MouseListener getMouseListener();
-		MouseMotionListener getMouseMotionListener();
 		void uninstallingUI();
 	}
 
 	public class BasicComboPopup : JPopupMenu, ComboPopup
 	{
-		protected internal JComboBox comboBox;
 		protected internal JList list;
 
 		public BasicComboPopup(JComboBox combo)
 		{
-			comboBox = combo;
 			list = new JList(combo.getModel());
 			add(list);
 		}
 
-		public virtual void show()
-		{
-			comboBox.firePopupMenuWillBecomeVisible();
-			setVisible(true);
-		}
-
-		public virtual void hide()
-		{
-			comboBox.firePopupMenuWillBecomeInvisible();
-			setVisible(false);
-		}
-
 		public virtual JList getList() => list;
-		public virtual MouseListener getMouseListener() => null;
-		public virtual MouseMotionListener getMouseMotionListener() => null;
 		public virtual void uninstallingUI() { }
 	}
 
@@ -584,11 +560,6 @@ namespace javax.swing.plaf.basic
 		protected internal virtual void uninstallListeners() { }
 		protected internal virtual JButton createArrowButton() => new BasicArrowButton(5);
 		protected internal virtual ComboPopup createPopup() => new BasicComboPopup(comboBox);
-
-		public override void setPopupVisible(JComboBox c, bool v)
-		{
-			if (v) popup.show(); else popup.hide();
-		}
 
 		public override bool isPopupVisible(JComboBox c) => popup.isVisible();
 
@@ -749,9 +720,8 @@ namespace javax.swing.plaf.basic
 	public class BasicMenuItemUI : MenuItemUI
 	{
 		protected internal JMenuItem menuItem;
-		protected internal Color selectionBackground, selectionForeground, disabledForeground, acceleratorForeground, acceleratorSelectionForeground;
+		protected internal Color selectionBackground, selectionForeground, disabledForeground;
 		protected internal int defaultTextIconGap;
-		protected internal Font acceleratorFont;
 		protected internal Icon arrowIcon, checkIcon;
 
 		public static new ComponentUI createUI(JComponent c) => new BasicMenuItemUI();
@@ -779,7 +749,6 @@ namespace javax.swing.plaf.basic
 			selectionBackground = UIManager.getColor(prefix + ".selectionBackground");
 			selectionForeground = UIManager.getColor(prefix + ".selectionForeground");
 			disabledForeground = UIManager.getColor(prefix + ".disabledForeground");
-			acceleratorFont = UIManager.getFont(prefix + ".acceleratorFont");
 			defaultTextIconGap = 4;
 		}
 
@@ -878,8 +847,6 @@ namespace javax.swing.plaf.basic
 
 	public class BasicSeparatorUI : SeparatorUI
 	{
-		protected internal Color shadow, highlight;
-
 		public static new ComponentUI createUI(JComponent c) => new BasicSeparatorUI();
 
 		public override void installUI(JComponent c)
@@ -950,7 +917,6 @@ namespace javax.swing.plaf.basic
 	{
 		protected internal JToolBar toolBar;
 		protected internal java.beans.PropertyChangeListener propertyListener;
-		protected internal Color dockingColor, floatingColor;
 		private border.Border rolloverBorder, nonRolloverBorder;
 		private readonly Dictionary<AbstractButton, border.Border> borderTable = new Dictionary<AbstractButton, border.Border>();
 
@@ -977,8 +943,6 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installBorder(toolBar, "ToolBar.border");
 			LookAndFeel.installColorsAndFont(toolBar, "ToolBar.background", "ToolBar.foreground", "ToolBar.font");
 			LookAndFeel.installProperty(toolBar, "opaque", java.lang.Boolean.TRUE);
-			dockingColor = UIManager.getColor("ToolBar.dockingBackground");
-			floatingColor = UIManager.getColor("ToolBar.floatingBackground");
 			rolloverBorder = createRolloverBorder();
 			nonRolloverBorder = createNonRolloverBorder();
 			setRolloverBorders(toolBar.isRollover());
@@ -1227,7 +1191,6 @@ namespace javax.swing.plaf.basic
 		}
 
 		protected internal virtual Color getSelectionBackground() => UIManager.getColor("ProgressBar.selectionBackground") ?? progressBar.getForeground();
-		protected internal virtual Color getSelectionForeground() => UIManager.getColor("ProgressBar.selectionForeground") ?? progressBar.getBackground();
 
 		protected internal virtual Point getStringPlacement(Graphics g, string progressString, int x, int y, int width, int height)
 		{
@@ -1263,7 +1226,7 @@ namespace javax.swing.plaf.basic
 		protected internal Rectangle thumbRect = new Rectangle(), trackRect = new Rectangle();
 		protected internal JButton incrButton, decrButton;
 		protected internal bool isDragging;
-		protected internal Color thumbColor, thumbHighlightColor, thumbDarkShadowColor, thumbLightShadowColor, trackColor, trackHighlightColor;
+		protected internal Color thumbColor, trackColor;
 		protected internal Dimension minimumThumbSize, maximumThumbSize;
 		protected internal int scrollBarWidth = 16;
 
@@ -1297,11 +1260,7 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installBorder(scrollbar, "ScrollBar.border");
 			LookAndFeel.installProperty(scrollbar, "opaque", java.lang.Boolean.TRUE);
 			thumbColor = UIManager.getColor("ScrollBar.thumb");
-			thumbHighlightColor = UIManager.getColor("ScrollBar.thumbHighlight");
-			thumbDarkShadowColor = UIManager.getColor("ScrollBar.thumbDarkShadow");
-			thumbLightShadowColor = UIManager.getColor("ScrollBar.thumbShadow");
 			trackColor = UIManager.getColor("ScrollBar.track");
-			trackHighlightColor = UIManager.getColor("ScrollBar.trackHighlight");
 			scrollbar.setLayout(this);
 		}
 
@@ -1341,8 +1300,6 @@ namespace javax.swing.plaf.basic
 			thumbRect.setBounds(x, y, width, height);
 			scrollbar.repaint();
 		}
-
-		public virtual bool isThumbRollover() => false;
 
 		public override void paint(Graphics g, JComponent c)
 		{
@@ -1412,8 +1369,8 @@ namespace javax.swing.plaf.basic
 	{
 		protected internal JSlider slider;
 		protected internal Rectangle focusRect = new Rectangle(), contentRect = new Rectangle(), labelRect = new Rectangle(), tickRect = new Rectangle(), trackRect = new Rectangle(), thumbRect = new Rectangle();
-		protected internal Insets focusInsets = new Insets(2, 2, 2, 2), insetCache;
-		private Color shadowColor, highlightColor, focusColor;
+		protected internal Insets focusInsets = new Insets(2, 2, 2, 2);
+		private Color shadowColor, focusColor;
 
 		public BasicSliderUI(JSlider b) { }
 
@@ -1438,7 +1395,6 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installBorder(s, "Slider.border");
 			LookAndFeel.installColorsAndFont(s, "Slider.background", "Slider.foreground", "Slider.font");
 			LookAndFeel.installProperty(s, "opaque", java.lang.Boolean.TRUE);
-			highlightColor = UIManager.getColor("Slider.highlight");
 			shadowColor = UIManager.getColor("Slider.shadow");
 			focusColor = UIManager.getColor("Slider.focus");
 			focusInsets = UIManager.getInsets("Slider.focusInsets") ?? focusInsets;
@@ -1953,7 +1909,6 @@ namespace javax.swing.plaf.basic
 			public virtual void treeNodesChanged(TreeModelEvent e) { ui.treeState?.treeNodesChanged(e); ui.updateSize(); }
 			public virtual void treeNodesInserted(TreeModelEvent e) { ui.treeState?.treeNodesInserted(e); ui.updateSize(); }
 			public virtual void treeNodesRemoved(TreeModelEvent e) { ui.treeState?.treeNodesRemoved(e); ui.updateSize(); }
-			public virtual void treeStructureChanged(TreeModelEvent e) { ui.treeState?.treeStructureChanged(e); ui.updateSize(); }
 		}
 	}
 }

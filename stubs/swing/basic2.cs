@@ -10,16 +10,15 @@ namespace javax.swing.plaf.basic
 	public class BasicTabbedPaneUI : TabbedPaneUI, SwingConstants
 	{
 		protected internal JTabbedPane tabPane;
-		protected internal Color highlight, lightHighlight, shadow, darkShadow, focus;
+		protected internal Color darkShadow, focus;
 		protected internal int textIconGap = 4, tabRunOverlay = 2;
-		protected internal Insets tabInsets = new Insets(0, 4, 1, 4), selectedTabPadInsets = new Insets(2, 2, 2, 1), tabAreaInsets = new Insets(3, 2, 0, 2), contentBorderInsets = new Insets(2, 2, 3, 3);
+		protected internal Insets tabInsets = new Insets(0, 4, 1, 4), tabAreaInsets = new Insets(3, 2, 0, 2), contentBorderInsets = new Insets(2, 2, 3, 3);
 		protected internal int[] tabRuns = new int[10];
-		protected internal int runCount, selectedRun = -1;
+		protected internal int runCount;
 		protected internal Rectangle[] rects = new Rectangle[0];
 		protected internal int maxTabHeight, maxTabWidth;
 		protected internal ChangeListener tabChangeListener;
 		protected internal MouseListener mouseListener;
-		protected internal Rectangle calcRect = new Rectangle();
 
 		public static new ComponentUI createUI(JComponent c) => new BasicTabbedPaneUI();
 
@@ -44,9 +43,6 @@ namespace javax.swing.plaf.basic
 		protected internal virtual void installDefaults()
 		{
 			LookAndFeel.installColorsAndFont(tabPane, "TabbedPane.background", "TabbedPane.foreground", "TabbedPane.font");
-			highlight = UIManager.getColor("TabbedPane.light") ?? UIManager.getColor("TabbedPane.highlight");
-			lightHighlight = UIManager.getColor("TabbedPane.highlight");
-			shadow = UIManager.getColor("TabbedPane.shadow");
 			darkShadow = UIManager.getColor("TabbedPane.darkShadow");
 			focus = UIManager.getColor("TabbedPane.focus");
 		}
@@ -133,7 +129,6 @@ namespace javax.swing.plaf.basic
 				ui.maxTabHeight = ui.calculateMaxTabHeight(tabPlacement);
 				ui.maxTabWidth = ui.calculateMaxTabWidth(tabPlacement);
 				ui.runCount = 0;
-				ui.selectedRun = -1;
 				if (tabCount == 0) return;
 				int limit = horizontal ? ui.tabPane.getWidth() - ins.left - ins.right - area.left - area.right : ui.tabPane.getHeight() - ins.top - ins.bottom - area.top - area.bottom;
 				if (limit <= 0) limit = int.MaxValue;
@@ -159,7 +154,6 @@ namespace javax.swing.plaf.basic
 				int selRun = 0;
 				for (int r = 0; r < runs; r++) if (selected >= starts[r]) selRun = r;
 				ui.runCount = runs;
-				ui.selectedRun = 0;
 				int step = (horizontal ? ui.maxTabHeight : ui.maxTabWidth) - ui.tabRunOverlay;
 				for (int r = 0; r < runs; r++)
 				{
@@ -224,7 +218,6 @@ namespace javax.swing.plaf.basic
 			int next = run == runCount - 1 ? 0 : run + 1;
 			return tabRuns[next] == 0 ? tabCount - 1 : tabRuns[next] - 1;
 		}
-		protected internal virtual bool isTabInFirstRun(int tabIndex) => getRunForTab(tabPane.getTabCount(), tabIndex) == 0;
 		protected internal virtual int getTabLabelShiftX(int tabPlacement, int tabIndex, bool isSelected) => 0;
 		protected internal virtual int getTabLabelShiftY(int tabPlacement, int tabIndex, bool isSelected) => isSelected ? -1 : 1;
 
@@ -474,7 +467,6 @@ namespace javax.swing.plaf.basic
 		public virtual bool isContinuousLayout() => splitPane != null ? splitPane.isContinuousLayout() : continuousLayout;
 		public virtual int getMinimumDividerLocation(JSplitPane pane) => pane.getOrientation() == JSplitPane.HORIZONTAL_SPLIT ? pane.getInsets().left : pane.getInsets().top;
 		public virtual int getMaximumDividerLocation(JSplitPane pane) => pane.getOrientation() == JSplitPane.HORIZONTAL_SPLIT ? pane.getWidth() - pane.getInsets().right - divider.getDividerSize() : pane.getHeight() - pane.getInsets().bottom - divider.getDividerSize();
-		public virtual void setContinuousLayout(bool b) { continuousLayout = b; }
 		public virtual int getLastDragLocation() => lastDragLocation;
 		public virtual void setLastDragLocation(int l) { lastDragLocation = l; }
 
@@ -626,7 +618,6 @@ namespace javax.swing.plaf.basic
 		public virtual int getDividerSize() => dividerSize;
 		public virtual void setDividerSize(int s) { dividerSize = s; }
 		public virtual border.Border getBorder() => border;
-		public virtual void setBorder(border.Border b) { border = b; }
 		protected internal virtual JButton createLeftOneTouchButton() => new BasicArrowButton(orientation == JSplitPane.VERTICAL_SPLIT ? SwingConstants.__Fields.NORTH : SwingConstants.__Fields.WEST);
 		protected internal virtual JButton createRightOneTouchButton() => new BasicArrowButton(orientation == JSplitPane.VERTICAL_SPLIT ? SwingConstants.__Fields.SOUTH : SwingConstants.__Fields.EAST);
 		public virtual void propertyChange(java.beans.PropertyChangeEvent e)
@@ -647,7 +638,7 @@ namespace javax.swing.plaf.basic
 	public class BasicInternalFrameUI : InternalFrameUI
 	{
 		protected internal JInternalFrame frame;
-		protected internal JComponent northPane, southPane, westPane, eastPane;
+		protected internal JComponent northPane;
 
 		public BasicInternalFrameUI(JInternalFrame b) { }
 

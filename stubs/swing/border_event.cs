@@ -7,7 +7,6 @@ namespace javax.swing.border
 	{
 		void paintBorder(Component c, Graphics g, int x, int y, int width, int height);
 		Insets getBorderInsets(Component c);
-		bool isBorderOpaque();
 	}
 
 	public abstract class AbstractBorder : java.lang.Object, Border, java.io.Serializable.__Interface
@@ -24,8 +23,6 @@ namespace javax.swing.border
 			insets.set(0, 0, 0, 0);
 			return insets;
 		}
-
-		public virtual bool isBorderOpaque() => false;
 	}
 
 	public class EmptyBorder : AbstractBorder
@@ -36,8 +33,6 @@ namespace javax.swing.border
 		{
 			this.top = top; this.left = left; this.bottom = bottom; this.right = right;
 		}
-
-		public EmptyBorder(Insets i) : this(i.top, i.left, i.bottom, i.right) { }
 
 		public override Insets getBorderInsets(Component c, Insets insets)
 		{
@@ -89,34 +84,6 @@ namespace javax.swing.border
 			return insets;
 		}
 	}
-
-	public class LineBorder : AbstractBorder
-	{
-		protected internal Color lineColor;
-		protected internal int thickness;
-
-		public LineBorder(Color c) : this(c, 1) { }
-
-		public LineBorder(Color c, int thickness)
-		{
-			lineColor = c;
-			this.thickness = thickness;
-		}
-
-		public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
-		{
-			Color old = g.getColor();
-			g.setColor(lineColor);
-			for (int i = 0; i < thickness; i++) g.drawRect(x + i, y + i, width - i - i - 1, height - i - i - 1);
-			g.setColor(old);
-		}
-
-		public override Insets getBorderInsets(Component c, Insets insets)
-		{
-			insets.set(thickness, thickness, thickness, thickness);
-			return insets;
-		}
-	}
 }
 
 namespace javax.swing.@event
@@ -128,27 +95,6 @@ namespace javax.swing.@event
 		public ChangeEvent(object source) : base(source) { }
 	}
 
-	public interface ListDataListener : java.util.EventListener
-	{
-		void intervalAdded(ListDataEvent e);
-		void intervalRemoved(ListDataEvent e);
-		void contentsChanged(ListDataEvent e);
-	}
-
-	public class ListDataEvent : java.util.EventObject
-	{
-		public const int CONTENTS_CHANGED = 0, INTERVAL_ADDED = 1, INTERVAL_REMOVED = 2;
-		private readonly int type, index0, index1;
-
-		public ListDataEvent(object source, int type, int index0, int index1) : base(source)
-		{
-			this.type = type; this.index0 = index0; this.index1 = index1;
-		}
-
-		public int getType() => type;
-		public int getIndex1() => index1;
-	}
-
 	public interface AncestorListener : java.util.EventListener
 	{
 		void ancestorAdded(AncestorEvent e);
@@ -158,13 +104,10 @@ namespace javax.swing.@event
 
 	public class AncestorEvent : java.awt.AWTEvent
 	{
-		public const int ANCESTOR_ADDED = 1, ANCESTOR_REMOVED = 2, ANCESTOR_MOVED = 3;
-		private readonly Container ancestor, ancestorParent;
+		public const int ANCESTOR_ADDED = 1, ANCESTOR_REMOVED = 2;
 
 		public AncestorEvent(JComponent source, int id, Container ancestor, Container ancestorParent) : base(source, id)
 		{
-			this.ancestor = ancestor;
-			this.ancestorParent = ancestorParent;
 		}
 
 		public virtual JComponent getComponent() => (JComponent)getSource();
@@ -184,7 +127,6 @@ namespace javax.swing.@event
 
 	public interface InternalFrameListener : java.util.EventListener
 	{
-		void internalFrameOpened(InternalFrameEvent e);
 		void internalFrameClosing(InternalFrameEvent e);
 		void internalFrameClosed(InternalFrameEvent e);
 		void internalFrameIconified(InternalFrameEvent e);
@@ -195,16 +137,13 @@ namespace javax.swing.@event
 
 	public class InternalFrameEvent : java.awt.AWTEvent
 	{
-		public const int INTERNAL_FRAME_OPENED = 25549, INTERNAL_FRAME_CLOSING = 25550, INTERNAL_FRAME_CLOSED = 25551, INTERNAL_FRAME_ICONIFIED = 25552, INTERNAL_FRAME_DEICONIFIED = 25553, INTERNAL_FRAME_ACTIVATED = 25554, INTERNAL_FRAME_DEACTIVATED = 25555;
+		public const int INTERNAL_FRAME_CLOSING = 25550, INTERNAL_FRAME_CLOSED = 25551, INTERNAL_FRAME_ICONIFIED = 25552, INTERNAL_FRAME_DEICONIFIED = 25553, INTERNAL_FRAME_ACTIVATED = 25554, INTERNAL_FRAME_DEACTIVATED = 25555;
 
 		public InternalFrameEvent(JInternalFrame source, int id) : base(source, id) { }
-
-		public virtual JInternalFrame getInternalFrame() => (JInternalFrame)getSource();
 	}
 
 	public abstract class InternalFrameAdapter : java.lang.Object, InternalFrameListener
 	{
-		public virtual void internalFrameOpened(InternalFrameEvent e) { }
 		public virtual void internalFrameClosing(InternalFrameEvent e) { }
 		public virtual void internalFrameClosed(InternalFrameEvent e) { }
 		public virtual void internalFrameIconified(InternalFrameEvent e) { }
@@ -213,14 +152,9 @@ namespace javax.swing.@event
 		public virtual void internalFrameDeactivated(InternalFrameEvent e) { }
 	}
 
-	public interface MouseInputListener : java.awt.@event.MouseListener, java.awt.@event.MouseMotionListener { }
-
 	public interface TreeModelListener : java.util.EventListener
 	{
-		void treeNodesChanged(TreeModelEvent e);
 		void treeNodesInserted(TreeModelEvent e);
-		void treeNodesRemoved(TreeModelEvent e);
-		void treeStructureChanged(TreeModelEvent e);
 	}
 
 	public class TreeModelEvent : java.util.EventObject
@@ -241,9 +175,6 @@ namespace javax.swing.tree
 
 		public TreePath(object[] path) { this.path = path; }
 
-		public TreePath(object single) { path = new[] { single }; }
-
-		public virtual object[] getPath() => (object[])path.Clone();
 		public override bool equals(object o) => o is TreePath t && System.Linq.Enumerable.SequenceEqual(t.path, path);
 		public override int hashCode() => path.Length == 0 ? 0 : path[path.Length - 1].GetHashCode();
 	}
@@ -317,7 +248,6 @@ namespace javax.swing.tree
 		public virtual void treeNodesChanged(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesInserted(@event.TreeModelEvent e) => Relayouts++;
 		public virtual void treeNodesRemoved(@event.TreeModelEvent e) => Relayouts++;
-		public virtual void treeStructureChanged(@event.TreeModelEvent e) => Relayouts++;
 	}
 
 	public class VariableHeightLayoutCache : AbstractLayoutCache { }
@@ -325,11 +255,6 @@ namespace javax.swing.tree
 
 namespace javax.swing.table
 {
-	public interface TableCellRenderer
-	{
-		Component getTableCellRendererComponent(object table, object value, bool isSelected, bool hasFocus, int row, int column);
-	}
-
 	public class JTableHeader : JComponent
 	{
 		internal readonly System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();

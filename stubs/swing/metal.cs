@@ -111,7 +111,6 @@ namespace javax.swing.plaf.metal
 	public class MetalButtonUI : BasicButtonUI
 	{
 		private static MetalButtonUI metalButtonUI;
-		protected internal Color focusColor, selectColor, disabledTextColor;
 
 		public static new ComponentUI createUI(JComponent c) => metalButtonUI ?? (metalButtonUI = new MetalButtonUI());
 
@@ -121,9 +120,9 @@ namespace javax.swing.plaf.metal
 
 		protected internal override BasicButtonListener createButtonListener(AbstractButton b) => base.createButtonListener(b);
 
-		protected internal virtual Color getSelectColor() => selectColor = UIManager.getColor(getPropertyPrefix() + "select");
-		protected internal virtual Color getDisabledTextColor() => disabledTextColor = UIManager.getColor(getPropertyPrefix() + "disabledText");
-		protected internal virtual Color getFocusColor() => focusColor = UIManager.getColor(getPropertyPrefix() + "focus");
+		protected internal virtual Color getSelectColor() => UIManager.getColor(getPropertyPrefix() + "select");
+		protected internal virtual Color getDisabledTextColor() => UIManager.getColor(getPropertyPrefix() + "disabledText");
+		protected internal virtual Color getFocusColor() => UIManager.getColor(getPropertyPrefix() + "focus");
 
 		public override void update(Graphics g, JComponent c)
 		{
@@ -164,15 +163,14 @@ namespace javax.swing.plaf.metal
 	public class MetalToggleButtonUI : BasicToggleButtonUI
 	{
 		private static MetalToggleButtonUI metalToggleButtonUI;
-		protected internal Color focusColor, selectColor, disabledTextColor;
 
 		public static new ComponentUI createUI(JComponent c) => metalToggleButtonUI ?? (metalToggleButtonUI = new MetalToggleButtonUI());
 
 		protected internal override void installDefaults(AbstractButton b) => base.installDefaults(b);
 
-		protected internal virtual Color getSelectColor() => selectColor = UIManager.getColor(getPropertyPrefix() + "select");
-		protected internal virtual Color getDisabledTextColor() => disabledTextColor = UIManager.getColor(getPropertyPrefix() + "disabledText");
-		protected internal virtual Color getFocusColor() => focusColor = UIManager.getColor(getPropertyPrefix() + "focus");
+		protected internal virtual Color getSelectColor() => UIManager.getColor(getPropertyPrefix() + "select");
+		protected internal virtual Color getDisabledTextColor() => UIManager.getColor(getPropertyPrefix() + "disabledText");
+		protected internal virtual Color getFocusColor() => UIManager.getColor(getPropertyPrefix() + "focus");
 
 		public override void update(Graphics g, JComponent c)
 		{
@@ -215,7 +213,7 @@ namespace javax.swing.plaf.metal
 	public class MetalRadioButtonUI : BasicRadioButtonUI
 	{
 		private static MetalRadioButtonUI metalRadioButtonUI;
-		protected internal Color focusColor, selectColor, disabledTextColor;
+		protected internal Color focusColor;
 
 		public static new ComponentUI createUI(JComponent c) => metalRadioButtonUI ?? (metalRadioButtonUI = new MetalRadioButtonUI());
 
@@ -223,15 +221,11 @@ namespace javax.swing.plaf.metal
 		{
 			base.installDefaults(b);
 			focusColor = UIManager.getColor(getPropertyPrefix() + "focus");
-			selectColor = UIManager.getColor(getPropertyPrefix() + "select");
-			disabledTextColor = UIManager.getColor(getPropertyPrefix() + "disabledText");
 			LookAndFeel.installProperty(b, "opaque", java.lang.Boolean.TRUE);
 		}
 
 		protected internal override void uninstallDefaults(AbstractButton b) => base.uninstallDefaults(b);
 
-		protected internal virtual Color getSelectColor() => selectColor;
-		protected internal virtual Color getDisabledTextColor() => disabledTextColor;
 		protected internal virtual Color getFocusColor() => focusColor;
 
 		public override void paint(Graphics g, JComponent c) => base.paint(g, c);
@@ -277,7 +271,7 @@ namespace javax.swing.plaf.metal
 	{
 		protected internal const int TICK_BUFFER = 4;
 		protected internal bool filledSlider;
-		protected internal static Color thumbColor, highlightColor, darkShadowColor;
+		protected internal static Color darkShadowColor;
 		protected internal static int trackWidth = 7, tickLength = 6;
 
 		public MetalSliderUI() : base(null) { }
@@ -289,8 +283,6 @@ namespace javax.swing.plaf.metal
 			trackWidth = UIManager.get("Slider.trackWidth") is java.lang.Integer tw ? tw.intValue() : 7;
 			tickLength = UIManager.get("Slider.majorTickLength") is java.lang.Integer tl ? tl.intValue() : 6;
 			base.installUI(c);
-			thumbColor = UIManager.getColor("Slider.thumb");
-			highlightColor = UIManager.getColor("Slider.highlight");
 			darkShadowColor = UIManager.getColor("Slider.shadow");
 			filledSlider = UIManager.get("Slider.isFilled") is java.lang.Boolean b && b.booleanValue();
 		}
@@ -367,10 +359,5 @@ namespace javax.swing.plaf.metal
 	public class MetalTreeUI : BasicTreeUI
 	{
 		public static new ComponentUI createUI(JComponent c) => new MetalTreeUI();
-	}
-
-	public class MetalFileChooserUI : java.lang.Object
-	{
-		protected internal class DirectoryComboBoxModel : DefaultComboBoxModel { }
 	}
 }

@@ -31,9 +31,7 @@ namespace javax.swing.plaf
 
 	public class ColorUIResource : Color, UIResource
 	{
-		public ColorUIResource(int r, int g, int b) : base(r, g, b) { }
 		public ColorUIResource(int rgb) : base(rgb) { }
-		public ColorUIResource(float r, float g, float b) : base(r, g, b) { }
 		public ColorUIResource(Color c) : base(c.getRGB(), true) { }
 		protected ColorUIResource(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
@@ -54,17 +52,6 @@ namespace javax.swing.plaf
 		public InsetsUIResource(int top, int left, int bottom, int right) : base(top, left, bottom, right) { }
 	}
 
-	public class IconUIResource : java.lang.Object, Icon, UIResource
-	{
-		private readonly Icon icon;
-
-		public IconUIResource(Icon icon) { this.icon = icon; }
-
-		public virtual void paintIcon(Component c, Graphics g, int x, int y) => icon.paintIcon(c, g, x, y);
-		public virtual int getIconWidth() => icon.getIconWidth();
-		public virtual int getIconHeight() => icon.getIconHeight();
-	}
-
 	public class ActionMapUIResource : ActionMap, UIResource { }
 
 	public class ComponentInputMapUIResource : ComponentInputMap, UIResource
@@ -72,16 +59,9 @@ namespace javax.swing.plaf
 		public ComponentInputMapUIResource(JComponent c) : base(c) { }
 	}
 
-	public class BorderUIResource : java.lang.Object, border.Border, UIResource
+	/// <summary>Holds the border resources the look-and-feel puts in its defaults.</summary>
+	public class BorderUIResource : java.lang.Object
 	{
-		private readonly border.Border delegateBorder;
-
-		public BorderUIResource(border.Border b) { delegateBorder = b; }
-
-		public virtual void paintBorder(Component c, Graphics g, int x, int y, int w, int h) => delegateBorder.paintBorder(c, g, x, y, w, h);
-		public virtual Insets getBorderInsets(Component c) => delegateBorder.getBorderInsets(c);
-		public virtual bool isBorderOpaque() => delegateBorder.isBorderOpaque();
-
 		public class CompoundBorderUIResource : border.CompoundBorder, UIResource
 		{
 			public CompoundBorderUIResource(border.Border outside, border.Border inside) : base(outside, inside) { }
@@ -119,9 +99,7 @@ namespace javax.swing.plaf
 
 	public abstract class ComboBoxUI : ComponentUI
 	{
-		public abstract void setPopupVisible(JComboBox c, bool v);
 		public abstract bool isPopupVisible(JComboBox c);
-		public virtual bool isFocusTraversable(JComboBox c) => true;
 	}
 }
 

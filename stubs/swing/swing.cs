@@ -8,15 +8,11 @@ namespace javax.swing
 {
 	public interface SwingConstants
 	{
-		const int CENTER = 0, TOP = 1, LEFT = 2, BOTTOM = 3, RIGHT = 4;
-		const int NORTH = 1, NORTH_EAST = 2, EAST = 3, SOUTH_EAST = 4, SOUTH = 5, SOUTH_WEST = 6, WEST = 7, NORTH_WEST = 8;
-		const int HORIZONTAL = 0, VERTICAL = 1, LEADING = 10, TRAILING = 11, NEXT = 12, PREVIOUS = 13;
-
 		public static class __Fields
 		{
 			public const int CENTER = 0, TOP = 1, LEFT = 2, BOTTOM = 3, RIGHT = 4;
-			public const int NORTH = 1, NORTH_EAST = 2, EAST = 3, SOUTH_EAST = 4, SOUTH = 5, SOUTH_WEST = 6, WEST = 7, NORTH_WEST = 8;
-			public const int HORIZONTAL = 0, VERTICAL = 1, LEADING = 10, TRAILING = 11, NEXT = 12, PREVIOUS = 13;
+			public const int NORTH = 1, EAST = 3, SOUTH = 5, WEST = 7;
+			public const int HORIZONTAL = 0, VERTICAL = 1, LEADING = 10, TRAILING = 11;
 		}
 	}
 
@@ -37,8 +33,6 @@ namespace javax.swing
 
 		/// <summary>Decodes nothing: the image is a blank placeholder (see Toolkit.createImage(URL)).</summary>
 		public ImageIcon(java.net.URL url) { image = Toolkit.getDefaultToolkit().createImage(url); }
-
-		public ImageIcon(string file) : this((java.net.URL)null) { }
 
 		public virtual Image getImage() => image;
 		public virtual int getIconWidth() => image == null ? -1 : image.getWidth(null);
@@ -77,7 +71,6 @@ namespace javax.swing
 	public interface Action : ActionListener
 	{
 		object getValue(string key);
-		void putValue(string key, object value);
 		void setEnabled(bool b);
 		bool isEnabled();
 		void addPropertyChangeListener(java.beans.PropertyChangeListener l);
@@ -97,7 +90,6 @@ namespace javax.swing
 		protected AbstractAction(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 
 		public virtual object getValue(string key) => values.TryGetValue(key, out var v) ? v : null;
-		public virtual void putValue(string key, object value) { values[key] = value; }
 		public virtual bool isEnabled() => enabled;
 
 		/// <summary>Fires "enabled" when the state changes.</summary>
@@ -122,10 +114,8 @@ namespace javax.swing
 
 		public virtual void put(object key, Action a) { if (a == null) map.Remove(key); else map[key] = a; }
 		public virtual Action get(object key) => map.TryGetValue(key, out var a) ? a : parent?.get(key);
-		public virtual void remove(object key) => map.Remove(key);
 		public virtual void setParent(ActionMap p) { parent = p; }
 		public virtual ActionMap getParent() => parent;
-		public virtual int size() => map.Count;
 	}
 
 	public class InputMap : java.lang.Object
@@ -134,20 +124,14 @@ namespace javax.swing
 		private InputMap parent;
 
 		public virtual void put(KeyStroke k, object key) { if (key == null) map.Remove(k); else map[k] = key; }
-		public virtual object get(KeyStroke k) => map.TryGetValue(k, out var v) ? v : parent?.get(k);
 		public virtual void remove(KeyStroke k) => map.Remove(k);
 		public virtual void setParent(InputMap p) { parent = p; }
 		public virtual InputMap getParent() => parent;
-		public virtual int size() => map.Count;
 	}
 
 	public class ComponentInputMap : InputMap
 	{
-		private readonly JComponent component;
-
-		public ComponentInputMap(JComponent component) { this.component = component; }
-
-		public virtual JComponent getComponent() => component;
+		public ComponentInputMap(JComponent component) { }
 	}
 
 	public sealed class KeyStroke : java.lang.Object
@@ -166,8 +150,6 @@ namespace javax.swing
 				return k;
 			}
 		}
-
-		public static KeyStroke getKeyStroke(int keyCode, int modifiers) => getKeyStroke(modifiers + " " + keyCode);
 
 		public override string toString() => text;
 	}
@@ -259,7 +241,7 @@ namespace javax.swing
 	/// <summary>Swing's lightweight component: a delegate (ui) paints it, a border frames it, client properties ride along.</summary>
 	public abstract class JComponent : Container, java.io.Serializable.__Interface
 	{
-		public const int WHEN_FOCUSED = 0, WHEN_ANCESTOR_OF_FOCUSED_COMPONENT = 1, WHEN_IN_FOCUSED_WINDOW = 2;
+		public const int WHEN_IN_FOCUSED_WINDOW = 2;
 		public const string TOOL_TIP_TEXT_KEY = "ToolTipText";
 
 		protected internal plaf.ComponentUI ui;
@@ -267,7 +249,6 @@ namespace javax.swing
 		internal bool opaque;
 		internal bool opaqueSet;
 		internal bool requestFocusEnabled = true;
-		internal bool doubleBuffered;
 		internal float alignmentX = -1, alignmentY = -1;
 		internal string toolTipText;
 		internal readonly java.util.Hashtable clientProperties = new java.util.Hashtable();
@@ -339,7 +320,7 @@ namespace javax.swing
 
 		public virtual bool isRequestFocusEnabled() => requestFocusEnabled;
 		public virtual void setRequestFocusEnabled(bool b) { requestFocusEnabled = b; }
-		public virtual void setDoubleBuffered(bool b) { doubleBuffered = b; }
+		public virtual void setDoubleBuffered(bool b) { }
 
 		public override float getAlignmentX() => alignmentX >= 0 ? alignmentX : base.getAlignmentX();
 		public virtual void setAlignmentX(float f) { alignmentX = f; }
@@ -441,8 +422,6 @@ namespace javax.swing
 			foreach (var l in ListenersOf<@event.AncestorListener>()) l.ancestorRemoved(e);
 		}
 
-		public InputMap getInputMap() => getInputMap(WHEN_FOCUSED);
-
 		public InputMap getInputMap(int condition)
 		{
 			return inputMaps[condition] ?? (inputMaps[condition] = condition == WHEN_IN_FOCUSED_WINDOW ? new ComponentInputMap(this) : new InputMap());
@@ -453,10 +432,6 @@ namespace javax.swing
 		public ActionMap getActionMap() => actionMap ?? (actionMap = new ActionMap());
 
 		public void setActionMap(ActionMap map) { actionMap = map; }
-
-		public virtual void setFont(Font f, bool repaint) => base.setFont(f);
-
-		public virtual void setEnabled(bool b, bool repaint) => base.setEnabled(b);
 	}
 
 	public class JPanel : JComponent
@@ -489,13 +464,9 @@ namespace javax.swing
 			try { c.paint(cg); } finally { cg.dispose(); }
 			c.setBounds(-w, -h, 0, 0);
 		}
-
-		public virtual void paintComponent(Graphics g, Component c, Container p, int x, int y, int w, int h) => paintComponent(g, c, p, x, y, w, h, false);
-
-		public virtual void paintComponent(Graphics g, Component c, Container p, Rectangle r) => paintComponent(g, c, p, r.x, r.y, r.width, r.height);
 	}
 
-	public abstract class AbstractButton : JComponent, ItemSelectable, SwingConstants
+	public abstract class AbstractButton : JComponent, SwingConstants
 	{
 		protected internal ButtonModel model;
 		internal string text = "";
@@ -659,8 +630,6 @@ namespace javax.swing
 			model.setEnabled(b);
 		}
 
-		public virtual Action getAction() => action;
-
 		public virtual void setAction(Action a)
 		{
 			Action old = action;
@@ -687,15 +656,6 @@ namespace javax.swing
 			model.setPressed(false);
 			model.setArmed(false);
 		}
-
-		public virtual object[] getSelectedObjects() => isSelected() ? new object[] { text } : null;
-
-		public virtual void setUI(plaf.ButtonUI ui) => base.setUI(ui);
-	}
-
-	public interface ItemSelectable
-	{
-		object[] getSelectedObjects();
 	}
 
 	public class JButton : AbstractButton
@@ -704,17 +664,10 @@ namespace javax.swing
 
 		public JButton(string text) : this(text, null) { }
 
-		public JButton(Icon icon) : this(null, icon) { }
-
 		public JButton(string text, Icon icon)
 		{
 			setModel(new DefaultButtonModel());
 			init(text, icon);
-		}
-
-		public JButton(Action a) : this()
-		{
-			setAction(a);
 		}
 
 		protected JButton(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
@@ -737,8 +690,6 @@ namespace javax.swing
 		public JToggleButton() : this(null, null, false) { }
 
 		public JToggleButton(string text) : this(text, null, false) { }
-
-		public JToggleButton(string text, bool selected) : this(text, null, selected) { }
 
 		public JToggleButton(string text, Icon icon, bool selected)
 		{
@@ -782,7 +733,7 @@ namespace javax.swing
 		public override string getUIClassID() => "RadioButtonUI";
 	}
 
-	public class JMenuItem : AbstractButton, MenuElement
+	public class JMenuItem : AbstractButton
 	{
 		internal KeyStroke accelerator;
 
@@ -810,24 +761,7 @@ namespace javax.swing
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
-		public virtual bool isArmed() => model.isArmed();
-		public virtual void setArmed(bool b) => model.setArmed(b);
 		public virtual KeyStroke getAccelerator() => accelerator;
-		public virtual MenuElement[] getSubElements() => new MenuElement[0];
-		public virtual Component getComponent() => this;
-	}
-
-	public class JCheckBoxMenuItem : JMenuItem
-	{
-		public JCheckBoxMenuItem(string text) : base(text) { }
-
-		public override string getUIClassID() => "CheckBoxMenuItemUI";
-	}
-
-	public interface MenuElement
-	{
-		MenuElement[] getSubElements();
-		Component getComponent();
 	}
 
 	public class JMenu : JMenuItem
@@ -858,8 +792,6 @@ namespace javax.swing
 
 		public virtual JMenuItem add(Action a) => add(new JMenuItem(a));
 
-		public virtual void addSeparator() => getPopupMenu().add(new JPopupMenu.Separator());
-
 		public virtual Component[] getMenuComponents() => popupMenu == null ? new Component[0] : popupMenu.getComponents();
 
 		public virtual bool isPopupMenuVisible() => popupMenu != null && popupMenu.isVisible();
@@ -867,16 +799,11 @@ namespace javax.swing
 		public virtual void setPopupMenuVisible(bool b) => getPopupMenu().setVisible(b);
 
 		public override void doClick() => setPopupMenuVisible(!isPopupMenuVisible());
-
-		public virtual void doClick(int pressTime) => doClick();
-
-		public override MenuElement[] getSubElements() => new MenuElement[] { getPopupMenu() };
 	}
 
-	public class JMenuBar : JComponent, MenuElement
+	public class JMenuBar : JComponent
 	{
 		internal Insets margin;
-		internal bool borderPainted = true;
 
 		public JMenuBar()
 		{
@@ -897,17 +824,12 @@ namespace javax.swing
 		}
 
 		public virtual Insets getMargin() => margin ?? new Insets(0, 0, 0, 0);
-		public virtual void setMargin(Insets m) { margin = m; }
-		public virtual bool isBorderPainted() => borderPainted;
-		public virtual void setBorderPainted(bool b) { borderPainted = b; }
-		public virtual MenuElement[] getSubElements() => new MenuElement[0];
-		public virtual Component getComponent() => this;
+		public virtual void setBorderPainted(bool b) { }
 	}
 
-	public partial class JPopupMenu : JComponent, MenuElement
+	public class JPopupMenu : JComponent
 	{
 		internal Insets margin;
-		internal Component invoker;
 		private readonly List<@event.PopupMenuListener> popupListeners = new List<@event.PopupMenuListener>();
 
 		public JPopupMenu()
@@ -922,11 +844,9 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual Insets getMargin() => margin ?? new Insets(0, 0, 0, 0);
-		public virtual void setMargin(Insets m) { margin = m; }
 		public virtual void addPopupMenuListener(@event.PopupMenuListener l) { if (l != null) popupListeners.Add(l); }
 		public virtual void removePopupMenuListener(@event.PopupMenuListener l) => popupListeners.Remove(l);
 		public virtual JMenuItem add(JMenuItem item) { base.add(item); return item; }
-		public virtual void addSeparator() => add(new JPopupMenu.Separator());
 
 		public override void setVisible(bool b)
 		{
@@ -938,19 +858,6 @@ namespace javax.swing
 			}
 			base.setVisible(b);
 		}
-
-		public virtual void show(Component invoker, int x, int y)
-		{
-			this.invoker = invoker;
-			setLocation(x, y);
-			Dimension d = getPreferredSize();
-			setSize(d.width, d.height);
-			setVisible(true);
-		}
-
-		public virtual MenuElement[] getSubElements() => new MenuElement[0];
-		public virtual Component getComponent() => this;
-		public virtual void pack() { Dimension d = getPreferredSize(); setSize(d.width, d.height); }
 	}
 
 	public class JSeparator : JComponent, SwingConstants
@@ -980,14 +887,6 @@ namespace javax.swing
 		}
 	}
 
-	public partial class JPopupMenu
-	{
-		public class Separator : JSeparator
-		{
-			public override string getUIClassID() => "PopupMenuSeparatorUI";
-		}
-	}
-
 	public class JLabel : JComponent, SwingConstants
 	{
 		internal string text;
@@ -999,10 +898,6 @@ namespace javax.swing
 		public JLabel() : this("", null, SwingConstants.__Fields.LEADING) { }
 
 		public JLabel(string text) : this(text, null, SwingConstants.__Fields.LEADING) { }
-
-		public JLabel(Icon icon) : this(null, icon, SwingConstants.__Fields.CENTER) { }
-
-		public JLabel(string text, int horizontalAlignment) : this(text, null, horizontalAlignment) { }
 
 		public JLabel(string text, Icon icon, int horizontalAlignment)
 		{
@@ -1019,7 +914,6 @@ namespace javax.swing
 		public virtual string getText() => text;
 		public virtual void setText(string t) { string old = text; text = t; firePropertyChange("text", old, t); revalidate(); repaint(); }
 		public virtual Icon getIcon() => defaultIcon;
-		public virtual void setIcon(Icon i) { Icon old = defaultIcon; defaultIcon = i; firePropertyChange("icon", old, i); }
 
 		public virtual Icon getDisabledIcon()
 		{
@@ -1032,10 +926,8 @@ namespace javax.swing
 
 		public virtual int getVerticalAlignment() => verticalAlignment;
 		public virtual int getHorizontalAlignment() => horizontalAlignment;
-		public virtual void setHorizontalAlignment(int a) { horizontalAlignment = a; }
 		public virtual int getVerticalTextPosition() => verticalTextPosition;
 		public virtual int getHorizontalTextPosition() => horizontalTextPosition;
-		public virtual void setHorizontalTextPosition(int p) { horizontalTextPosition = p; }
 		public virtual int getIconTextGap() => iconTextGap;
 	}
 
@@ -1063,7 +955,7 @@ namespace javax.swing
 	public partial class JToolBar : JComponent, SwingConstants
 	{
 		internal int orientation;
-		internal bool floatable = true, rollover, borderPainted = true;
+		internal bool floatable = true, rollover;
 		internal Insets margin;
 
 		public JToolBar() : this(SwingConstants.__Fields.HORIZONTAL) { }
@@ -1075,24 +967,15 @@ namespace javax.swing
 			updateUI();
 		}
 
-		public JToolBar(string name) : this() { setName(name); }
-
 		public override string getUIClassID() => "ToolBarUI";
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual int getOrientation() => orientation;
-		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
 		public virtual bool isFloatable() => floatable;
 		public virtual bool isRollover() => rollover;
-		public virtual void setRollover(bool b) { bool old = rollover; rollover = b; firePropertyChange("JToolBar.isRollover", old, b); }
-		public virtual bool isBorderPainted() => borderPainted;
-		public virtual void setBorderPainted(bool b) { borderPainted = b; }
 		public virtual Insets getMargin() => margin ?? new Insets(0, 0, 0, 0);
-		public virtual void setMargin(Insets m) { Insets old = margin; margin = m; firePropertyChange("margin", old, m); }
 		public virtual void addSeparator() => add(new JToolBar.Separator());
-		public virtual void addSeparator(Dimension d) => add(new JToolBar.Separator(d));
-		public virtual JButton add(Action a) { var b = new JButton(a); add(b); return b; }
 	}
 
 	public partial class JToolBar
@@ -1129,16 +1012,11 @@ namespace javax.swing
 	public class JProgressBar : JComponent, SwingConstants
 	{
 		internal int orientation;
-		internal bool paintString, paintBorder = true, indeterminate;
+		internal bool paintString, indeterminate;
 		internal string progressString;
 		internal BoundedRangeModel model;
-		private readonly List<@event.ChangeListener> changeListeners = new List<@event.ChangeListener>();
 
 		public JProgressBar() : this(SwingConstants.__Fields.HORIZONTAL, 0, 100) { }
-
-		public JProgressBar(int orient) : this(orient, 0, 100) { }
-
-		public JProgressBar(int min, int max) : this(SwingConstants.__Fields.HORIZONTAL, min, max) { }
 
 		public JProgressBar(int orient, int min, int max)
 		{
@@ -1152,58 +1030,32 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual int getOrientation() => orientation;
-		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
 		public virtual bool isStringPainted() => paintString;
 		public virtual string getString() => progressString ?? ((int)(getPercentComplete() * 100)).ToString() + "%";
-		public virtual bool isBorderPainted() => paintBorder;
-		public virtual void setBorderPainted(bool b) { paintBorder = b; }
 		public virtual bool isIndeterminate() => indeterminate;
 		public virtual void setIndeterminate(bool b) { bool old = indeterminate; indeterminate = b; firePropertyChange("indeterminate", old, b); }
 		public virtual BoundedRangeModel getModel() => model;
-		public virtual int getValue() => model.getValue();
-		public virtual void setValue(int v) { model.setValue(v); Changed(); }
-		public virtual int getMinimum() => model.getMinimum();
-		public virtual void setMinimum(int v) { model.setMinimum(v); Changed(); }
-		public virtual int getMaximum() => model.getMaximum();
-		public virtual void setMaximum(int v) { model.setMaximum(v); Changed(); }
+		public virtual void setValue(int v) { model.setValue(v); repaint(); }
 
 		public virtual double getPercentComplete()
 		{
 			long span = model.getMaximum() - model.getMinimum();
 			return span <= 0 ? 0 : (double)(model.getValue() - model.getMinimum()) / span;
 		}
-
-		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) changeListeners.Add(l); }
-		public virtual void removeChangeListener(@event.ChangeListener l) => changeListeners.Remove(l);
-
-		private void Changed()
-		{
-			var e = new @event.ChangeEvent(this);
-			foreach (var l in changeListeners.ToArray()) l.stateChanged(e);
-			repaint();
-		}
 	}
 
 	public interface BoundedRangeModel
 	{
 		int getMinimum();
-		void setMinimum(int v);
 		int getMaximum();
-		void setMaximum(int v);
 		int getValue();
 		void setValue(int v);
 		int getExtent();
-		bool getValueIsAdjusting();
-		void setValueIsAdjusting(bool b);
-		void addChangeListener(@event.ChangeListener l);
-		void removeChangeListener(@event.ChangeListener l);
 	}
 
 	public class DefaultBoundedRangeModel : java.lang.Object, BoundedRangeModel
 	{
 		private int value, extent, min, max = 100;
-		private bool adjusting;
-		private readonly List<@event.ChangeListener> listeners = new List<@event.ChangeListener>();
 
 		public DefaultBoundedRangeModel() { }
 
@@ -1213,31 +1065,17 @@ namespace javax.swing
 		}
 
 		public virtual int getMinimum() => min;
-		public virtual void setMinimum(int v) { min = v; Fire(); }
 		public virtual int getMaximum() => max;
-		public virtual void setMaximum(int v) { max = v; Fire(); }
 		public virtual int getValue() => value;
-		public virtual void setValue(int v) { value = SysMath.Max(min, SysMath.Min(v, max - extent)); Fire(); }
+		public virtual void setValue(int v) { value = SysMath.Max(min, SysMath.Min(v, max - extent)); }
 		public virtual int getExtent() => extent;
-		public virtual bool getValueIsAdjusting() => adjusting;
-		public virtual void setValueIsAdjusting(bool b) { adjusting = b; Fire(); }
-		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) listeners.Add(l); }
-		public virtual void removeChangeListener(@event.ChangeListener l) => listeners.Remove(l);
-
-		private void Fire()
-		{
-			var e = new @event.ChangeEvent(this);
-			foreach (var l in listeners.ToArray()) l.stateChanged(e);
-		}
 	}
 
 	public class JScrollBar : JComponent, SwingConstants
 	{
-		public const int HORIZONTAL = 0;
 		public const int VERTICAL = 1;
 		internal int orientation;
 		internal BoundedRangeModel model;
-		internal int blockIncrement;
 
 		public JScrollBar() : this(VERTICAL) { }
 
@@ -1246,7 +1084,6 @@ namespace javax.swing
 		public JScrollBar(int orientation, int value, int extent, int min, int max)
 		{
 			this.orientation = orientation;
-			blockIncrement = extent == 0 ? 1 : extent;
 			model = new DefaultBoundedRangeModel(value, extent, min, max);
 			updateUI();
 		}
@@ -1256,17 +1093,10 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual int getOrientation() => orientation;
-		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
-		public virtual BoundedRangeModel getModel() => model;
 		public virtual int getValue() => model.getValue();
-		public virtual void setValue(int v) { model.setValue(v); repaint(); }
 		public virtual int getMinimum() => model.getMinimum();
-		public virtual void setMinimum(int v) => model.setMinimum(v);
 		public virtual int getMaximum() => model.getMaximum();
-		public virtual void setMaximum(int v) => model.setMaximum(v);
 		public virtual int getVisibleAmount() => model.getExtent();
-		public virtual bool getValueIsAdjusting() => model.getValueIsAdjusting();
-		public virtual void setValueIsAdjusting(bool b) => model.setValueIsAdjusting(b);
 	}
 
 	public class JSlider : JComponent, SwingConstants
@@ -1275,13 +1105,8 @@ namespace javax.swing
 		internal BoundedRangeModel model;
 		internal int majorTickSpacing, minorTickSpacing;
 		internal bool paintTicks, paintTrack = true, inverted;
-		private readonly List<@event.ChangeListener> changeListeners = new List<@event.ChangeListener>();
 
 		public JSlider() : this(SwingConstants.__Fields.HORIZONTAL, 0, 100, 50) { }
-
-		public JSlider(int orientation) : this(orientation, 0, 100, 50) { }
-
-		public JSlider(int min, int max) : this(SwingConstants.__Fields.HORIZONTAL, min, max, (min + max) / 2) { }
 
 		public JSlider(int orientation, int min, int max, int value)
 		{
@@ -1295,57 +1120,34 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual int getOrientation() => orientation;
-		public virtual void setOrientation(int o) { int old = orientation; orientation = o; firePropertyChange("orientation", old, o); }
-		public virtual BoundedRangeModel getModel() => model;
 		public virtual int getValue() => model.getValue();
-		public virtual void setValue(int v) { model.setValue(v); Changed(); }
 		public virtual int getMinimum() => model.getMinimum();
-		public virtual void setMinimum(int v) => model.setMinimum(v);
 		public virtual int getMaximum() => model.getMaximum();
-		public virtual void setMaximum(int v) => model.setMaximum(v);
-		public virtual int getExtent() => model.getExtent();
-		public virtual bool getValueIsAdjusting() => model.getValueIsAdjusting();
-		public virtual void setValueIsAdjusting(bool b) => model.setValueIsAdjusting(b);
 		public virtual int getMajorTickSpacing() => majorTickSpacing;
 		public virtual int getMinorTickSpacing() => minorTickSpacing;
 		public virtual bool getPaintTicks() => paintTicks;
 		public virtual bool getPaintTrack() => paintTrack;
 		public virtual bool getInverted() => inverted;
-		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) changeListeners.Add(l); }
-		public virtual void removeChangeListener(@event.ChangeListener l) => changeListeners.Remove(l);
-
-		private void Changed()
-		{
-			var e = new @event.ChangeEvent(this);
-			foreach (var l in changeListeners.ToArray()) l.stateChanged(e);
-			repaint();
-		}
 	}
 
 	public class Timer : java.lang.Object
 	{
 		private readonly List<ActionListener> listeners = new List<ActionListener>();
-		private int delay, initialDelay;
-		private bool running, repeats = true, coalesce = true;
+		private bool running, repeats = true;
 
 		/// <summary>Every timer made, so a host (or a test) can fire the running ones on demand.</summary>
 		public static readonly List<java.lang.@ref.WeakReference> All = new List<java.lang.@ref.WeakReference>();
 
 		public Timer(int delay, ActionListener listener)
 		{
-			this.delay = delay;
-			initialDelay = delay;
 			if (listener != null) listeners.Add(listener);
 			lock (All) All.Add(new java.lang.@ref.WeakReference(this));
 		}
 
-		public virtual void addActionListener(ActionListener l) { if (l != null) listeners.Add(l); }
-		public virtual void removeActionListener(ActionListener l) => listeners.Remove(l);
-		public virtual void setDelay(int d) { delay = d; }
-		public virtual void setInitialDelay(int d) { initialDelay = d; }
-		public virtual void setCoalesce(bool b) { coalesce = b; }
+		public virtual void setDelay(int d) { }
+		public virtual void setInitialDelay(int d) { }
+		public virtual void setCoalesce(bool b) { }
 		public virtual void start() { running = true; }
-		public virtual void restart() { running = true; }
 		public virtual void stop() { running = false; }
 		public virtual bool isRunning() => running;
 

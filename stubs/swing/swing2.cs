@@ -10,20 +10,16 @@ namespace javax.swing
 	{
 		int getSize();
 		object getElementAt(int index);
-		void addListDataListener(@event.ListDataListener l);
-		void removeListDataListener(@event.ListDataListener l);
 	}
 
 	public interface ComboBoxModel : ListModel
 	{
-		void setSelectedItem(object item);
 		object getSelectedItem();
 	}
 
 	public class DefaultComboBoxModel : java.lang.Object, ComboBoxModel
 	{
 		private readonly List<object> items = new List<object>();
-		private readonly List<@event.ListDataListener> listeners = new List<@event.ListDataListener>();
 		private object selected;
 
 		public DefaultComboBoxModel() { }
@@ -36,17 +32,7 @@ namespace javax.swing
 
 		public virtual int getSize() => items.Count;
 		public virtual object getElementAt(int index) => index >= 0 && index < items.Count ? items[index] : null;
-		public virtual void setSelectedItem(object item) { selected = item; Fire(); }
 		public virtual object getSelectedItem() => selected;
-		public virtual void addElement(object o) { items.Add(o); if (selected == null) selected = o; Fire(); }
-		public virtual void addListDataListener(@event.ListDataListener l) { if (l != null) listeners.Add(l); }
-		public virtual void removeListDataListener(@event.ListDataListener l) => listeners.Remove(l);
-
-		private void Fire()
-		{
-			var e = new @event.ListDataEvent(this, @event.ListDataEvent.CONTENTS_CHANGED, -1, -1);
-			foreach (var l in listeners.ToArray()) l.contentsChanged(e);
-		}
 	}
 
 	public interface ListCellRenderer
@@ -98,14 +84,11 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual ListModel getModel() => model;
-		public virtual void setModel(ListModel m) { ListModel old = model; model = m; firePropertyChange("model", old, m); }
 		public virtual ListCellRenderer getCellRenderer() => renderer;
 		public virtual Color getSelectionBackground() => selectionBackground;
 		public virtual void setSelectionBackground(Color c) { selectionBackground = c; }
 		public virtual Color getSelectionForeground() => selectionForeground;
 		public virtual void setSelectionForeground(Color c) { selectionForeground = c; }
-		public virtual int getSelectedIndex() => selectedIndex;
-		public virtual void setSelectedIndex(int i) { selectedIndex = i; repaint(); }
 		public virtual bool isSelectedIndex(int i) => i == selectedIndex;
 		public virtual int getFixedCellHeight() => fixedCellHeight;
 	}
@@ -114,8 +97,7 @@ namespace javax.swing
 	{
 		internal ComboBoxModel model;
 		internal ListCellRenderer renderer;
-		internal bool editable, popupVisible;
-		private readonly List<ActionListener> actionListeners = new List<ActionListener>();
+		internal bool editable;
 
 		public JComboBox() : this(new DefaultComboBoxModel()) { }
 
@@ -133,47 +115,12 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual ComboBoxModel getModel() => model;
-		public virtual void setModel(ComboBoxModel m) { ComboBoxModel old = model; model = m; firePropertyChange("model", old, m); }
 		public virtual ListCellRenderer getRenderer() => renderer;
 		public virtual object getSelectedItem() => model.getSelectedItem();
-		public virtual void setSelectedItem(object o) { model.setSelectedItem(o); repaint(); }
 
-		public virtual int getSelectedIndex()
-		{
-			object s = model.getSelectedItem();
-			for (int i = 0; i < model.getSize(); i++) if (java.lang.Object.Equals(model.getElementAt(i), s)) return i;
-			return -1;
-		}
-
-		public virtual void setSelectedIndex(int i) => setSelectedItem(model.getElementAt(i));
 		public virtual int getItemCount() => model.getSize();
 		public virtual object getItemAt(int i) => model.getElementAt(i);
 		public virtual bool isEditable() => editable;
-
-		public virtual bool isPopupVisible() => ui is plaf.ComboBoxUI c ? c.isPopupVisible(this) : popupVisible;
-
-		public virtual void setPopupVisible(bool b)
-		{
-			if (ui is plaf.ComboBoxUI c) c.setPopupVisible(this, b); else popupVisible = b;
-		}
-
-		public virtual void addActionListener(ActionListener l) { if (l != null) actionListeners.Add(l); }
-		public virtual void removeActionListener(ActionListener l) => actionListeners.Remove(l);
-		public virtual void addPopupMenuListener(@event.PopupMenuListener l) => AddListener(l);
-		public virtual void removePopupMenuListener(@event.PopupMenuListener l) => RemoveListener(l);
-
-		/// <summary>Tells the popup-menu listeners that the popup opens or closes.</summary>
-		public virtual void firePopupMenuWillBecomeVisible()
-		{
-			var e = new @event.PopupMenuEvent(this);
-			foreach (var l in ListenersOf<@event.PopupMenuListener>()) l.popupMenuWillBecomeVisible(e);
-		}
-
-		public virtual void firePopupMenuWillBecomeInvisible()
-		{
-			var e = new @event.PopupMenuEvent(this);
-			foreach (var l in ListenersOf<@event.PopupMenuListener>()) l.popupMenuWillBecomeInvisible(e);
-		}
 	}
 
 	public interface SpinnerModel
@@ -182,26 +129,14 @@ namespace javax.swing
 		void setValue(object value);
 		object getNextValue();
 		object getPreviousValue();
-		void addChangeListener(@event.ChangeListener l);
-		void removeChangeListener(@event.ChangeListener l);
 	}
 
 	public abstract class AbstractSpinnerModel : java.lang.Object, SpinnerModel
 	{
-		private readonly List<@event.ChangeListener> listeners = new List<@event.ChangeListener>();
-
 		public abstract object getValue();
 		public abstract void setValue(object value);
 		public abstract object getNextValue();
 		public abstract object getPreviousValue();
-		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) listeners.Add(l); }
-		public virtual void removeChangeListener(@event.ChangeListener l) => listeners.Remove(l);
-
-		protected internal virtual void fireStateChanged()
-		{
-			var e = new @event.ChangeEvent(this);
-			foreach (var l in listeners.ToArray()) l.stateChanged(e);
-		}
 	}
 
 	public class SpinnerNumberModel : AbstractSpinnerModel
@@ -217,11 +152,7 @@ namespace javax.swing
 
 		public override object getValue() => java.lang.Integer.valueOf(value);
 
-		public override void setValue(object v)
-		{
-			value = ((java.lang.Integer)v).intValue();
-			fireStateChanged();
-		}
+		public override void setValue(object v) => value = ((java.lang.Integer)v).intValue();
 
 		public override object getNextValue() => value + step > max ? null : java.lang.Integer.valueOf(value + step);
 		public override object getPreviousValue() => value - step < min ? null : java.lang.Integer.valueOf(value - step);
@@ -241,10 +172,9 @@ namespace javax.swing
 		}
 
 		public virtual int getCalendarField() => calendarField;
-		public virtual void setCalendarField(int f) { calendarField = f; fireStateChanged(); }
+		public virtual void setCalendarField(int f) { calendarField = f; }
 		public override object getValue() => value;
-		public override void setValue(object v) { value = (java.util.Date)v; fireStateChanged(); }
-		public virtual java.util.Date getDate() => value;
+		public override void setValue(object v) { value = (java.util.Date)v; }
 
 		private java.util.Date Step(int amount)
 		{
@@ -262,7 +192,6 @@ namespace javax.swing
 	{
 		internal SpinnerModel model;
 		internal JComponent editor;
-		private readonly List<@event.ChangeListener> changeListeners = new List<@event.ChangeListener>();
 
 		public JSpinner() : this(new SpinnerNumberModel()) { }
 
@@ -291,13 +220,9 @@ namespace javax.swing
 		public virtual object getNextValue() => model.getNextValue();
 		public virtual object getPreviousValue() => model.getPreviousValue();
 		public virtual void commitEdit() { }
-		public virtual void addChangeListener(@event.ChangeListener l) { if (l != null) changeListeners.Add(l); }
-		public virtual void removeChangeListener(@event.ChangeListener l) => changeListeners.Remove(l);
 
 		private void Fire()
 		{
-			var e = new @event.ChangeEvent(this);
-			foreach (var l in changeListeners.ToArray()) l.stateChanged(e);
 			if (editor is DefaultEditor d) d.getTextField().setValue(getValue());
 		}
 
@@ -364,8 +289,6 @@ namespace javax.swing
 			setText(v == null ? "" : formatter != null ? formatter.valueToString(v) : java.lang.Object.instancehelper_toString(v));
 		}
 
-		public virtual void commitEdit() { }
-
 		public abstract class AbstractFormatter : java.lang.Object
 		{
 			public abstract string valueToString(object value);
@@ -379,8 +302,6 @@ namespace javax.swing
 		public JTextField() : this(null, 0) { }
 
 		public JTextField(string text) : this(text, 0) { }
-
-		public JTextField(int columns) : this(null, columns) { }
 
 		public JTextField(string text, int columns)
 		{
@@ -434,16 +355,12 @@ namespace javax.swing
 	public class JColorChooser : JComponent
 	{
 		internal readonly List<colorchooser.AbstractColorChooserPanel> panels = new List<colorchooser.AbstractColorChooserPanel>();
-		internal Color color = Color.white;
 
 		public JColorChooser() { updateUI(); }
 
 		public override string getUIClassID() => "ColorChooserUI";
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
-
-		public virtual Color getColor() => color;
-		public virtual void setColor(Color c) { color = c; }
 
 		public virtual void setChooserPanels(colorchooser.AbstractColorChooserPanel[] ps)
 		{
@@ -485,21 +402,16 @@ namespace javax.swing
 	public interface RootPaneContainer
 	{
 		JRootPane getRootPane();
-		Container getContentPane();
-		JLayeredPane getLayeredPane();
-		Component getGlassPane();
 	}
 
 	public class JLayeredPane : JComponent
 	{
 		public static readonly java.lang.Integer FRAME_CONTENT_LAYER = java.lang.Integer.valueOf(-30000);
-		public static readonly java.lang.Integer DEFAULT_LAYER = java.lang.Integer.valueOf(0);
-		public static readonly java.lang.Integer PALETTE_LAYER = java.lang.Integer.valueOf(100);
 	}
 
 	public class JRootPane : JComponent
 	{
-		public const int NONE = 0, FRAME = 1, PLAIN_DIALOG = 2, INFORMATION_DIALOG = 3, ERROR_DIALOG = 4, COLOR_CHOOSER_DIALOG = 5, FILE_CHOOSER_DIALOG = 6, QUESTION_DIALOG = 7, WARNING_DIALOG = 8;
+		public const int FRAME = 1, PLAIN_DIALOG = 2, INFORMATION_DIALOG = 3, ERROR_DIALOG = 4, QUESTION_DIALOG = 7, WARNING_DIALOG = 8;
 
 		internal JLayeredPane layeredPane;
 		internal Container contentPane;
@@ -529,7 +441,6 @@ namespace javax.swing
 		public virtual JLayeredPane getLayeredPane() => layeredPane;
 		public virtual Component getGlassPane() => glassPane;
 		public virtual JMenuBar getJMenuBar() => menuBar;
-		public virtual void setJMenuBar(JMenuBar m) { menuBar = m; if (m != null) layeredPane.add(m); }
 		public virtual JButton getDefaultButton() => defaultButton;
 
 		public virtual void setDefaultButton(JButton b)
@@ -551,7 +462,7 @@ namespace javax.swing
 
 	public class JFrame : Frame, RootPaneContainer
 	{
-		public const int DO_NOTHING_ON_CLOSE = 0, HIDE_ON_CLOSE = 1, DISPOSE_ON_CLOSE = 2, EXIT_ON_CLOSE = 3;
+		public const int DO_NOTHING_ON_CLOSE = 0, HIDE_ON_CLOSE = 1;
 		private static bool defaultLookAndFeelDecorated;
 		private readonly JRootPane rootPane;
 		private int defaultCloseOperation = HIDE_ON_CLOSE;
@@ -585,10 +496,6 @@ namespace javax.swing
 
 		public virtual JRootPane getRootPane() => rootPane;
 		public virtual Container getContentPane() => rootPane.getContentPane();
-		public virtual JLayeredPane getLayeredPane() => rootPane.getLayeredPane();
-		public virtual Component getGlassPane() => rootPane.getGlassPane();
-		public virtual void setJMenuBar(JMenuBar m) => rootPane.setJMenuBar(m);
-		public virtual JMenuBar getJMenuBar() => rootPane.getJMenuBar();
 
 		public override void doLayout()
 		{
@@ -626,31 +533,11 @@ namespace javax.swing
 
 		public virtual JRootPane getRootPane() => rootPane;
 		public virtual Container getContentPane() => rootPane.getContentPane();
-		public virtual JLayeredPane getLayeredPane() => rootPane.getLayeredPane();
-		public virtual Component getGlassPane() => rootPane.getGlassPane();
 
 		public override void doLayout()
 		{
 			rootPane.setBounds(0, 0, getWidth(), getHeight());
 		}
-	}
-
-	public class JWindow : Window, RootPaneContainer
-	{
-		private readonly JRootPane rootPane;
-
-		public JWindow() : this(null) { }
-
-		public JWindow(Window owner) : base(owner)
-		{
-			rootPane = new JRootPane();
-			add(rootPane);
-		}
-
-		public virtual JRootPane getRootPane() => rootPane;
-		public virtual Container getContentPane() => rootPane.getContentPane();
-		public virtual JLayeredPane getLayeredPane() => rootPane.getLayeredPane();
-		public virtual Component getGlassPane() => rootPane.getGlassPane();
 	}
 
 	public partial class JInternalFrame : JComponent, RootPaneContainer
@@ -677,7 +564,6 @@ namespace javax.swing
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
 		public virtual string getTitle() => title;
-		public virtual void setTitle(string t) { string old = title; title = t; firePropertyChange("title", old, t); }
 		public virtual bool isClosable() => closable;
 		public virtual void setClosable(bool b) { bool old = closable; closable = b; firePropertyChange("closable", old, b); }
 		public virtual bool isIconifiable() => iconable;
@@ -744,8 +630,6 @@ namespace javax.swing
 		public virtual void setFrameIcon(Icon i) { Icon old = frameIcon; frameIcon = i; firePropertyChange("frameIcon", old, i); }
 		public override JRootPane getRootPane() => rootPane;
 		public virtual Container getContentPane() => rootPane.getContentPane();
-		public virtual JLayeredPane getLayeredPane() => rootPane.getLayeredPane();
-		public virtual Component getGlassPane() => rootPane.getGlassPane();
 		public virtual JMenuBar getJMenuBar() => rootPane.getJMenuBar();
 		public virtual JDesktopIcon getDesktopIcon() => desktopIcon;
 		public virtual void doDefaultCloseAction() => setClosed(true);
@@ -849,7 +733,6 @@ namespace javax.swing
 
 	public class JTabbedPane : JComponent, SwingConstants
 	{
-		public const int WRAP_TAB_LAYOUT = 0;
 		public const int SCROLL_TAB_LAYOUT = 1;
 
 		internal readonly List<(string title, Icon icon, Component component, Color background, bool enabled)> tabs = new List<(string, Icon, Component, Color, bool)>();
@@ -918,7 +801,7 @@ namespace javax.swing
 	public class JSplitPane : JComponent
 	{
 		public const int HORIZONTAL_SPLIT = 1, VERTICAL_SPLIT = 0;
-		internal int orientation = HORIZONTAL_SPLIT, dividerLocation = -1, dividerSize = 8;
+		internal int orientation = HORIZONTAL_SPLIT, dividerLocation = -1;
 		internal bool oneTouchExpandable, continuousLayout;
 		internal Component leftComponent, rightComponent;
 		internal int lastDividerLocation;
@@ -967,8 +850,6 @@ namespace javax.swing
 			firePropertyChange("dividerLocation", old, l);
 			revalidate();
 		}
-		public virtual int getDividerSize() => dividerSize;
-		public virtual void setDividerSize(int s) { dividerSize = s; }
 		public virtual bool isOneTouchExpandable() => oneTouchExpandable;
 		public virtual void setOneTouchExpandable(bool b) { bool old = oneTouchExpandable; oneTouchExpandable = b; firePropertyChange("oneTouchExpandable", old, b); }
 		public virtual bool isContinuousLayout() => continuousLayout;
@@ -981,8 +862,6 @@ namespace javax.swing
 		private readonly List<(JComponent c, Rectangle r)> dirty = new List<(JComponent, Rectangle)>();
 
 		public static RepaintManager currentManager(Component c) => instance;
-
-		public static RepaintManager currentManager(JComponent c) => instance;
 
 		public virtual void addDirtyRegion(JComponent c, int x, int y, int w, int h) { lock (dirty) dirty.Add((c, new Rectangle(x, y, w, h))); }
 
@@ -1008,8 +887,6 @@ namespace javax.swing
 		}
 
 		public UIDefaults() { }
-
-		public UIDefaults(object[] keyValueList) { putDefaults(keyValueList); }
 
 		public override object get(object key)
 		{
@@ -1037,15 +914,6 @@ namespace javax.swing
 		{
 			for (int i = 0; i + 1 < keyValueList.Length; i += 2) put(keyValueList[i], keyValueList[i + 1]);
 		}
-
-		public virtual Color getColor(object key) => get(key) as Color;
-		public virtual Font getFont(object key) => get(key) as Font;
-		public virtual Icon getIcon(object key) => get(key) as Icon;
-		public virtual border.Border getBorder(object key) => get(key) as border.Border;
-		public virtual string getString(object key) => get(key) as string;
-		public virtual Insets getInsets(object key) => get(key) as Insets;
-		public virtual Dimension getDimension(object key) => get(key) as Dimension;
-		public virtual int getInt(object key) => get(key) is java.lang.Integer i ? i.intValue() : 0;
 
 		/// <summary>The delegate class that the table names for the component's UIClassID: a class name, a Class or a .NET type.</summary>
 		public virtual System.Type getUIClass(string uiClassID)
@@ -1202,17 +1070,6 @@ namespace javax.swing
 			}
 		}
 
-		public static void setLookAndFeel(string className) => setLookAndFeel((LookAndFeel)java.lang.Class.forName(className).newInstance());
-
-		/// <summary>The merged table: the application's own values over the look-and-feel's.</summary>
-		public static UIDefaults getDefaults()
-		{
-			var merged = new UIDefaults();
-			merged.putAll(Laf());
-			merged.putAll(userDefaults);
-			return merged;
-		}
-
 		/// <summary>Forgets the application's own puts (as a fresh program start would).</summary>
 		public static void clearUserDefaults() => userDefaults.clear();
 
@@ -1268,13 +1125,6 @@ namespace javax.swing
 				if (c is JRootPane r) return r;
 			}
 			return null;
-		}
-
-		public static Component getRoot(Component c)
-		{
-			Component root = null;
-			for (Component p = c; p != null; p = p.getParent()) root = p;
-			return root;
 		}
 
 		public static bool isDescendingFrom(Component a, Component b)
@@ -1338,12 +1188,6 @@ namespace javax.swing
 				map = map.getParent();
 			}
 			if (parent == null) c.setActionMap(uiMap); else parent.setParent(uiMap);
-		}
-
-		public static void updateComponentTreeUI(Component c)
-		{
-			if (c is JComponent jc) jc.updateUI();
-			if (c is Container ct) foreach (var child in ct.getComponents()) updateComponentTreeUI(child);
 		}
 
 		public static void invokeLater(java.lang.Runnable r) => r.run();
@@ -1418,12 +1262,6 @@ namespace javax.swing
 			iconR.y += dy;
 			return text;
 		}
-	}
-
-	public class Popup : java.lang.Object
-	{
-		public virtual void show() { }
-		public virtual void hide() { }
 	}
 }
 

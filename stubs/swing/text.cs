@@ -13,8 +13,6 @@ namespace javax.swing.text
 	public interface Element
 	{
 		Document getDocument();
-		int getStartOffset();
-		int getEndOffset();
 	}
 
 	public class PlainDocument : java.lang.Object, Document, Element
@@ -25,8 +23,6 @@ namespace javax.swing.text
 		public virtual string getText(int offset, int length) => text.Substring(offset, length);
 		public virtual Element getDefaultRootElement() => this;
 		public virtual Document getDocument() => this;
-		public virtual int getStartOffset() => 0;
-		public virtual int getEndOffset() => text.Length;
 	}
 
 	public abstract class JTextComponent : JComponent
@@ -34,7 +30,7 @@ namespace javax.swing.text
 		internal PlainDocument document = new PlainDocument();
 		internal bool editable = true;
 		internal Insets margin;
-		internal int selectionStart, selectionEnd;
+		internal int selectionStart;
 		internal Color selectionColor, disabledTextColor;
 
 		protected JTextComponent() { }
@@ -46,7 +42,7 @@ namespace javax.swing.text
 		public virtual void setText(string t)
 		{
 			document.text = t ?? "";
-			selectionStart = selectionEnd = 0;
+			selectionStart = 0;
 			repaint();
 		}
 
@@ -60,7 +56,6 @@ namespace javax.swing.text
 		{
 			int len = document.text.Length;
 			selectionStart = System.Math.Max(0, System.Math.Min(start, len));
-			selectionEnd = System.Math.Max(selectionStart, System.Math.Min(end, len));
 		}
 
 		public virtual Color getSelectionColor() => selectionColor;
@@ -73,12 +68,11 @@ namespace javax.swing.text
 
 	public abstract class View : java.lang.Object
 	{
-		public const int X_AXIS = 0, Y_AXIS = 1;
+		public const int X_AXIS = 0;
 		private readonly Element element;
 
 		protected View(Element e) { element = e; }
 
-		public virtual Element getElement() => element;
 		public virtual Document getDocument() => element?.getDocument();
 		public abstract float getPreferredSpan(int axis);
 		public virtual float getMinimumSpan(int axis) => getPreferredSpan(axis);
@@ -137,8 +131,6 @@ namespace javax.swing.text
 		public InternationalFormatter() { }
 
 		public InternationalFormatter(java.text.Format format) { this.format = format; }
-
-		public virtual java.text.Format getFormat() => format;
 
 		public override string valueToString(object value)
 		{
