@@ -33,7 +33,7 @@ namespace Tests
 		[Fact]
 		public void LafCommandPaintsTheDecoratedPartsUnderEachTheme()
 		{
-			foreach (string theme in new[] { "default", "acid", "bedouin", "custom:102030,405060,708090,a0b0c0,d0e0f0,ffeedd" })
+			foreach (string theme in new[] { "default", "acid", "bedouin", "glass", "custom:102030,405060,708090,a0b0c0,d0e0f0,ffeedd" })
 			{
 				UIManager.clearUserDefaults();
 				var output = new StringWriter();
@@ -108,6 +108,34 @@ namespace Tests
 		}
 
 		[Fact]
+		public void DisabledTitleActionsStayDisabled()
+		{
+			Install(null);
+			// A message dialog has no close action, a palette frame no maximize action.
+			Assert.Contains("visible=True", State("dialog:warning:close"));
+			Assert.Contains("bounds=100,100,320x200 visible=True extendedState=0", State("frame:palette:maximize"));
+		}
+
+		[Fact]
+		public void NewInternalFrameShowsItsTitleButtons()
+		{
+			Install(null);
+			string painted = Painted("internalframe");
+			// Iconify (a bar), maximize (a box) and close (a cross), right to left.
+			Assert.Contains("  fillRect 164,33,8,2 ", painted);
+			Assert.Contains("  drawRect 181,26,9,9 ", painted);
+			Assert.Contains("  fillRect 200,27,2,1 ", painted);
+		}
+
+		[Fact]
+		public void MaximizeFromTheDesktopIconDeiconifiesThenFillsTheDesktop()
+		{
+			Install(null);
+			Assert.Equal("  state frame bounds=0,0,400x300 icon=False maximum=True closed=False selected=True", State("desktopicon:maximize"));
+			Assert.Contains("frame bounds=20,20,200x120 icon=False maximum=False", State("desktopicon:maximize:restore"));
+		}
+
+		[Fact]
 		public void BordersFollowDecorationStyleAndMessageType()
 		{
 			Install(null);
@@ -163,10 +191,11 @@ namespace Tests
 			Install(null);
 			Assert.Equal("  state divider=150 last=100 left=0,0,150x100 right=160,0,140x100", State("splitpane:drag"));
 			Assert.StartsWith("  state divider=150", State("splitpane:vertical:drag"));
-			// The heavyweight drag moves only the dark drag divider until the mouse is let go.
+			// The heavyweight drag moves only the dark drag divider until the mouse is let go; the
+			// drag divider (child 0) is painted last, over its siblings.
 			List<string> heavy = Run("splitpane:hwdrag");
 			Assert.StartsWith("  state divider=100", heavy[1]);
-			Assert.Contains("  fillRect 150,0,10,100 #ff404040", heavy);
+			Assert.Equal("  fillRect 150,0,10,100 #ff404040", heavy.Last());
 			Assert.StartsWith("  state divider=0 last=100", State("splitpane:left"));
 			Assert.StartsWith("  state divider=290", State("splitpane:right"));
 			// From the collapsed end the other button brings the divider back.

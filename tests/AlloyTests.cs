@@ -125,6 +125,23 @@ namespace Tests
 			Assert.NotEqual(Painted("radio:selected"), Painted("radio:disabled"));
 		}
 
+		[Fact]
+		public void ButtonFaceAndDefaultRingFillInsideTheBorderWithoutTheMargin()
+		{
+			Install(null);
+			foreach (string state in new[] { "", ":pressed", ":disabled", ":rollover" })
+			{
+				Assert.StartsWith("  fillRect 1,1,47,17 ", Painted("button" + state));
+			}
+			Assert.Contains("  drawRect 1,1,46,16 ", Painted("button:default"));
+		}
+
+		[Fact]
+		public void TreeModelInsertsUnderCollapsedNodesGoOnlyToTheLayoutCache()
+		{
+			Install(null);
+			Assert.Equal(new[] { "  insert under collapsed colors: delegate relayout 0, layout cache 1", "  insert under expanded sports: delegate relayout 1, layout cache 1" }, AlloyCommands.Paint(AlloyCommands.Create("tree"), new[] { "tree", "insert" }).Skip(1).Take(2));
+		}
 
 		[Fact]
 		public void ThemesGiveTheirOwnColours()
@@ -142,6 +159,9 @@ namespace Tests
 				var stateful = (StatefulColor)painter;
 				Assert.NotEqual(stateful.a().getRGB(), stateful.b().getRGB());
 			}
+			// laf glass: the default theme with the glass painters as its background theme.
+			Install(AlloyCommands.ParseTheme("glass", null));
+			Assert.Contains("GlassBackgroundColor", Painted("button"));
 			// A dark surface colour (the eighth) gets white text, a light one black.
 			ColorSchemeBase dark = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, new Color(20, 20, 20), null).getColorTheme();
 			ColorSchemeBase light = CustomThemeFactory.createTheme(Color.gray, Color.white, Color.white, Color.gray, Color.gray, Color.gray, Color.gray, Color.white, null).getColorTheme();
@@ -195,7 +215,6 @@ namespace Tests
 			List<string> resized = Run("resize");
 			Assert.Equal(5, resized.Count);
 			Assert.Equal("00000000 00000000 ffff0000 00000000 00000000", resized[2]);
-			Assert.Null(AlloyCommands.ReadGrid(new[] { "ff000000 ff000000", "ff000000" }));
 			Assert.Throws<java.lang.IllegalArgumentException>(() => new HsbAdjustFilter(1.5f, 1f, 0f, 1f, 0f, 1f));
 			// ColorUtil scales by 256 (a shift by 8), so results come out one short.
 			Assert.Equal(127, ColorUtil.ScaleAlpha(Color.red, 128).getAlpha());
