@@ -59,6 +59,7 @@ namespace Tests
 		[InlineData("PhysicalDimensionXML")]
 		[InlineData("BlackBoxStochModelVectorXML")]
 		[InlineData("BlackBoxIoSubVectorXML")]
+		[InlineData("BlackBoxIoSubVectorXML", "BlackBoxIoSubVectorXML-selector")]
 		[InlineData("BlackBoxStochModelUncertainParameterXML")]
 		[InlineData("BlackBoxStochModelSubVectorXML")]
 		[InlineData("BlackBoxConfigurableXML")]
@@ -77,9 +78,9 @@ namespace Tests
 		[InlineData("TreeVectorLeafXML")]
 		[InlineData("BlackBoxStochModelVectorsXML")]
 		[InlineData("ValvaDorStochModelXML")]
-		public void XmlCommandReadsValidatesAndWritesEachRootBack(string root)
+		public void XmlCommandReadsValidatesAndWritesEachRootBack(string root, string sample = null)
 		{
-			string file = Sample(root + ".xml");
+			string file = Sample((sample ?? root) + ".xml");
 
 			var (rc, output) = Xml("org.valvador.core.io.castorgenerated." + root, file);
 

@@ -10,7 +10,7 @@ using org.valvador.core.io.castorgenerated.types;
 namespace org.valvador.core.io.castorgenerated
 {
 	/// <summary>
-	/// Describes BlackBoxIoSubVectorXML: attributes id (required), ioObjectId, elementId and role, then the selection element.
+	/// Describes BlackBoxIoSubVectorXML: attributes id (required), ioObjectId, elementId and role, then the optional selection and selector elements, in that order.
 	/// </summary>
 	public class BlackBoxIoSubVectorXMLDescriptor : XMLClassDescriptorImpl
 	{
@@ -83,6 +83,15 @@ namespace org.valvador.core.io.castorgenerated
 			//-- _selection
 			desc = new XMLFieldDescriptorImpl(ClassLiteral<IndicesXML>.Value, "_selection", "selection", NodeType.Element);
 			handler = new SelectionFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setNameSpaceURI("http://www.valvador.org");
+			desc.setMultivalued(false);
+			addFieldDescriptor(desc);
+			fieldValidator = new FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _selector
+			desc = new XMLFieldDescriptorImpl(ClassLiteral<BlackBoxConfigurableXML>.Value, "_selector", "selector", NodeType.Element);
+			handler = new SelectorFieldHandler2(this);
 			desc.setHandler(handler);
 			desc.setNameSpaceURI("http://www.valvador.org");
 			desc.setMultivalued(false);
