@@ -12,7 +12,7 @@ namespace Example
 	/// <summary>The look-and-feel jobs: install a theme and paint components; run an image filter over a pixel grid.</summary>
 	public static class AlloyCommands
 	{
-		private const string LafUsage = "<default|acid|bedouin|glass|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:tick|:insert]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
+		private const string LafUsage = "<default|acid|bedouin|glass|custom:RRGGBB,... (6 or 8)> [font=Family[:size[:subsize]]] [-Dalloy.setting=value] <component[:rollover|:pressed|:disabled|:selected|:focused|:default|:indeterminate|:string|:tick|:insert]>... (also frame, dialog, internalframe, desktopicon[:maximize|:restore|:iconify|:deiconify|:close|:menu|:move|:resize|:outline|:inactive|:palette|:error|:warning|:information|:question], tabbedpane, scrolltabs[:tabN|:overN|:narrow|:next|:previous], splitpane[:drag|:hwdrag|:left|:right|:vertical])";
 
 		/// <summary>Installs the look-and-feel with the theme, then creates, sizes and paints each component and prints the drawing calls.</summary>
 		[Command("laf", LafUsage)]
@@ -147,7 +147,7 @@ namespace Example
 				case "menubar": { var b = new JMenuBar(); b.add(new JMenu("File")); return b; }
 				case "menu": return new JMenu("File");
 				case "menuitem": return new JMenuItem("Open");
-				case "popup": { var p = new JPopupMenu(); p.add(new JMenuItem("Open")); return p; }
+				case "popup": { var p = new JPopupMenu(); p.add(new JMenuItem("Open")); p.addSeparator(); p.add(new JMenuItem("Save")); return p; }
 				case "separator": return new JSeparator();
 				case "toolbar": { var t = new JToolBar(); t.add(new JButton("Cut")); t.addSeparator(); return t; }
 				case "panel": return new JPanel();
@@ -200,6 +200,7 @@ namespace Example
 					case "focused": c.requestFocus(); break;
 					case "default": if (c is JButton jb) c.getRootPane().setDefaultButton(jb); break;
 					case "indeterminate": (c as JProgressBar)?.setIndeterminate(true); break;
+					case "string": (c as JProgressBar)?.setStringPainted(true); break;
 					case "tick": javax.swing.Timer.fireAll(); break;
 					case "selected": b?.setSelected(true); break;
 					case "rollover":

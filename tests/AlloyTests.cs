@@ -144,6 +144,46 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TreePaintsAlloysCollapsedIconLeftOfEachCollapsedRow()
+		{
+			Install(null);
+			List<string> tree = AlloyCommands.Paint(AlloyCommands.Create("tree"), new[] { "tree" });
+			Assert.EndsWith(" 62x48", tree[0]);
+			Assert.Equal(new[] { "  drawString 0,11 \"Tree\" Dialog-12 #ff000000", "  drawImage -1,15,18,18 #ff000000", "  drawString 20,27 \"colors\" Dialog-12 #ff000000", "  drawImage -1,31,18,18 #ff000000", "  drawString 20,43 \"sports\" Dialog-12 #ff000000" }, tree.Skip(2));
+			// Expanded, sports takes Tree.expandedIcon, which Alloy leaves empty; its children follow.
+			string inserted = Painted("tree:insert");
+			Assert.Single(inserted.Split('\n'), line => line.StartsWith("  drawImage", StringComparison.Ordinal));
+			Assert.Contains("  drawString 40,75 \"soccer\"", inserted);
+		}
+
+		[Fact]
+		public void PopupSeparatorRowsLieAcrossThePopupBetweenTheStackedItems()
+		{
+			Install(null);
+			var popup = (JPopupMenu)AlloyCommands.Create("popup");
+			Assert.IsType<AlloyPopupMenuSeparatorUI>(((JComponent)popup.getComponent(1)).getUI());
+			string painted = Painted("popup");
+			Assert.Contains("  drawString 3,14 \"Open\"", painted);
+			Assert.Contains("  drawString 3,34 \"Save\"", painted);
+			// Shadow row with its light-shadow ends, then the highlight row, across the inner width.
+			Assert.Contains("  fillRect 3,20,36,1 #ffd2d2c6\n  fillRect 2,20,1,1 #fff4f4ec\n  fillRect 39,20,1,1 #fff4f4ec\n  fillRect 3,21,37,1 #fff4f4ec", painted);
+		}
+
+		[Fact]
+		public void ProgressStringIsDrawnOverTheBarAndTheBusyBox()
+		{
+			Install(null);
+			Assert.DoesNotContain("\"40%\"", Painted("progress"));
+			foreach (string spec in new[] { "progress:string", "progress:string:indeterminate" })
+			{
+				List<string> lines = Painted(spec).Split('\n').ToList();
+				// The cells (one block while the string is shown) or the busy box, then the string on top.
+				Assert.StartsWith(spec.EndsWith("indeterminate", StringComparison.Ordinal) ? "  fillRect 3,3,22,10 " : "  fillRect 3,3,56,10 ", lines[1]);
+				Assert.True(lines.IndexOf("  drawString 66,10 \"40%\" Dialog-10 #ff000000") > 1);
+			}
+		}
+
+		[Fact]
 		public void ThemesGiveTheirOwnColours()
 		{
 			var seen = new HashSet<int>();

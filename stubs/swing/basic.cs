@@ -839,10 +839,42 @@ namespace javax.swing.plaf.basic
 			LookAndFeel.installColorsAndFont(popupMenu, "PopupMenu.background", "PopupMenu.foreground", "PopupMenu.font");
 			LookAndFeel.installBorder(popupMenu, "PopupMenu.border");
 			LookAndFeel.installProperty(popupMenu, "opaque", java.lang.Boolean.TRUE);
+			if (popupMenu.getLayout() == null || popupMenu.getLayout() is UIResource) popupMenu.setLayout(new DefaultMenuLayout());
 		}
 
 		protected internal virtual void installListeners() { }
 		protected internal virtual void uninstallListeners() { }
+	}
+
+	/// <summary>Stacks a popup's items in a column, each at its preferred height across the popup's inner width.</summary>
+	public class DefaultMenuLayout : FlowLayout, UIResource
+	{
+		public override Dimension preferredLayoutSize(Container parent)
+		{
+			Insets i = parent.getInsets();
+			int w = 0, h = 0;
+			foreach (Component c in parent.getComponents())
+			{
+				if (!c.isVisible()) continue;
+				Dimension d = c.getPreferredSize();
+				w = SysMath.Max(w, d.width);
+				h += d.height;
+			}
+			return new Dimension(w + i.left + i.right, h + i.top + i.bottom);
+		}
+
+		public override void layoutContainer(Container parent)
+		{
+			Insets i = parent.getInsets();
+			int y = i.top;
+			foreach (Component c in parent.getComponents())
+			{
+				if (!c.isVisible()) continue;
+				int h = c.getPreferredSize().height;
+				c.setBounds(i.left, y, parent.getWidth() - i.left - i.right, h);
+				y += h;
+			}
+		}
 	}
 
 	public class BasicSeparatorUI : SeparatorUI
@@ -1871,12 +1903,22 @@ namespace javax.swing.plaf.basic
 
 		public static new ComponentUI createUI(JComponent c) => new BasicTreeUI();
 
+		/// <summary>Basic's Tree.leftChildIndent plus Tree.rightChildIndent: each depth moves a row's text this far right.</summary>
+		private const int TotalChildIndent = 20, RightChildIndent = 13;
+
+		private Icon collapsedIcon, expandedIcon;
+
 		public override void installUI(JComponent c)
 		{
 			tree = (JTree)c;
 			treeState = new tree.VariableHeightLayoutCache();
+			// JTree expands a root that is not a leaf when it takes the model; the layout cache holds that state here.
+			object root = tree.getModel()?.getRoot();
+			if (root != null && !tree.getModel().isLeaf(root)) treeState.setExpandedState(new tree.TreePath(new[] { root }), true);
 			LookAndFeel.installColorsAndFont(tree, "Tree.background", "Tree.foreground", "Tree.font");
 			LookAndFeel.installProperty(tree, "opaque", java.lang.Boolean.TRUE);
+			collapsedIcon = UIManager.getIcon("Tree.collapsedIcon");
+			expandedIcon = UIManager.getIcon("Tree.expandedIcon");
 			treeModelListener = createTreeModelListener();
 			if (treeModelListener != null) tree.getModel()?.addTreeModelListener(treeModelListener);
 		}
@@ -1889,6 +1931,65 @@ namespace javax.swing.plaf.basic
 		}
 
 		protected internal virtual TreeModelListener createTreeModelListener() => new TreeModelHandler(this);
+
+		/// <summary>The paths of the visible rows, top down: the root, then under each expanded node its children.</summary>
+		private List<object[]> VisibleRows()
+		{
+			var rows = new List<object[]>();
+			object root = tree.getModel()?.getRoot();
+			if (root != null) AddRows(new[] { root }, rows);
+			return rows;
+		}
+
+		private void AddRows(object[] path, List<object[]> rows)
+		{
+			rows.Add(path);
+			if (!treeState.isExpanded(new tree.TreePath(path))) return;
+			object node = path[path.Length - 1];
+			for (int i = 0; i < tree.getModel().getChildCount(node); i++)
+			{
+				var child = new object[path.Length + 1];
+				path.CopyTo(child, 0);
+				child[path.Length] = tree.getModel().getChild(node, i);
+				AddRows(child, rows);
+			}
+		}
+
+		private static string Text(object[] path) => java.lang.Object.instancehelper_toString(path[path.Length - 1]);
+
+		/// <summary>Each visible row: the expand control of a node that is not a leaf (none on the root, whose handle is off), then the node's text indented by its depth.</summary>
+		public override void paint(Graphics g, JComponent c)
+		{
+			Insets insets = tree.getInsets();
+			FontMetrics fm = tree.getFontMetrics(tree.getFont());
+			int h = tree.getRowHeight();
+			List<object[]> rows = VisibleRows();
+			for (int row = 0; row < rows.Count; row++)
+			{
+				object[] path = rows[row];
+				int x = insets.left + TotalChildIndent * (path.Length - 1), y = insets.top + row * h;
+				if (path.Length > 1 && !tree.getModel().isLeaf(path[path.Length - 1]))
+				{
+					// Centred on the middle of the indent left of the text.
+					Icon icon = treeState.isExpanded(new tree.TreePath(path)) ? expandedIcon : collapsedIcon;
+					icon?.paintIcon(tree, g, x - RightChildIndent + 1 - (int)SysMath.Ceiling(icon.getIconWidth() / 2.0), y + h / 2 - icon.getIconHeight() / 2);
+				}
+				g.setColor(tree.getForeground());
+				g.setFont(tree.getFont());
+				g.drawString(Text(path), x, y + (h - fm.getHeight()) / 2 + fm.getAscent());
+			}
+		}
+
+		/// <summary>As wide as the widest row's indent and text, one row height per visible row.</summary>
+		public override Dimension getPreferredSize(JComponent c)
+		{
+			Insets insets = tree.getInsets();
+			FontMetrics fm = tree.getFontMetrics(tree.getFont());
+			List<object[]> rows = VisibleRows();
+			int w = 0;
+			foreach (object[] path in rows) w = SysMath.Max(w, TotalChildIndent * (path.Length - 1) + fm.stringWidth(Text(path)));
+			return new Dimension(w + insets.left + insets.right, rows.Count * tree.getRowHeight() + insets.top + insets.bottom);
+		}
 
 		/// <summary>The layout cache, for the record (Swing keeps it protected).</summary>
 		public tree.AbstractLayoutCache LayoutCache => treeState;

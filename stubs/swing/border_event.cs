@@ -181,6 +181,10 @@ namespace javax.swing.tree
 
 	public interface TreeModel
 	{
+		object getRoot();
+		object getChild(object parent, int index);
+		int getChildCount(object parent);
+		bool isLeaf(object node);
 		void addTreeModelListener(@event.TreeModelListener l);
 		void removeTreeModelListener(@event.TreeModelListener l);
 	}
@@ -203,6 +207,7 @@ namespace javax.swing.tree
 		}
 
 		public virtual DefaultMutableTreeNode getChildAt(int index) => children[index];
+		public virtual int getChildCount() => children.Count;
 
 		/// <summary>The nodes from the root down to this one.</summary>
 		public virtual object[] getPath()
@@ -224,6 +229,9 @@ namespace javax.swing.tree
 		public DefaultTreeModel(DefaultMutableTreeNode root) { this.root = root; }
 
 		public virtual object getRoot() => root;
+		public virtual object getChild(object parent, int index) => ((DefaultMutableTreeNode)parent).getChildAt(index);
+		public virtual int getChildCount(object parent) => ((DefaultMutableTreeNode)parent).getChildCount();
+		public virtual bool isLeaf(object node) => getChildCount(node) == 0;
 		public virtual void addTreeModelListener(@event.TreeModelListener l) { if (l != null) listeners.Add(l); }
 		public virtual void removeTreeModelListener(@event.TreeModelListener l) => listeners.Remove(l);
 

@@ -835,7 +835,6 @@ namespace javax.swing
 		public JPopupMenu()
 		{
 			visible = false;
-			setLayout(new FlowLayout());
 			updateUI();
 		}
 
@@ -847,6 +846,7 @@ namespace javax.swing
 		public virtual void addPopupMenuListener(@event.PopupMenuListener l) { if (l != null) popupListeners.Add(l); }
 		public virtual void removePopupMenuListener(@event.PopupMenuListener l) => popupListeners.Remove(l);
 		public virtual JMenuItem add(JMenuItem item) { base.add(item); return item; }
+		public virtual void addSeparator() => add(new Separator());
 
 		public override void setVisible(bool b)
 		{
@@ -857,6 +857,14 @@ namespace javax.swing
 				if (b) l.popupMenuWillBecomeVisible(e); else l.popupMenuWillBecomeInvisible(e);
 			}
 			base.setVisible(b);
+		}
+
+		/// <summary>The line between groups of items in a popup, with its own delegate.</summary>
+		public class Separator : JSeparator
+		{
+			public Separator() : base(SwingConstants.__Fields.HORIZONTAL) { }
+
+			public override string getUIClassID() => "PopupMenuSeparatorUI";
 		}
 	}
 
@@ -1031,6 +1039,17 @@ namespace javax.swing
 
 		public virtual int getOrientation() => orientation;
 		public virtual bool isStringPainted() => paintString;
+
+		public virtual void setStringPainted(bool b)
+		{
+			bool old = paintString;
+			paintString = b;
+			firePropertyChange("stringPainted", old, b);
+			if (b == old) return;
+			revalidate();
+			repaint();
+		}
+
 		public virtual string getString() => progressString ?? ((int)(getPercentComplete() * 100)).ToString() + "%";
 		public virtual bool isIndeterminate() => indeterminate;
 		public virtual void setIndeterminate(bool b) { bool old = indeterminate; indeterminate = b; firePropertyChange("indeterminate", old, b); }

@@ -392,6 +392,7 @@ namespace javax.swing
 
 		public override void updateUI() => setUI(UIManager.getUI(this));
 
+		public virtual int getRowHeight() => rowHeight;
 		public virtual bool isFixedRowHeight() => rowHeight > 0;
 		public virtual tree.TreeModel getModel() => model;
 
