@@ -1826,7 +1826,7 @@ namespace javax.swing.plaf.basic
 	public class BasicColorChooserUI : ColorChooserUI
 	{
 		protected internal JColorChooser chooser;
-		protected internal static colorchooser.AbstractColorChooserPanel[] defaultChoosers;
+		protected internal colorchooser.AbstractColorChooserPanel[] defaultChoosers;
 
 		public static new ComponentUI createUI(JComponent c) => new BasicColorChooserUI();
 

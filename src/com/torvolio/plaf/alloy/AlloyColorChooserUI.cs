@@ -42,12 +42,12 @@ namespace com.torvolio.plaf.alloy
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal override void uninstallDefaultChoosers()
 		{
-			int num = BasicColorChooserUI.defaultChoosers.Length - 1;
+			int num = this.defaultChoosers.Length - 1;
 			while (num >= 0)
 			{
 				try
 				{
-					this.chooser.removeChooserPanel(AlloyColorChooserUI.defaultChoosers[num]);
+					this.chooser.removeChooserPanel(this.defaultChoosers[num]);
 				}
 				catch (IllegalArgumentException)
 				{
