@@ -160,10 +160,12 @@ namespace javax.swing.@event
 	public class TreeModelEvent : java.util.EventObject
 	{
 		private readonly tree.TreePath path;
+		private readonly int[] childIndices;
 
-		public TreeModelEvent(object source, tree.TreePath path) : base(source) { this.path = path; }
+		public TreeModelEvent(object source, tree.TreePath path, int[] childIndices) : base(source) { this.path = path; this.childIndices = childIndices; }
 
 		public virtual tree.TreePath getTreePath() => path;
+		public virtual int[] getChildIndices() => childIndices;
 	}
 }
 
@@ -174,6 +176,8 @@ namespace javax.swing.tree
 		private readonly object[] path;
 
 		public TreePath(object[] path) { this.path = path; }
+
+		public virtual object getLastPathComponent() => path[path.Length - 1];
 
 		public override bool equals(object o) => o is TreePath t && System.Linq.Enumerable.SequenceEqual(t.path, path);
 		public override int hashCode() => path.Length == 0 ? 0 : path[path.Length - 1].GetHashCode();
@@ -238,7 +242,7 @@ namespace javax.swing.tree
 		public virtual void insertNodeInto(DefaultMutableTreeNode child, DefaultMutableTreeNode parent, int index)
 		{
 			parent.insert(child, index);
-			var e = new @event.TreeModelEvent(this, new TreePath(parent.getPath()));
+			var e = new @event.TreeModelEvent(this, new TreePath(parent.getPath()), new[] { index });
 			foreach (var l in listeners.ToArray()) l.treeNodesInserted(e);
 		}
 	}

@@ -31,7 +31,8 @@ namespace com.torvolio.plaf.alloy
 				{
 					// Variable row heights always take the full base handling, because the cache
 					// cannot size rows without it.
-					if (!AlloyTreeUI.GetTreeForInsertCheck(treeUI).isFixedRowHeight() || AlloyTreeUI.GetTreeStateForInsertExpansion(treeUI).isExpanded(treePath))
+					if (!AlloyTreeUI.GetTreeForInsertCheck(treeUI).isFixedRowHeight() || AlloyTreeUI.GetTreeStateForInsertExpansion(treeUI).isExpanded(treePath)
+						|| (tme.getChildIndices() != null && AlloyTreeUI.GetTreeForInsertCheck(treeUI).getModel().getChildCount(treePath.getLastPathComponent()) == tme.getChildIndices().Length))
 					{
 						base.treeNodesInserted(tme);
 					}
@@ -52,7 +53,8 @@ namespace com.torvolio.plaf.alloy
 				TreePath treePath = tme.getTreePath();
 				if (treePath != null && AlloyTreeUI.GetTreeStateForRemoveCheck(treeUI) != null)
 				{
-					if (!AlloyTreeUI.GetTreeForRemoveCheck(treeUI).isFixedRowHeight() || AlloyTreeUI.GetTreeStateForRemoveExpansion(treeUI).isExpanded(treePath))
+					if (!AlloyTreeUI.GetTreeForRemoveCheck(treeUI).isFixedRowHeight() || AlloyTreeUI.GetTreeStateForRemoveExpansion(treeUI).isExpanded(treePath)
+						|| AlloyTreeUI.GetTreeForRemoveCheck(treeUI).getModel().getChildCount(treePath.getLastPathComponent()) == 0)
 					{
 						base.treeNodesRemoved(tme);
 					}
