@@ -648,9 +648,9 @@ using com.torvolio.plaf;
 				else
 				{
 					size.width = (iconWidth <= textWidth) ? textWidth : iconWidth;
-					// The gap is added once here and again below when both icon and text have
-					// height, so the stacked height holds two gaps.
-					size.height = iconHeight + iconTextGap + textHeight;
+					// The gap is added below only when both icon and text have height, so the
+					// stacked height holds at most one gap.
+					size.height = iconHeight + textHeight;
 					if (iconHeight != 0 && textHeight != 0)
 					{
 						size.height += iconTextGap;
