@@ -105,10 +105,9 @@ namespace com.torvolio.plaf.alloy
 				// Width 100 and height 20 give an outline at 1,1 sized 98 by 18, inside the
 				// 2-pixel insets.
 				BorderPainter.DrawRoundedBorder(g, borderColor, 1, 1, width - 2, height - 2);
-				drawDisabledBorder = fastPaint;
+				drawDisabledBorder = false;
 			}
-			// Disabled components get only this outline. Enabled ones also get it under fast
-			// paint, drawn over borderColor.
+			// Disabled components get only this outline.
 			if (drawDisabledBorder)
 			{
 				BorderPainter.DrawRoundedBorder(g, borderDisabledColor, 1, 1, width - 2, height - 2);
