@@ -89,10 +89,10 @@ namespace com.torvolio.plaf.alloy.Imaging
 		public global::java.awt.image.Raster GetRaster(int originX, int originY, int x, int y, int w, int h)
 		{
 			// Offset into the stripe period. Example: with 3 colours, x = 7 and origin 0 give
-			// offset 1, so the tile starts at the second stripe. A negative difference gives a
-			// negative remainder.
-			int i = (x - originX) % dataElements.Length;
-			int j = (y - originY) % dataElements.Length;
+			// offset 1, so the tile starts at the second stripe. A negative difference is
+			// wrapped to a non-negative offset.
+			int i = ((x - originX) % dataElements.Length + dataElements.Length) % dataElements.Length;
+			int j = ((y - originY) % dataElements.Length + dataElements.Length) % dataElements.Length;
 			// Grows the tile so a view shifted by the offset still covers w by h.
 			EnsureSize(w + i, h + j);
 			if (!transposed)
