@@ -236,9 +236,9 @@ namespace com.torvolio.plaf.alloy
       else
       {
         g.setColor(background);
-        g.fillRect(0, 0, this.BorderWidth, titleHeight);
-        g.fillRect(width - this.BorderWidth, 0, this.BorderWidth, titleHeight);
-        g.fillRect(this.BorderWidth, 0, width - 2 * this.BorderWidth, titleHeight);
+        g.fillRect(0, 0, this.BorderWidth, titleHeight + this.ContentInsets.top);
+        g.fillRect(width - this.BorderWidth, 0, this.BorderWidth, titleHeight + this.ContentInsets.top);
+        g.fillRect(this.BorderWidth, 0, width - 2 * this.BorderWidth, titleHeight + this.ContentInsets.top);
       }
       // The side and bottom strips below the title are always flat background, even when the title
       // uses a gradient.
