@@ -41,9 +41,9 @@ namespace com.torvolio.plaf.alloy
 					}
 				}
 				// The phase of the pattern repeats every 6 pixels; for example x - contextX = 14
-				// gives offset 2. A negative difference gives a negative remainder here.
-				int offsetX = (x - contextX) % 6;
-				int offsetY = (y - contextY) % 6;
+				// gives offset 2. A negative difference is brought into 0 to 5 as well.
+				int offsetX = ((x - contextX) % 6 + 6) % 6;
+				int offsetY = ((y - contextY) % 6 + 6) % 6;
 				// Children are created once per offset and reused until EnsureSize grows the
 				// raster and clears them.
 				if (this.tiles[offsetX][offsetY] == null)
