@@ -179,7 +179,8 @@ namespace com.torvolio.plaf.alloy {
                 int i1 = frame.getExtendedState();
                 // When the frame is iconified, that bit is cleared first, so 7 becomes 6.
                 if ((i1 & 1) == 1) {
-                    frame.setExtendedState(i1 & ~1);
+                    i1 &= ~1;
+                    frame.setExtendedState(i1);
                     if (!AlloyTheme2.UseFastPaint) {
                         return;
                     }
