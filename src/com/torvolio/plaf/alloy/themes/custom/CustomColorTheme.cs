@@ -202,7 +202,7 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			// deep tone 160 - 112 gives 48.
 			this.secondaryShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(128f - (float)(secondaryHsb[2] * 96f))));
 			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
-			this.secondaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryShadowAlpha, (Color)this.primary));
+			this.secondaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryShadowAlpha, c3));
 			ShadedColor.dsp();
 			this.secondaryDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(secondaryHsb[2] * 112f))));
 			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
