@@ -14,7 +14,7 @@ namespace due.utilities.functionplotting.genericplot
 	[EnclosingMethodAttribute("due.utilities.functionplotting.genericplot.Plot", "addPointWithErrorBars", "(IDDDDZ)V")]
 	[InnerClass(null, 0)]
 	[SourceFile("Plot.java")]
-	[Modifiers(Modifiers.AccSuper)]
+	[Modifiers(Modifiers.Super)]
 	sealed class PointWithErrorBarsRunner : Object, Runnable
 	{
 		[Modifiers(Modifiers.Final | Modifiers.Synthetic)]
