@@ -96,18 +96,25 @@ namespace gov.dalmelia.calnonia.util
             // Normalizes the user value to a fraction of the user range, so user start maps to 0
             // and user end maps to 1. A zero-width user range divides by zero.
             double d2 = (d - mUserRange.start) / (mUserRange.end - mUserRange.start);
+            if (double.IsNaN(d2) || double.IsInfinity(d2))
+            {
+                return mPhysRange.start + d2 * (mPhysRange.end - mPhysRange.start);
+            }
+
             // The search starts from the middle of the physical range. Each pass moves d3 by one
             // step, so a target near 0 or 1 takes about 5000 passes.
             double d3 = 0.5D;
             double step = 0.0001D;
             double tolerance = 0.001D;
+            int direction = 0;
             while (true)
             {
                 // Evaluates the same cubic as getTransU at the candidate fraction d3. The search
                 // then walks d3 toward the fraction whose curve value matches d2.
                 double d4 = linearCoefficient * d3 + quadraticCoefficient * (d3 * d3) + cubicCoefficient * (d3 * d3 * d3);
-                // The loop stops only when the curve value is within 0.001 of the target. The
-                // answer therefore has the resolution of the 0.0001 step, not an exact inverse.
+                // The loop stops when the curve value is within 0.001 of the target, or when a
+                // step carries it past the target. The answer therefore has the resolution of the
+                // 0.0001 step, not an exact inverse.
                 if (global::java.lang.Math.abs(d4 - d2) < tolerance)
                 {
                     break;
@@ -115,11 +122,23 @@ namespace gov.dalmelia.calnonia.util
 
                 if (d4 > d2)
                 {
+                    if (direction > 0)
+                    {
+                        break;
+                    }
+
                     d3 = d3 - step;
+                    direction = -1;
                 }
                 else
                 {
+                    if (direction < 0)
+                    {
+                        break;
+                    }
+
                     d3 = d3 + step;
+                    direction = 1;
                 }
             }
 
