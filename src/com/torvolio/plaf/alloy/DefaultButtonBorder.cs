@@ -92,9 +92,9 @@ namespace com.torvolio.plaf.alloy
 					}
 				}
 				BorderPainter.DrawRoundedBorder(g, borderColor, 0, 0, width, height);
-				// Enabled buttons also get the disabled outline only under fast paint. A missing
-				// borderDisabledColor key leaves that outline out entirely.
-				drawDisabledBorder = AlloyTheme2.UseFastPaint;
+				// Only disabled buttons get the disabled outline. A missing borderDisabledColor key
+				// leaves that outline out entirely.
+				drawDisabledBorder = false;
 			}
 			if (drawDisabledBorder && borderDisabledColor != null)
 			{
