@@ -184,6 +184,16 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PaintContextsGiveTheTileOfTheSamePhaseLeftOfAndAboveTheirBounds()
+		{
+			var bounds = new Rectangle(10, 10, 20, 20);
+			PaintContext pattern = new GradientPaintContext(bounds, Color.red, Color.yellow, Color.blue, Transparency.__Fields.OPAQUE);
+			Assert.Same(pattern.getRaster(13, 14, 4, 4), pattern.getRaster(7, 8, 4, 4));
+			PaintContext stripes = new PixelArrayPaint(new[] { unchecked((int)0xFFFF0000), unchecked((int)0xFF00FF00), unchecked((int)0xFF0000FF) }, false).createContext(null, bounds, null, null, null);
+			Assert.Same(stripes.getRaster(12, 10, 4, 4), stripes.getRaster(9, 10, 4, 4));
+		}
+
+		[Fact]
 		public void ThemesGiveTheirOwnColours()
 		{
 			var seen = new HashSet<int>();

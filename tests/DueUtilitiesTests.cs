@@ -231,6 +231,9 @@ namespace Tests
 		public void ExponentialAxisTransformsUserValuesAndBack()
 		{
 			Assert.Equal("50.0 -> user 2.3341374999999998 -> physical 50.0\n", Run("axis", "0", "100", "0", "10", "50").output);
+			var farOut = System.Threading.Tasks.Task.Run(() => Run("axis", "0", "100", "0", "10", "500.005").output);
+			Assert.True(farOut.Wait(TimeSpan.FromSeconds(30)), "the search for a value far outside the range does not end");
+			Assert.Equal("500.005 -> user 1007.9953362310749 -> physical 500.01000000017245\n", farOut.Result);
 		}
 	}
 }
