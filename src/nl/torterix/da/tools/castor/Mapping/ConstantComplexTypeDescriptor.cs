@@ -1,153 +1,103 @@
-using System;
-using System.Runtime.CompilerServices;
-using IKVM.Attributes;
-using IKVM.Runtime;
-
 namespace nl.torterix.da.tools.castor.Mapping
 {
 	/// <summary>
-	/// Castor field handler that reads and writes the name of a ConstantComplexType during XML
-	/// binding; the target object must be a ConstantComplexType or the cast throws.
+	/// Class ConstantComplexTypeDescriptor: registers the field handlers of ConstantComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
 	/// </summary>
-	internal sealed class ConstantNameFieldHandler : org.exolab.castor.xml.XMLFieldHandler
+	public class ConstantComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
-		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private ConstantComplexTypeDescriptor descriptor;
+		private string nsPrefix;
 
-		[LineNumberTable(107)]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal ConstantNameFieldHandler(ConstantComplexTypeDescriptor cctd)
-		{
-			descriptor = cctd;
-		}
+		private string nsURI;
 
-		/// <summary>
-		/// Returns the stored name as is, possibly null; no conversion is applied.
-		/// </summary>
-		[LineNumberTable(new byte[] { 159, 115, 162, 104 })]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Throws(new string[] { "java.lang.IllegalStateException" })]
-		public override object getValue(object @object)
-		{
-			ConstantComplexType constantComplexType = (ConstantComplexType)@object;
-			return constantComplexType.getName();
-		}
+		private string xmlName;
 
-		[Throws(new string[]
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public ConstantComplexTypeDescriptor()
 		{
-			"java.lang.IllegalStateException",
-			"java.lang.IllegalArgumentException"
-		})]
-		[LineNumberTable(new byte[] { 159, 113, 130, 104, 223, 5, 3, 98, 146 })]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void setValue(object @object, object value)
-		{
-			try
+			this.xmlName = "ConstantComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new ConstantIdFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			{
-				ConstantComplexType constantComplexType = (ConstantComplexType)@object;
-				constantComplexType.setName((string)value);
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
-			catch (global::System.Exception ex)
+			desc.setValidator(fieldValidator);
+			//-- _name
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_name", "name", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new ConstantNameFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			{
-				// Any mappable failure, including a bad cast of the object or value, is rethrown
-				// as IllegalStateException carrying the original's text; exceptions that do not
-				// map are rethrown unchanged.
-				global::java.lang.Exception ex2 = ByteCodeHelper.MapException<global::java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-				if (ex2 == null)
-				{
-					throw;
-				}
-				global::java.lang.Exception ex3 = ex2;
-				string text = global::java.lang.Throwable.instancehelper_toString(ex3);
-				throw new global::java.lang.IllegalStateException(text);
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
+			desc.setValidator(fieldValidator);
+			//-- _value
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Integer.TYPE, "_value", "value", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new ConstantValueFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.IntegerValidator typeValidator = new global::org.exolab.castor.xml.validators.IntegerValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
 		}
 
-		/// <summary>
-		/// Returning null means the handler never creates the field's value itself; the name is a
-		/// plain string.
-		/// </summary>
-		[LineNumberTable(126)]
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
 			return null;
 		}
-	}
 
-	/// <summary>
-	/// Castor field handler for the integer value of a ConstantComplexType, boxing it as
-	/// java.lang.Integer for the binder.
-	/// </summary>
-	internal sealed class ConstantValueFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-	{
-		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private ConstantComplexTypeDescriptor descriptor;
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[LineNumberTable(143)]
-		internal ConstantValueFieldHandler(ConstantComplexTypeDescriptor cctd)
-		{
-			descriptor = cctd;
-		}
-
-		[LineNumberTable(new byte[] { 159, 106, 162, 104, 105, 99 })]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Throws(new string[] { "java.lang.IllegalStateException" })]
-		public override object getValue(object @object)
-		{
-			// An unset value reads as null rather than 0, so absence and zero stay distinct.
-			ConstantComplexType constantComplexType = (ConstantComplexType)@object;
-			if (!constantComplexType.hasValue())
-			{
-				return null;
-			}
-			return new global::java.lang.Integer(constantComplexType.getValue());
-		}
-
-		[LineNumberTable(new byte[] { 159, 103, 66, 136, 100, 103, 131, 223, 11, 3, 98, 146 })]
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		[Throws(new string[]
-		{
-			"java.lang.IllegalStateException",
-			"java.lang.IllegalArgumentException"
-		})]
-		public override void setValue(object @object, object value)
-		{
-			try
-			{
-				ConstantComplexType constantComplexType = (ConstantComplexType)@object;
-				// A null value clears the stored value instead of setting 0, so a later getValue
-				// returns null again.
-				if (value == null)
-				{
-					constantComplexType.deleteValue();
-				}
-				else
-				{
-					// The value must be a java.lang.Integer; any other type fails the cast and
-					// surfaces as IllegalStateException.
-					constantComplexType.setValue(((global::java.lang.Integer)value).intValue());
-				}
-			}
-			catch (global::System.Exception ex)
-			{
-				// Mapped failures become IllegalStateException with the original message; unmapped
-				// ones propagate unchanged.
-				global::java.lang.Exception ex2 = ByteCodeHelper.MapException<global::java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-				if (ex2 == null)
-				{
-					throw;
-				}
-				global::java.lang.Exception ex3 = ex2;
-				string text = global::java.lang.Throwable.instancehelper_toString(ex3);
-				throw new global::java.lang.IllegalStateException(text);
-			}
-		}
-
-		[LineNumberTable(169)]
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
 			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<ConstantComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
 		}
 	}
 }

@@ -1,85 +1,92 @@
-namespace nl.torterix.da.tools.castor.Mapping {
-    /// <summary>
-    /// Maps the optional sill of a circular correlation model between XML and the object.
-    /// </summary>
-    internal sealed class SillFieldHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private readonly CorrelationCircularComplexTypeDescriptor descriptor;
+namespace nl.torterix.da.tools.castor.Mapping
+{
+	/// <summary>
+	/// Class CorrelationCircularComplexTypeDescriptor: registers the field handlers of CorrelationCircularComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// </summary>
+	public class CorrelationCircularComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-        internal SillFieldHandler(CorrelationCircularComplexTypeDescriptor ccctd) {
-            descriptor = ccctd;
-        }
+		private string nsURI;
 
-        public override object getValue(object @object) {
-            CorrelationCircularComplexType item = (CorrelationCircularComplexType)@object;
-            // An unset sill yields null, so nothing is written for it on save.
-            if (!item.hasSill()) {
-                return null;
-            }
-            return new java.lang.Float(item.getSill());
-        }
+		private string xmlName;
 
-        public override void setValue(object @object, object value) {
-            try {
-                CorrelationCircularComplexType item = (CorrelationCircularComplexType)@object;
-                // A null value leaves the sill unset instead of storing zero, keeping hasSill
-                // false.
-                if (value == null) {
-                    return;
-                }
-                item.setSill(((java.lang.Float)value).floatValue());
-            } catch (System.Exception ex) {
-                // MapException turns the caught .NET exception into its Java form so both sill and
-                // range report failures the same way; a failed cast of value, such as a non-Float,
-                // ends up here.
-                java.lang.Exception mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                // When no Java form is produced, the original exception is rethrown unchanged
-                // rather than wrapped.
-                if ((object)mapped == null) throw;
-                throw new java.lang.IllegalStateException(mapped.toString());
-            }
-        }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-        /// <summary>
-        /// Returning null means this handler builds no instance; the float value is supplied
-        /// directly to setValue.
-        /// </summary>
-        public override object newInstance(object parent) {
-            return null;
-        }
-    }
+		public CorrelationCircularComplexTypeDescriptor()
+		{
+			this.xmlName = "CorrelationCircularComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _range
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_range", "range", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new RangeFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _sill
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_sill", "sill", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new SillFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
 
-    internal sealed class RangeFieldHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private readonly CorrelationCircularComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-        internal RangeFieldHandler(CorrelationCircularComplexTypeDescriptor ccctd) {
-            descriptor = ccctd;
-        }
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-        public override object getValue(object @object) {
-            CorrelationCircularComplexType item = (CorrelationCircularComplexType)@object;
-            if (!item.hasRange()) {
-                return null;
-            }
-            return new java.lang.Float(item.getRange());
-        }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-        public override void setValue(object @object, object value) {
-            try {
-                CorrelationCircularComplexType item = (CorrelationCircularComplexType)@object;
-                // A null value leaves the range unset, keeping hasRange false.
-                if (value == null) {
-                    return;
-                }
-                item.setRange(((java.lang.Float)value).floatValue());
-            } catch (System.Exception ex) {
-                java.lang.Exception mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if ((object)mapped == null) throw;
-                throw new java.lang.IllegalStateException(mapped.toString());
-            }
-        }
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<CorrelationCircularComplexType>.Value;
+		}
 
-        public override object newInstance(object parent) {
-            return null;
-        }
-    }
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,200 +1,120 @@
-using System;
-
 namespace nl.torterix.da.tools.castor.Mapping
 {
-    #region Field Handlers
+	/// <summary>
+	/// Class DataFileComplexTypeDescriptor: registers the field handlers of DataFileComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// </summary>
+	public class DataFileComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-    /// <summary>
-    /// Reads and writes the optional size of a data-file entry, using null to mean the size is
-    /// absent.
-    /// </summary>
-    internal sealed class SizeFieldHandler : global::org.exolab.castor.xml.XMLFieldHandler
-    {
-        
-        #region Constructors
-        
-        internal SizeFieldHandler(global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor dfctd)
-        {
-            this.descriptor = dfctd;
-        }
-        
-        #endregion
-        
-        #region Methods
-        
-        public override object getValue(object @object)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-            // An unset size is reported as null rather than as the int default, so the XML writer
-            // can tell an absent size from one that is zero.
-            if (!dfct.hasSize()) return null;
-            return new global::java.lang.Integer(dfct.getSize());
-        }
-        
-        public override void setValue(object @object, object value)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct;
-            try
-            {
-                dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-                // A null value clears the size flag instead of storing zero, which keeps the round
-                // trip symmetric with getValue returning null for an absent size.
-                if (value == null)
-                {
-                    dfct.deleteSize();
-                    return;
-                }
-                // The value must be a boxed java.lang.Integer; any other type throws a cast error,
-                // which the catch below turns into an IllegalStateException.
-                dfct.setSize(((global::java.lang.Integer) value).intValue());
-            }
-            catch (global::System.Exception ex)
-            {
-                // Each handler converts the caught exception the same way: it is mapped to a Java
-                // exception, and if no mapping results the original is rethrown unchanged.
-                global::java.lang.Exception exception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string text = global::java.lang.Throwable.instancehelper_toString(exception);
-                // Only the toString text of the mapped exception is carried into the
-                // IllegalStateException, so the original exception object is not chained as its
-                // cause.
-                throw new global::java.lang.IllegalStateException(text);
-            }
-        }
+		private string nsURI;
 
-        /// <summary>
-        /// Size is a primitive, so there is no object to build while reading; the value arrives
-        /// whole through setValue.
-        /// </summary>
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-        
-        #endregion
-        
-        #region Fields
-        
-        private readonly global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor descriptor;
-        
-        #endregion
-    }
+		private string xmlName;
 
-    internal sealed class LocationFieldHandler : global::org.exolab.castor.xml.XMLFieldHandler
-    {
-        
-        #region Constructors
-        
-        internal LocationFieldHandler(global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor dfctd)
-        {
-            this.descriptor = dfctd;
-        }
-        
-        #endregion
-        
-        #region Methods
-        
-        public override object getValue(object @object)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-            return dfct.getLocation();
-        }
-        
-        public override void setValue(object @object, object value)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct;
-            try
-            {
-                dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-                // A null value passes through the cast and is handed to setLocation as null.
-                dfct.setLocation((string) value);
-            }
-            catch (global::System.Exception ex)
-            {
-                global::java.lang.Exception exception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string text = global::java.lang.Throwable.instancehelper_toString(exception);
-                throw new global::java.lang.IllegalStateException(text);
-            }
-        }
-        
-        public override object newInstance(object parent)
-        {
-            // Starts an empty Java string as the new instance for the location while the XML is
-            // read.
-            return global::java.lang.String.newhelper();
-        }
-        
-        #endregion
-        
-        #region Fields
-        
-        private readonly global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor descriptor;
-        
-        #endregion
-    }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-    /// <summary>
-    /// Handles the repeated contents of a data-file entry.
-    /// </summary>
-    internal sealed class ContentsFieldHandler : global::org.exolab.castor.xml.XMLFieldHandler
-    {
-        
-        #region Constructors
-        
-        internal ContentsFieldHandler(global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor dfctd)
-        {
-            this.descriptor = dfctd;
-        }
-        
-        #endregion
-        
-        #region Methods
-        
-        public override object getValue(object @object)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-            // Returns the whole contents collection, while setValue takes one item at a time.
-            return dfct.getContents();
-        }
-        
-        public override void setValue(object @object, object value)
-        {
-            global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType dfct;
-            try
-            {
-                dfct = (global::nl.torterix.da.tools.castor.Mapping.DataFileComplexType) @object;
-                // Each call appends a single content item rather than replacing the list, so
-                // reading N content elements calls this N times in document order.
-                dfct.addContents((global::nl.torterix.da.tools.castor.Mapping.ContentComplexType) value);
-            }
-            catch (global::System.Exception ex)
-            {
-                global::java.lang.Exception exception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string text = global::java.lang.Throwable.instancehelper_toString(exception);
-                throw new global::java.lang.IllegalStateException(text);
-            }
-        }
-        
-        public override object newInstance(object parent)
-        {
-            // Each content element read from XML gets a fresh instance, which is later passed to
-            // setValue for adding.
-            return new global::nl.torterix.da.tools.castor.Mapping.ContentComplexType();
-        }
-        
-        #endregion
-        
-        #region Fields
-        
-        private readonly global::nl.torterix.da.tools.castor.Mapping.DataFileComplexTypeDescriptor descriptor;
-        
-        #endregion
-    }
-    
-    #endregion
+		public DataFileComplexTypeDescriptor()
+		{
+			this.xmlName = "DataFileComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new DataFileComplexIdHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _type
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.Mapping.types.DataTypeEnumStringType>.Value, "_type", "type", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new DataFileComplexTypeHandler(this);
+			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(global::ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.Mapping.types.DataTypeEnumStringType>.Value, handler));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _location
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_location", "location", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new LocationFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _size
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Integer.TYPE, "_size", "size", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new SizeFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.IntegerValidator typeValidator = new global::org.exolab.castor.xml.validators.IntegerValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _contents
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<ContentComplexType>.Value, "_contentsList", "contents", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new ContentsFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(0);
+			desc.setValidator(fieldValidator);
+		}
+
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<DataFileComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,98 +1,92 @@
-using System;
-
 namespace nl.torterix.da.tools.castor.Mapping
 {
-	internal sealed class ExponentialLocationHandler : org.exolab.castor.xml.XMLFieldHandler
+	/// <summary>
+	/// Class PdfExponentialComplexTypeDescriptor: registers the field handlers of PdfExponentialComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// </summary>
+	public class PdfExponentialComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
-		private PdfExponentialComplexTypeDescriptor descriptor;
+		private string nsPrefix;
 
-		internal ExponentialLocationHandler(PdfExponentialComplexTypeDescriptor pectd)
+		private string nsURI;
+
+		private string xmlName;
+
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public PdfExponentialComplexTypeDescriptor()
 		{
-			this.descriptor = pectd;
+			this.xmlName = "PdfExponentialComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _location
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_location", "location", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new ExponentialLocationHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _rate
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_rate", "rate", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new ExponentialRateHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
 		}
 
-		public override object getValue(object @object)
-		{
-			PdfExponentialComplexType pdfExponentialComplexType = (PdfExponentialComplexType)@object;
-			if (!pdfExponentialComplexType.hasLocation())
-			{
-				return null;
-			}
-			return new java.lang.Float(pdfExponentialComplexType.getLocation());
-		}
-
-		public override void setValue(object @object, object value)
-		{
-			try
-			{
-				PdfExponentialComplexType pdfExponentialComplexType = (PdfExponentialComplexType)@object;
-				if (value != null)
-				{
-					pdfExponentialComplexType.setLocation(((java.lang.Float)value).floatValue());
-				}
-			}
-			catch (System.Exception ex)
-			{
-				java.lang.Exception ex2 = global::IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (ex2 != null)
-				{
-					string message = java.lang.Throwable.instancehelper_toString(ex2);
-					throw new java.lang.IllegalStateException(message);
-				}
-				throw;
-			}
-		}
-
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
 			return null;
 		}
-	}
 
-	internal sealed class ExponentialRateHandler : org.exolab.castor.xml.XMLFieldHandler
-	{
-		private PdfExponentialComplexTypeDescriptor descriptor;
-
-		internal ExponentialRateHandler(PdfExponentialComplexTypeDescriptor pectd)
-		{
-			this.descriptor = pectd;
-		}
-
-		public override object getValue(object @object)
-		{
-			PdfExponentialComplexType pdfExponentialComplexType = (PdfExponentialComplexType)@object;
-			if (!pdfExponentialComplexType.hasRate())
-			{
-				return null;
-			}
-			return new java.lang.Float(pdfExponentialComplexType.getRate());
-		}
-
-		public override void setValue(object @object, object value)
-		{
-			try
-			{
-				PdfExponentialComplexType pdfExponentialComplexType = (PdfExponentialComplexType)@object;
-				if (value != null)
-				{
-					pdfExponentialComplexType.setRate(((java.lang.Float)value).floatValue());
-				}
-			}
-			catch (System.Exception ex)
-			{
-				java.lang.Exception ex2 = global::IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (ex2 != null)
-				{
-					string message = java.lang.Throwable.instancehelper_toString(ex2);
-					throw new java.lang.IllegalStateException(message);
-				}
-				throw;
-			}
-		}
-
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
 			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<PdfExponentialComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
 		}
 	}
 }

@@ -1,371 +1,218 @@
-using System;
-using org.exolab.castor;
-using org.exolab.castor.mapping;
-using org.exolab.castor.xml;
-using org.exolab.castor.xml.handlers;
-using org.exolab.castor.xml.util;
-
-namespace  nl.torterix.da.tools.castor.Mapping{
-/// <summary>
-///Field handler for the weibull element.
-/// </summary>
-internal sealed class WeibullFieldHandler : org.exolab.castor.xml.XMLFieldHandler
+namespace nl.torterix.da.tools.castor.Mapping
 {
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
+	/// <summary>
+	/// Class ProbabiltyDistributionFunctionComplexTypeDescriptor: registers the field handlers of ProbabiltyDistributionFunctionComplexType.
+	/// Single simple values are attributes, nested and repeated values are elements.
+	/// Exactly one of the elements may appear (choice).
+	/// </summary>
+	public class ProbabiltyDistributionFunctionComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-    internal WeibullFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
+		private string nsURI;
 
-    public override object getValue(object @object)
-    {
-        // The cast throws if Castor passes an object of another type. This path has no try block,
-        // so that exception is not wrapped.
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getWeibull();
-    }
+		private string xmlName;
 
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // Casting null succeeds in C#, so a null value reaches setWeibull unchanged.
-            target.setWeibull((PdfWeibullComplexType)value);
-        } catch (System.Exception ex) {
-            // Any failure here, including an InvalidCastException when the value is not a
-            // PdfWeibullComplexType, is rethrown as a Java IllegalStateException carrying the
-            // original exception's text, so Castor callers only need to handle Java exceptions.
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty Weibull object to fill while it reads the child element.
-        return new PdfWeibullComplexType();
-    }
-}
+		public ProbabiltyDistributionFunctionComplexTypeDescriptor()
+		{
+			this.xmlName = "ProbabiltyDistributionFunctionComplexType";
+			this.setCompositorAsChoice();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.XMLFieldHandler handler = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _basicValue
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<float>.Value, "_basicValue", "basicValue", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new BasicValueFieldHandler(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.DoubleValidator typeValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setImmutable(true);
+			handler = new IdFieldHandler3(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _isActive
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<bool>.Value, "_isActive", "isActive", global::org.exolab.castor.xml.NodeType.Attribute);
+			handler = new IsActiveFieldHandler2(this);
+			desc.setHandler(handler);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _beta
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfBetaComplexType>.Value, "_beta", "beta", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new BetaFieldHandler2(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _cauchy
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfCauchyComplexType>.Value, "_cauchy", "cauchy", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new CauchyFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _chisquare
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfChiSquareComplexType>.Value, "_chisquare", "chisquare", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new ChiSquareFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _exponential
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfExponentialComplexType>.Value, "_exponential", "exponential", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new ExponentialFieldHandler2(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _gamma
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGammaComplexType>.Value, "_gamma", "gamma", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new GammaFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _gumbelmaximum
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGumbelMaximumComplexType>.Value, "_gumbelmaximum", "gumbelmaximum", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new GumbelMaximumFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _gumbelminimum
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfGumbelMinimumComplexType>.Value, "_gumbelminimum", "gumbelminimum", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new PdfGumbelMinimumFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _lognormal
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfLognormalComplexType>.Value, "_lognormal", "lognormal", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new LognormalFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _normal
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfNormalComplexType>.Value, "_normal", "normal", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new NormalFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _triangular
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfTriangularComplexType>.Value, "_triangular", "triangular", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new TriangularFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _uniform
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfUniformComplexType>.Value, "_uniform", "uniform", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new UniformFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+			//-- _weibull
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<PdfWeibullComplexType>.Value, "_weibull", "weibull", global::org.exolab.castor.xml.NodeType.Element);
+			handler = new WeibullFieldHandler(this);
+			desc.setHandler(handler);
+			desc.setRequired(true);
+			desc.setMultivalued(false);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			desc.setValidator(fieldValidator);
+		}
 
-/// <summary>
-///Field handler for the gumbelmaximum element.
-/// </summary>
-internal sealed class GumbelMaximumFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-    internal GumbelMaximumFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getGumbelmaximum();
-    }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfGumbelMaximumComplexType fails this cast and is
-            // reported as an IllegalStateException.
-            target.setGumbelmaximum((PdfGumbelMaximumComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
+		public override global::java.lang.Class getJavaClass()
+		{
+			return global::ikvm.@internal.ClassLiteral<ProbabiltyDistributionFunctionComplexType>.Value;
+		}
 
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty Gumbel-maximum object to fill while it reads the child element.
-        return new PdfGumbelMaximumComplexType();
-    }
-}
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
 
-/// <summary>
-///Field handler for the basicValue attribute.
-/// </summary>
-internal sealed class BasicValueFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
 
-    internal BasicValueFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
 
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        // An unset attribute is reported as null rather than a default number, so Castor leaves
-        // the basicValue attribute out instead of writing 0.
-        if (!target.hasBasicValue()) {
-            return null;
-        }
-        // The float is boxed as java.lang.Float because setValue casts incoming values back to
-        // that type. Both directions must keep using the same boxed type.
-        return new java.lang.Float(target.getBasicValue());
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A null value clears the attribute through deleteBasicValue, so hasBasicValue turns
-            // false again rather than holding a stale number.
-            if (value == null) {
-                target.deleteBasicValue();
-                return;
-            }
-            // A boxed value of any other type fails this cast and ends up as the
-            // IllegalStateException below.
-            target.setBasicValue(((java.lang.Float)value).floatValue());
-        } catch (System.Exception ex) {
-            // Wraps failures, including a wrong boxed type, the same way as the element handlers
-            // do.
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // The attribute holds a primitive value, so there is no object for Castor to create here.
-        // Returning null marks it as such.
-        return null;
-    }
-}
-
-/// <summary>
-///Field handler for the isActive attribute.
-/// </summary>
-internal sealed class IsActiveFieldHandler2 : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal IsActiveFieldHandler2(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        // An unset flag is reported as null rather than false, so an absent isActive attribute
-        // stays absent when written back.
-        if (!target.hasIsActive()) {
-            return null;
-        }
-        // Boxed as java.lang.Boolean to match the cast in setValue.
-        return new java.lang.Boolean(target.getIsActive());
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A null value clears the flag through deleteIsActive, so hasIsActive becomes false
-            // again instead of keeping the old value.
-            if (value == null) {
-                target.deleteIsActive();
-                return;
-            }
-            target.setIsActive(((java.lang.Boolean)value).booleanValue());
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // The flag is a primitive, so there is no object for Castor to create.
-        return null;
-    }
-}
-
-/// <summary>
-///Field handler for the beta element.
-/// </summary>
-internal sealed class BetaFieldHandler2 : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal BetaFieldHandler2(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getBeta();
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfBetaComplexType fails this cast and is reported as
-            // an IllegalStateException.
-            target.setBeta((PdfBetaComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty beta object to fill while it reads the child element.
-        return new PdfBetaComplexType();
-    }
-}
-
-/// <summary>
-///Field handler for the cauchy element.
-/// </summary>
-internal sealed class CauchyFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal CauchyFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getCauchy();
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfCauchyComplexType fails this cast and is reported
-            // as an IllegalStateException.
-            target.setCauchy((PdfCauchyComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty Cauchy object to fill while it reads the child element.
-        return new PdfCauchyComplexType();
-    }
-}
-
-/// <summary>
-///Field handler for the chisquare element.
-/// </summary>
-internal sealed class ChiSquareFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal ChiSquareFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getChisquare();
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfChiSquareComplexType fails this cast and is
-            // reported as an IllegalStateException.
-            target.setChisquare((PdfChiSquareComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty chi-square object to fill while it reads the child element.
-        return new PdfChiSquareComplexType();
-    }
-}
-
-/// <summary>
-///Field handler for the exponential element.
-/// </summary>
-internal sealed class ExponentialFieldHandler2 : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal ExponentialFieldHandler2(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getExponential();
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfExponentialComplexType fails this cast and is
-            // reported as an IllegalStateException.
-            target.setExponential((PdfExponentialComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty exponential object to fill while it reads the child element.
-        return new PdfExponentialComplexType();
-    }
-}
-
-/// <summary>
-///Field handler for the gamma element.
-/// </summary>
-internal sealed class GammaFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    private readonly ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor;
-
-    internal GammaFieldHandler(ProbabiltyDistributionFunctionComplexTypeDescriptor descriptor)
-    {
-        this.descriptor = descriptor;
-    }
-
-    public override object getValue(object @object)
-    {
-        ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-        return target.getGamma();
-    }
-
-    public override void setValue(object @object, object value)
-    {
-        try {
-            ProbabiltyDistributionFunctionComplexType target = (ProbabiltyDistributionFunctionComplexType)@object;
-            // A value of any type other than PdfGammaComplexType fails this cast and is reported
-            // as an IllegalStateException.
-            target.setGamma((PdfGammaComplexType)value);
-        } catch (System.Exception ex) {
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-
-    public override object newInstance(object parent)
-    {
-        // Gives Castor an empty gamma object to fill while it reads the child element.
-        return new PdfGammaComplexType();
-    }
-}
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,106 +1,95 @@
-using Console = System.Console;
-
 namespace nl.torterix.da.tools.castor.v12
 {
-	using System;
+	/// <summary>
+	/// Class ConstantComplexTypeDescriptor. Registers the field handlers of ConstantComplexType.
+	/// </summary>
+	public class ConstantComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-	// Generated from ConstantComplexTypeDescriptor.java
+		private string nsURI;
 
-internal sealed class ConstantComplexNameHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    
-    /// <summary>
-    /// The descriptor is stored here, but none of the methods shown read it.
-    /// </summary>
-    private nl.torterix.da.tools.castor.v12.ConstantComplexTypeDescriptor descriptor;
-    
-    internal ConstantComplexNameHandler(nl.torterix.da.tools.castor.v12.ConstantComplexTypeDescriptor cctd) : 
-            base() {
-        descriptor = cctd;
-    }
-    
-    /// <summary>
-    /// Casts without a check, so passing anything other than a ConstantComplexType throws
-    /// InvalidCastException. The name string goes out unchanged, including null.
-    /// </summary>
-    public override object getValue(object @object) {
-        nl.torterix.da.tools.castor.v12.ConstantComplexType temp_object = (nl.torterix.da.tools.castor.v12.ConstantComplexType) @object;
-        return temp_object.getName();
-    }
-    
-    public override void setValue(object @object, object value) {
-        try
-        {
-            nl.torterix.da.tools.castor.v12.ConstantComplexType temp_object = (nl.torterix.da.tools.castor.v12.ConstantComplexType) @object;
-            temp_object.setName((string) value);
-        }
-        catch (global::System.Exception exception) {
-            // MapException returns null when the exception cannot be mapped to a Java exception.
-            // In that case the original exception is rethrown unchanged, and every other failure
-            // comes back as an IllegalStateException holding the mapped exception's text.
-            java.lang.Exception ex = global::IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(exception, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-            if (ex == null) throw;
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-    
-    /// <summary>
-    /// Returning null tells Castor this handler creates no instance of its own; the value comes
-    /// from the XML as a string.
-    /// </summary>
-    public override object newInstance(object parent) {
-        return null;
-    }
-}
+		private string xmlName;
 
-internal sealed class ConstantComplexValueHandler : org.exolab.castor.xml.XMLFieldHandler
-{
-    
-    private nl.torterix.da.tools.castor.v12.ConstantComplexTypeDescriptor descriptor;
-    
-    internal ConstantComplexValueHandler(nl.torterix.da.tools.castor.v12.ConstantComplexTypeDescriptor cctd) : 
-            base() {
-        descriptor = cctd;
-    }
-    
-    public override object getValue(object @object) {
-        nl.torterix.da.tools.castor.v12.ConstantComplexType temp_object = (nl.torterix.da.tools.castor.v12.ConstantComplexType) @object;
-        // The value is an optional primitive int, so the null return marks "not set" and keeps an
-        // absent attribute from being written as 0.
-        if (!temp_object.hasValue())
-        {
-            return null;
-        }
-        // Boxed as java.lang.Integer because Castor works with Java wrapper types, not CLR ints.
-        return new java.lang.Integer(temp_object.getValue());
-    }
-    
-    public override void setValue(object @object, object value) {
-        try
-        {
-            nl.torterix.da.tools.castor.v12.ConstantComplexType temp_object = (nl.torterix.da.tools.castor.v12.ConstantComplexType) @object;
-            // Null clears the value through deleteValue, so a later hasValue() is false rather
-            // than holding a stale number.
-            if (value == null)
-            {
-                temp_object.deleteValue();
-            }
-            else
-            {
-                // Anything other than java.lang.Integer fails this cast and is reported as an
-                // IllegalStateException.
-                temp_object.setValue(((java.lang.Integer) value).intValue());
-            }
-        }
-        catch (global::System.Exception exception) {
-            java.lang.Exception ex = global::IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(exception, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-            if (ex == null) throw;
-            throw new java.lang.IllegalStateException(java.lang.Throwable.instancehelper_toString(ex));
-        }
-    }
-    
-    public override object newInstance(object parent) {
-        return null;
-    }
-}
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public ConstantComplexTypeDescriptor()
+		{
+			this.xmlName = "ConstantComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _name
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_name", "name", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ConstantComplexNameHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _value
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<int>.Value, "_value", "value", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new ConstantComplexValueHandler(this));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setValidator(new global::org.exolab.castor.xml.validators.IntegerValidator());
+			desc.setValidator(fieldValidator);
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ConstantIdHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
+
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
+
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
+
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.ConstantComplexType>.Value;
+		}
+
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

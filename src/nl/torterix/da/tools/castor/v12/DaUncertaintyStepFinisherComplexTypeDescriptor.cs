@@ -1,104 +1,119 @@
-namespace nl.torterix.da.tools.castor.v12 {
-    /// <summary>
-    /// Field handler for the optional writeLastStepAsXML value.
-    /// </summary>
-    /// <seealso cref="org.exolab.castor.xml.XMLFieldHandler"/>
-    internal sealed class UncertaintyStepFinisherWriteLastStepHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private readonly DaUncertaintyStepFinisherComplexTypeDescriptor descriptor;
+namespace nl.torterix.da.tools.castor.v12
+{
+	/// <summary>
+	/// Class DaUncertaintyStepFinisherComplexTypeDescriptor. Registers the field handlers of DaUncertaintyStepFinisherComplexType.
+	/// </summary>
+	public class DaUncertaintyStepFinisherComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-        internal UncertaintyStepFinisherWriteLastStepHandler(DaUncertaintyStepFinisherComplexTypeDescriptor dusfctd) {
-        
-            this.descriptor = dusfctd;
-        }
+		private string nsURI;
 
-        public override System.Object getValue(System.Object object_Renamed) {
-            DaUncertaintyStepFinisherComplexType daUncertaintyStepFinisherComplexType = (DaUncertaintyStepFinisherComplexType)object_Renamed; 
-            // An absent optional value is reported as null, not false, so the binding layer can
-            // leave the element out when writing.
-            if (! daUncertaintyStepFinisherComplexType.hasWriteLastStepAsXML())
-                return null; 
-            return new java.lang.Boolean(daUncertaintyStepFinisherComplexType.getWriteLastStepAsXML()); 
-        }
+		private string xmlName;
 
-        public override void setValue(System.Object object_Renamed, System.Object value) {
-            DaUncertaintyStepFinisherComplexType daUncertaintyStepFinisherComplexType;
-            try {
-                daUncertaintyStepFinisherComplexType = (DaUncertaintyStepFinisherComplexType)object_Renamed; 
-                // A null value clears the setting rather than setting it to false, keeping absent
-                // and false distinct.
-                if (value == null) {
-                    daUncertaintyStepFinisherComplexType.deleteWriteLastStepAsXML(); 
-                    return; 
-                } 
-                daUncertaintyStepFinisherComplexType.setWriteLastStepAsXML(((java.lang.Boolean)value).booleanValue()); 
-            } catch (System.Exception exception) {
-                System.String string_Renamed = java.lang.Throwable.instancehelper_toString(exception);
-                throw new java.lang.IllegalStateException(string_Renamed); 
-            } 
-        }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-        /// <summary>
-        /// Returns null because the value is a primitive wrapper built in getValue, not a nested
-        /// object the binding layer must create.
-        /// </summary>
-        public override System.Object newInstance(System.Object parent) {
-            return null; 
-        }
+		public DaUncertaintyStepFinisherComplexTypeDescriptor()
+		{
+			this.xmlName = "DaUncertaintyStepFinisherComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _description
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_description", "description", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DescriptionHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _finishingDir
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_finishingDir", "finishingDir", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new FinishingDirHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _transformationActivityList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DaFinisherTransformationActivityComplexType>.Value, "_transformationActivityList", "transformationActivity", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new TransformationActivityHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _writeLastStepAsXML
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<bool>.Value, "_writeLastStepAsXML", "writeLastStepAsXML", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UncertaintyStepFinisherWriteLastStepHandler(this));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new VersionHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _writeAsBinary
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<bool>.Value, "_writeAsBinary", "writeAsBinary", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new WriteAsBinaryHandler(this));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+		}
 
-    }
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-    /// <summary>
-    /// Field handler for the optional constantLimit value, mirroring the writeLastStepAsXML handler
-    /// with a double in place of a boolean.
-    /// </summary>
-    internal sealed class ValidateValueConstantLimitHandler : org.exolab.castor.xml.XMLFieldHandler
-    {
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-        public override object getValue(object @object)
-        {
-            var daValidateValueConstantComplexType = (DaValidateValueConstantComplexType)@object;
-            // An unset limit is returned as null so it is not written as zero.
-            if (!daValidateValueConstantComplexType.hasConstantLimit())
-            {
-                return null;
-            }
-            return new java.lang.Double(daValidateValueConstantComplexType.getConstantLimit());
-        }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-        public override void setValue(object object_Renamed, object value)
-        {
-        
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DaUncertaintyStepFinisherComplexType>.Value;
+		}
 
-            try
-            {
-                var daValidateValueConstantComplexType = (DaValidateValueConstantComplexType)object_Renamed;
-                // Null clears the limit instead of storing zero.
-                if (value == null)
-                {
-                    daValidateValueConstantComplexType.deleteConstantLimit();
-                    return;
-                }
-                daValidateValueConstantComplexType.setConstantLimit(((java.lang.Double)value).doubleValue());
-            }
-            catch (System.Exception exception)
-            {
-                var exception2 = exception;
-                var string_Renamed = java.lang.Throwable.instancehelper_toString(exception2);
-                throw new java.lang.IllegalStateException(string_Renamed);
-            }
-        }
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
 
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
 
-        internal ValidateValueConstantLimitHandler(
-            DaValidateValueConstantComplexTypeDescriptor dvvcctd)
-        {
-            descriptor = dvvcctd;
-        }
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
 
-        private readonly DaValidateValueConstantComplexTypeDescriptor descriptor;
-    }
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,95 +1,83 @@
-using System;
-
 namespace nl.torterix.da.tools.castor.v12
 {
 	/// <summary>
-	/// Castor field handler for the version text of a DaValidationRuleSetsComplexType; the
-	/// descriptor is kept but not read here.
+	/// Class DaValidationRuleSetsComplexTypeDescriptor. Registers the field handlers of DaValidationRuleSetsComplexType.
 	/// </summary>
-	internal sealed class VersionFieldHandler2 : org.exolab.castor.xml.XMLFieldHandler
+	public class DaValidationRuleSetsComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
+		private string nsPrefix;
 
-		public override object getValue(object obj)
+		private string nsURI;
+
+		private string xmlName;
+
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public DaValidationRuleSetsComplexTypeDescriptor()
 		{
-			DaValidationRuleSetsComplexType daValidationRuleSetsComplexType = (DaValidationRuleSetsComplexType)obj;
-			return daValidationRuleSetsComplexType.getVersion();
+			this.xmlName = "DaValidationRuleSetsComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _validationRuleSetList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DaValidationRuleSetComplexType>.Value, "_validationRuleSetList", "validationRuleSet", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ValidationRuleSetFieldHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new VersionFieldHandler2(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
 		}
 
-		/// <summary>
-		/// Any failure, including a cast of a non-string value, is rethrown as an
-		/// IllegalStateException carrying the original exception text.
-		/// </summary>
-		public override void setValue(object obj, object obj1)
-		{
-			try
-			{
-				DaValidationRuleSetsComplexType daValidationRuleSetsComplexType = (DaValidationRuleSetsComplexType)obj;
-				daValidationRuleSetsComplexType.setVersion((string)obj1);
-			}
-			catch (Exception exception)
-			{
-				string message = exception.ToString();
-				throw new java.lang.IllegalStateException(message);
-			}
-		}
-
-		/// <summary>
-		/// Version is plain text, so there is no object for Castor to create first.
-		/// </summary>
-		public override object newInstance(object obj)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
 			return null;
 		}
 
-		internal VersionFieldHandler2(DaValidationRuleSetsComplexTypeDescriptor daValidationRuleSetsComplexTypeDescriptor)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
-			descriptor = daValidationRuleSetsComplexTypeDescriptor;
+			return null;
 		}
 
-		private readonly DaValidationRuleSetsComplexTypeDescriptor descriptor;
-	}
-
-
-	/// <summary>
-	/// Handler for the rule-set children; each value set is added to the collection rather than
-	/// replacing it.
-	/// </summary>
-	internal sealed class ValidationRuleSetFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-	{
-
-		public override object getValue(object obj)
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
 		{
-			DaValidationRuleSetsComplexType daValidationRuleSetsComplexType = (DaValidationRuleSetsComplexType)obj;
-			return daValidationRuleSetsComplexType.getValidationRuleSet();
+			return this.identity;
 		}
 
-		public override void setValue(object obj, object obj1)
+		public override global::java.lang.Class getJavaClass()
 		{
-			try
-			{
-				DaValidationRuleSetsComplexType daValidationRuleSetsComplexType = (DaValidationRuleSetsComplexType)obj;
-				daValidationRuleSetsComplexType.addValidationRuleSet((DaValidationRuleSetComplexType)obj1);
-			}
-			catch (Exception exception)
-			{
-				string message = exception.ToString();
-				throw new java.lang.IllegalStateException(message);
-			}
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DaValidationRuleSetsComplexType>.Value;
 		}
 
-		/// <summary>
-		/// Gives Castor an empty rule set to fill before it is passed to setValue.
-		/// </summary>
-		public override object newInstance(object obj)
+		public override string getNameSpacePrefix()
 		{
-			return new DaValidationRuleSetComplexType();
+			return this.nsPrefix;
 		}
 
-		internal ValidationRuleSetFieldHandler(DaValidationRuleSetsComplexTypeDescriptor daValidationRuleSetsComplexTypeDescriptor)
+		public override string getNameSpaceURI()
 		{
-			descriptor = daValidationRuleSetsComplexTypeDescriptor;
+			return this.nsURI;
 		}
 
-		private readonly DaValidationRuleSetsComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
 	}
 }

@@ -1,148 +1,104 @@
-namespace nl.torterix.da.tools.castor.v12 {
-    using System;
-    using java.lang;
+namespace nl.torterix.da.tools.castor.v12
+{
+	/// <summary>
+	/// Class DataShapeComplexTypeDescriptor. Registers the field handlers of DataShapeComplexType.
+	/// </summary>
+	public class DataShapeComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-    /// <summary>
-    /// Handlers for one data-shape element, each built with the descriptor that owns it; the
-    /// descriptor is stored but not used by any method here.
-    /// </summary>
-    internal sealed class DataShapeComplexIdHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private DataShapeComplexTypeDescriptor descriptor;
+		private string nsURI;
 
-        internal DataShapeComplexIdHandler(DataShapeComplexTypeDescriptor dsctd){
-            this.descriptor = dsctd;
-        }
+		private string xmlName;
 
-        public override object getValue(object @object){
-            DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-            return (object)dataShapeComplexType.getId();
-        }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-        /// <summary>
-        /// A wrong target type or a value of the wrong type makes the cast fail, and that failure
-        /// is reported as an IllegalStateException like any failure inside the setter.
-        /// </summary>
-        public override void setValue(object @object, object value){
-            try {
-                DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-                dataShapeComplexType.setId((string)value);
-            } catch (global::System.Exception ___exception) {
-                // Maps the caught .NET exception to its Java form; when no Java exception results,
-                // the original is rethrown unchanged rather than wrapped.
-                java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                // Only the toString text of the cause is kept, so the IllegalStateException
-                // carries its class name and message but not the cause object or its stack trace.
-                string message = java.lang.Throwable.instancehelper_toString(exception);
-                throw new java.lang.IllegalStateException(message);
-            }
-        }
+		public DataShapeComplexTypeDescriptor()
+		{
+			this.xmlName = "DataShapeComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _dimensionList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DimensionSizeComplexType>.Value, "_dimensionList", "dimension", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DataShapeComplexDimensionHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			// At most 3: one per value of DimensionIndexEnumStringType (first, second, third).
+			fieldValidator.setMaxOccurs(3);
+			desc.setValidator(fieldValidator);
+			//-- _dimensionType
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.DataShapeTypeEnumStringType>.Value, "_dimensionType", "dimensionType", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.DataShapeTypeEnumStringType>.Value, new DataShapeComplexDimensionTypeHandler(this)));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DataShapeComplexIdHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _name
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_name", "name", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DataShapeComplexNameHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
 
-        public override object newInstance(object parent){
-            return null;
-        }
-    }
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-    internal sealed class DataShapeComplexNameHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private DataShapeComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-        internal DataShapeComplexNameHandler(DataShapeComplexTypeDescriptor dsctd){
-            this.descriptor = dsctd;
-        }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-        public override object getValue(object @object){
-            DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-            return (object)dataShapeComplexType.getName();
-        }
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.DataShapeComplexType>.Value;
+		}
 
-        public override void setValue(object @object, object value){
-            try {
-                DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-                dataShapeComplexType.setName((string)value);
-            } catch (global::System.Exception ___exception) {
-                java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string message = java.lang.Throwable.instancehelper_toString(exception);
-                throw new java.lang.IllegalStateException(message);
-            }
-        }
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
 
-        public override object newInstance(object parent){
-            return null;
-        }
-    }
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
 
-    internal sealed class DataShapeComplexDimensionTypeHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private DataShapeComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
 
-        internal DataShapeComplexDimensionTypeHandler(DataShapeComplexTypeDescriptor dsctd){
-            this.descriptor = dsctd;
-        }
-
-        public override object getValue(object @object){
-            DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-            return (object)dataShapeComplexType.getDimensionType();
-        }
-
-        public override void setValue(object @object, object value){
-            try {
-                DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-                // The value must already be the enum type; a raw string is not converted here and
-                // fails the cast.
-                dataShapeComplexType.setDimensionType((nl.torterix.da.tools.castor.v12.types.DataShapeTypeEnumStringType)value);
-            } catch (global::System.Exception ___exception) {
-                java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string message = java.lang.Throwable.instancehelper_toString(exception);
-                throw new java.lang.IllegalStateException(message);
-            }
-        }
-
-        public override object newInstance(object parent){
-            return null;
-        }
-    }
-
-    internal sealed class DataShapeComplexDimensionHandler : org.exolab.castor.xml.XMLFieldHandler {
-        private DataShapeComplexTypeDescriptor descriptor;
-
-        internal DataShapeComplexDimensionHandler(DataShapeComplexTypeDescriptor dsctd){
-            this.descriptor = dsctd;
-        }
-
-        public override object getValue(object @object){
-            DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-            // Returns whatever getDimension gives for the whole element, while setValue adds one
-            // item at a time.
-            return (object)dataShapeComplexType.getDimension();
-        }
-
-        public override void setValue(object @object, object value){
-            try {
-                DataShapeComplexType dataShapeComplexType = (DataShapeComplexType)@object;
-                // Each call appends one dimension rather than replacing the list, so the binding
-                // layer calls this once per dimension element read; calling it twice with the same
-                // value adds it twice.
-                dataShapeComplexType.addDimension((DimensionSizeComplexType)value);
-            } catch (global::System.Exception ___exception) {
-                java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(___exception, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (exception == null)
-                    throw;
-                string message = java.lang.Throwable.instancehelper_toString(exception);
-                throw new java.lang.IllegalStateException(message);
-            }
-        }
-
-        /// <summary>
-        /// Dimensions are complex elements, so a fresh DimensionSizeComplexType is handed to the
-        /// binding layer to fill before it is passed to setValue; the other handlers return null
-        /// because their values are simple.
-        /// </summary>
-        public override object newInstance(object parent){
-            return new DimensionSizeComplexType();
-        }
-    }
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,80 +1,83 @@
-namespace nl.torterix.da.tools.castor.v12{
-	internal sealed class SelectedVariablesVersionHandler:org.exolab.castor.xml.XMLFieldHandler{
-		private readonly SelectedVariablesComplexTypeDescriptor descriptor;
+namespace nl.torterix.da.tools.castor.v12
+{
+	/// <summary>
+	/// Class SelectedVariablesComplexTypeDescriptor. Registers the field handlers of SelectedVariablesComplexType.
+	/// </summary>
+	public class SelectedVariablesComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-		internal SelectedVariablesVersionHandler(SelectedVariablesComplexTypeDescriptor descriptor)
-		 {
-			this.descriptor = descriptor;
-		}
+		private string nsURI;
 
-		public override object getValue(object @object)
-		 {
-			SelectedVariablesComplexType target = (SelectedVariablesComplexType) @object;
-			return target.getVersion();
-		}
+		private string xmlName;
 
-		public override void setValue(object @object,object value)
-		 {
-			try
-			 {
-				SelectedVariablesComplexType target = (SelectedVariablesComplexType) @object;
-				target.setVersion((string) value);
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public SelectedVariablesComplexTypeDescriptor()
+		{
+			this.xmlName = "SelectedVariablesComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _variableList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.SelectedVariableComplexType>.Value, "_variableList", "variable", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new SelectedVariablesVariableHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new SelectedVariablesVersionHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
-			catch (System.Exception ex)
-			 {
-				// Map the caught .NET exception to its Java Throwable so a Java checked or runtime
-				// exception is recognised whatever form it arrived in.
-				java.lang.Throwable mapped = ikvm.runtime.Util.mapException(ex);
-				// Java Errors and anything not mapping to java.lang.Exception are rethrown
-				// unchanged; only ordinary exceptions become IllegalStateException.
-				if (!(mapped is java.lang.Exception)) throw;
-				throw new java.lang.IllegalStateException(mapped.toString());
-			}
+			desc.setValidator(fieldValidator);
 		}
 
-		public override object newInstance(object parent)
-		 {
-			// Returning null leaves creation of the version value to the caller.
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
 			return null;
 		}
-	}
 
-	internal sealed class SelectedVariablesVariableHandler:org.exolab.castor.xml.XMLFieldHandler{
-		private readonly SelectedVariablesComplexTypeDescriptor descriptor;
-
-		internal SelectedVariablesVariableHandler(SelectedVariablesComplexTypeDescriptor descriptor)
-		 {
-			this.descriptor = descriptor;
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
 		}
 
-		public override object getValue(object @object)
-		 {
-			SelectedVariablesComplexType target = (SelectedVariablesComplexType) @object;
-			return target.getVariable();
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
 		}
 
-		public override void setValue(object @object,object value)
-		 {
-			try
-			 {
-				SelectedVariablesComplexType target = (SelectedVariablesComplexType) @object;
-				// Adds rather than replaces: each call appends one variable, so the collection
-				// grows once per bound element.
-				target.addVariable((SelectedVariableComplexType) value);
-			}
-			catch (System.Exception ex)
-			 {
-				java.lang.Throwable mapped = ikvm.runtime.Util.mapException(ex);
-				if (!(mapped is java.lang.Exception)) throw;
-				throw new java.lang.IllegalStateException(mapped.toString());
-			}
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.SelectedVariablesComplexType>.Value;
 		}
 
-		public override object newInstance(object parent)
-		 {
-			// A fresh empty variable object is created for each element before its content is
-			// bound.
-			return new SelectedVariableComplexType();
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
 		}
 	}
 }

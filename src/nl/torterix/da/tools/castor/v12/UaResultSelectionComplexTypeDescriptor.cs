@@ -1,82 +1,83 @@
-using System;
-
 namespace nl.torterix.da.tools.castor.v12
 {
-	/**
-	 * Field handler for the 'version' attribute of UaResultSelectionComplexType.
-	 */
-	internal sealed class UaResultVersionFieldHandler : org.exolab.castor.xml.XMLFieldHandler
+	/// <summary>
+	/// Class UaResultSelectionComplexTypeDescriptor. Registers the field handlers of UaResultSelectionComplexType.
+	/// </summary>
+	public class UaResultSelectionComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
-		private readonly UaResultSelectionComplexTypeDescriptor descriptor;
+		private string nsPrefix;
 
-		internal UaResultVersionFieldHandler(UaResultSelectionComplexTypeDescriptor descriptor)
-		{
-			this.descriptor = descriptor;
-		}
+		private string nsURI;
 
-		public override System.Object getValue(System.Object @object)
-		{
-			UaResultSelectionComplexType target = (UaResultSelectionComplexType) @object;
-			return target.getVersion();
-		}
+		private string xmlName;
 
-		public override void setValue(System.Object @object, System.Object value)
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public UaResultSelectionComplexTypeDescriptor()
 		{
-			try {
-				UaResultSelectionComplexType target = (UaResultSelectionComplexType) @object;
-				target.setVersion((System.String) value);
+			this.xmlName = "UaResultSelectionComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _resultList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UaResultComplexType>.Value, "_resultList", "result", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UaResultListFieldHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new UaResultVersionFieldHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
-			catch (System.Exception ex) {
-				// Any failure, including a failed cast of the object or value, is rethrown as
-				// IllegalStateException carrying only the original exception's text.
-				throw new java.lang.IllegalStateException(ex.ToString());
-			}
+			desc.setValidator(fieldValidator);
 		}
 
-		public override System.Object newInstance(System.Object parent)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
-			// Returns null because the version attribute is a string value with no child object to
-			// create.
 			return null;
 		}
-	}
 
-	/**
-	 * Field handler for the 'result' elements of UaResultSelectionComplexType.
-	 */
-	internal sealed class UaResultListFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-	{
-		private readonly UaResultSelectionComplexTypeDescriptor descriptor;
-
-		internal UaResultListFieldHandler(UaResultSelectionComplexTypeDescriptor descriptor)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
-			this.descriptor = descriptor;
+			return null;
 		}
 
-		public override System.Object getValue(System.Object @object)
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
 		{
-			UaResultSelectionComplexType target = (UaResultSelectionComplexType) @object;
-			return target.getResult();
+			return this.identity;
 		}
 
-		public override void setValue(System.Object @object, System.Object value)
+		public override global::java.lang.Class getJavaClass()
 		{
-			try {
-				UaResultSelectionComplexType target = (UaResultSelectionComplexType) @object;
-				// The list handler appends each value it is given instead of replacing the list,
-				// so every result element read adds one entry and repeated calls accumulate.
-				target.addResult((UaResultComplexType) value);
-			}
-			catch (System.Exception ex) {
-				throw new java.lang.IllegalStateException(ex.ToString());
-			}
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UaResultSelectionComplexType>.Value;
 		}
 
-		public override System.Object newInstance(System.Object parent)
+		public override string getNameSpacePrefix()
 		{
-			// Each result element read gets a fresh empty entry, which is then filled and passed
-			// to setValue.
-			return new UaResultComplexType();
+			return this.nsPrefix;
+		}
+
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
+
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
+
+		public override string getXMLName()
+		{
+			return this.xmlName;
 		}
 	}
 }

@@ -1,137 +1,90 @@
-using IKVM.Runtime;
-using java.lang;
-using org.exolab.castor.xml;
-
 namespace nl.torterix.da.tools.castor.v12
 {
-	internal sealed class UaVersionFieldHandler : XMLFieldHandler
+	/// <summary>
+	/// Class UaUncertaintiesComplexTypeDescriptor. Registers the field handlers of UaUncertaintiesComplexType.
+	/// </summary>
+	public class UaUncertaintiesComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
-		private readonly UaUncertaintiesComplexTypeDescriptor descriptor;
+		private string nsPrefix;
 
-		internal UaVersionFieldHandler(UaUncertaintiesComplexTypeDescriptor uuctd)
-		{
-			descriptor = uuctd;
-		}
+		private string nsURI;
 
-		public override object getValue(object @object)
-		{
-			UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-			return uaUncertaintiesComplexType.getVersion();
-		}
+		private string xmlName;
 
-		public override void setValue(object @object, object value)
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public UaUncertaintiesComplexTypeDescriptor()
 		{
-			try
+			this.xmlName = "UaUncertaintiesComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _monteCarloList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UaMonteCarloComplexType>.Value, "_monteCarloList", "monteCarlo", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UaMonteCarloFieldHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _variationPerParameterList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UaVariationPerParameterComplexType>.Value, "_variationPerParameterList", "variationPerParameter", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UaVariationPerParameterFieldHandler(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new UaVersionFieldHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			{
-				UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-				uaUncertaintiesComplexType.setVersion((string)value);
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
-			catch (System.Exception ex)
-			{
-				// Only exceptions that map to a java.lang.Exception are rewrapped; anything else
-				// is rethrown unchanged with its stack trace kept.
-				java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-				{
-					throw;
-				}
-				// A failed cast or setter is reported as IllegalStateException carrying only the
-				// mapped exception's text, so the original exception type and stack are not
-				// carried along.
-				throw new IllegalStateException(mapped.toString());
-			}
+			desc.setValidator(fieldValidator);
 		}
 
-		/// <summary>
-		/// Returns null, so the mapping layer gets no fresh object to fill for the version; the
-		/// value arrives through setValue as a string.
-		/// </summary>
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
 			return null;
 		}
-	}
 
-	internal sealed class UaMonteCarloFieldHandler : XMLFieldHandler
-	{
-		private readonly UaUncertaintiesComplexTypeDescriptor descriptor;
-
-		internal UaMonteCarloFieldHandler(UaUncertaintiesComplexTypeDescriptor uuctd)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
-			descriptor = uuctd;
+			return null;
 		}
 
-		public override object getValue(object @object)
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
 		{
-			UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-			return uaUncertaintiesComplexType.getMonteCarlo();
+			return this.identity;
 		}
 
-		public override void setValue(object @object, object value)
+		public override global::java.lang.Class getJavaClass()
 		{
-			try
-			{
-				UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-				// Adds to the entries rather than replacing them, so each setValue call appends
-				// one Monte Carlo entry and calling it twice with the same object adds it twice.
-				uaUncertaintiesComplexType.addMonteCarlo((UaMonteCarloComplexType)value);
-			}
-			catch (System.Exception ex)
-			{
-				java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-				{
-					throw;
-				}
-				throw new IllegalStateException(mapped.toString());
-			}
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UaUncertaintiesComplexType>.Value;
 		}
 
-		public override object newInstance(object parent)
+		public override string getNameSpacePrefix()
 		{
-			// Hands back an empty entry for the mapping layer to fill before it is passed to
-			// setValue.
-			return new UaMonteCarloComplexType();
-		}
-	}
-
-	internal sealed class UaVariationPerParameterFieldHandler : XMLFieldHandler
-	{
-		private readonly UaUncertaintiesComplexTypeDescriptor descriptor;
-
-		internal UaVariationPerParameterFieldHandler(UaUncertaintiesComplexTypeDescriptor uuctd)
-		{
-			descriptor = uuctd;
+			return this.nsPrefix;
 		}
 
-		public override object getValue(object @object)
+		public override string getNameSpaceURI()
 		{
-			UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-			return uaUncertaintiesComplexType.getVariationPerParameter();
+			return this.nsURI;
 		}
 
-		public override void setValue(object @object, object value)
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
 		{
-			try
-			{
-				UaUncertaintiesComplexType uaUncertaintiesComplexType = (UaUncertaintiesComplexType)@object;
-				// Appends one variation entry per call; existing entries stay in place.
-				uaUncertaintiesComplexType.addVariationPerParameter((UaVariationPerParameterComplexType)value);
-			}
-			catch (System.Exception ex)
-			{
-				java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-				{
-					throw;
-				}
-				throw new IllegalStateException(mapped.toString());
-			}
+			return this;
 		}
 
-		public override object newInstance(object parent)
+		public override string getXMLName()
 		{
-			return new UaVariationPerParameterComplexType();
+			return this.xmlName;
 		}
 	}
 }

@@ -1,211 +1,106 @@
-using IKVM.Runtime;
-
 namespace nl.torterix.da.tools.castor.v12
 {
-    /// <summary>
-    /// Binding accessor for the unit's identifier; the passed object must be a UnitComplexType or
-    /// the cast throws.
-    /// </summary>
-    internal sealed class IdFieldHandler6 : org.exolab.castor.xml.XMLFieldHandler
-    {
-        private readonly UnitComplexTypeDescriptor descriptor;
+	/// <summary>
+	/// Class UnitComplexTypeDescriptor. Registers the field handlers of UnitComplexType.
+	/// </summary>
+	public class UnitComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-        internal IdFieldHandler6(UnitComplexTypeDescriptor uctd)
-        {
-            descriptor = uctd;
-        }
+		private string nsURI;
 
-        public override object getValue(object @object)
-        {
-            UnitComplexType unitComplexType = (UnitComplexType)@object;
-            return unitComplexType.getId();
-        }
+		private string xmlName;
 
-        public override void setValue(object @object, object value)
-        {
-            try
-            {
-                UnitComplexType unitComplexType = (UnitComplexType)@object;
-                unitComplexType.setId((string)value);
-            }
-            catch (System.Exception ex)
-            {
-                // MapException converts the caught .NET exception to its Java form; a null result
-                // means it has no java.lang.Exception mapping (for example an Error), so the
-                // original is rethrown unchanged with its stack trace.
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (ex2 == null)
-                {
-                    throw;
-                }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-                string text = java.lang.Throwable.instancehelper_toString(ex2);
-                // Any mapped exception from the cast or the setter is rewrapped as
-                // IllegalStateException whose message is the cause's toString, so the caller sees
-                // one exception type and the original is not attached as a cause.
-                throw new java.lang.IllegalStateException(text);
-            }
-        }
+		public UnitComplexTypeDescriptor()
+		{
+			this.xmlName = "UnitComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _conversionFactorToSI
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<double>.Value, "_conversionFactorToSI", "conversionFactorToSI", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ConversionFactorToSIFieldHandler(this));
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			fieldValidator.setValidator(new global::org.exolab.castor.xml.validators.DoubleValidator());
+			desc.setValidator(fieldValidator);
+			//-- _description
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_description", "description", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DescriptionFieldHandler6(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _id
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new IdFieldHandler6(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _offSetToSI
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<double>.Value, "_offSetToSI", "offSetToSI", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new OffSetToSIFieldHandler(this));
+			desc.setRequired(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			fieldValidator.setMinOccurs(1);
+			fieldValidator.setValidator(new global::org.exolab.castor.xml.validators.DoubleValidator());
+			desc.setValidator(fieldValidator);
+		}
 
-        /// <summary>
-        /// Returning null leaves creation of the value to the binding framework; these fields are
-        /// strings or boxed doubles.
-        /// </summary>
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-    internal sealed class DescriptionFieldHandler6 : org.exolab.castor.xml.XMLFieldHandler
-    {
-        private readonly UnitComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-        internal DescriptionFieldHandler6(UnitComplexTypeDescriptor uctd)
-        {
-            descriptor = uctd;
-        }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-        public override object getValue(object @object)
-        {
-            UnitComplexType unitComplexType = (UnitComplexType)@object;
-            return unitComplexType.getDescription();
-        }
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.UnitComplexType>.Value;
+		}
 
-        public override void setValue(object @object, object value)
-        {
-            try
-            {
-                UnitComplexType unitComplexType = (UnitComplexType)@object;
-                unitComplexType.setDescription((string)value);
-            }
-            catch (System.Exception ex)
-            {
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (ex2 == null)
-                {
-                    throw;
-                }
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
 
-                string text = java.lang.Throwable.instancehelper_toString(ex2);
-                throw new java.lang.IllegalStateException(text);
-            }
-        }
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
 
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
 
-    /// <summary>
-    /// Binding accessor for the optional factor that converts this unit to SI, exposed as a boxed
-    /// java.lang.Double.
-    /// </summary>
-    internal sealed class ConversionFactorToSIFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-    {
-        private readonly UnitComplexTypeDescriptor descriptor;
-
-        internal ConversionFactorToSIFieldHandler(UnitComplexTypeDescriptor uctd)
-        {
-            descriptor = uctd;
-        }
-
-        public override object getValue(object @object)
-        {
-            UnitComplexType unitComplexType = (UnitComplexType)@object;
-            // An absent optional value is reported as null rather than a default double, so the
-            // binding can omit the element instead of writing 0.
-            if (!unitComplexType.hasConversionFactorToSI())
-            {
-                return null;
-            }
-
-            return new java.lang.Double(unitComplexType.getConversionFactorToSI());
-        }
-
-        public override void setValue(object @object, object value)
-        {
-            try
-            {
-                UnitComplexType unitComplexType = (UnitComplexType)@object;
-                // A null value leaves the field untouched, so its has-flag stays as it was; a
-                // non-null value must be a java.lang.Double or the cast throws and is rewrapped
-                // below.
-                if (value != null)
-                {
-                    unitComplexType.setConversionFactorToSI(((java.lang.Double)value).doubleValue());
-                }
-            }
-            catch (System.Exception ex)
-            {
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (ex2 == null)
-                {
-                    throw;
-                }
-
-                string text = java.lang.Throwable.instancehelper_toString(ex2);
-                throw new java.lang.IllegalStateException(text);
-            }
-        }
-
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
-
-    /// <summary>
-    /// Binding accessor for the optional offset to SI, exposed as a boxed java.lang.Double.
-    /// </summary>
-    internal sealed class OffSetToSIFieldHandler : org.exolab.castor.xml.XMLFieldHandler
-    {
-        private readonly UnitComplexTypeDescriptor descriptor;
-
-        internal OffSetToSIFieldHandler(UnitComplexTypeDescriptor uctd)
-        {
-            descriptor = uctd;
-        }
-
-        public override object getValue(object @object)
-        {
-            UnitComplexType unitComplexType = (UnitComplexType)@object;
-            // Same rule as the conversion factor: an unset offset reads as null, not 0.0.
-            if (!unitComplexType.hasOffSetToSI())
-            {
-                return null;
-            }
-
-            return new java.lang.Double(unitComplexType.getOffSetToSI());
-        }
-
-        public override void setValue(object @object, object value)
-        {
-            try
-            {
-                UnitComplexType unitComplexType = (UnitComplexType)@object;
-                if (value != null)
-                {
-                    unitComplexType.setOffSetToSI(((java.lang.Double)value).doubleValue());
-                }
-            }
-            catch (System.Exception ex)
-            {
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (ex2 == null)
-                {
-                    throw;
-                }
-
-                string text = java.lang.Throwable.instancehelper_toString(ex2);
-                throw new java.lang.IllegalStateException(text);
-            }
-        }
-
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

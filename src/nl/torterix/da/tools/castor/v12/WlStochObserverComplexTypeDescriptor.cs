@@ -1,239 +1,138 @@
-using IKVM.Runtime;
-using java.lang;
-using org.exolab.castor.xml;
 namespace nl.torterix.da.tools.castor.v12
 {
-    /// <summary>
-    /// Maps the due file reference between the observer configuration object and its XML field;
-    /// getValue and setValue both assume obj is a WlStochObserverComplexType and throw on any other
-    /// type.
-    /// </summary>
-    internal sealed class DueFileHandler : XMLFieldHandler
-    {
-        /// <summary>
-        /// The descriptor is stored but not read by any method shown here.
-        /// </summary>
-        private WlStochObserverComplexTypeDescriptor descriptor;
+	/// <summary>
+	/// Class WlStochObserverComplexTypeDescriptor. Registers the field handlers of WlStochObserverComplexType.
+	/// </summary>
+	public class WlStochObserverComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
+	{
+		private string nsPrefix;
 
-        internal DueFileHandler(WlStochObserverComplexTypeDescriptor wsoctd)
-        {
-            descriptor = wsoctd;
-        }
+		private string nsURI;
 
-        public override object getValue(object obj)
-        {
-            WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-            return wlStochObserverComplexType.getDueFile();
-        }
+		private string xmlName;
 
-        public override void setValue(object obj, object value)
-        {
-            try
-            {
-                // The cast and the setter both sit inside the try, so a wrong runtime type for
-                // either the target or the value is caught and reported the same way as a failure
-                // inside the setter.
-                WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-                wlStochObserverComplexType.setDueFile((string)value);
-            }
-            catch (global::System.Exception ex)
-            {
-                // ByteCodeHelper.MapException turns the .NET exception into its Java counterpart
-                // so that Castor, which expects Java exceptions, sees a java.lang type; when no
-                // mapping exists the original exception is rethrown unchanged with its stack trace
-                // kept.
-                Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (mapped == null)
-                {
-                    throw;
-                }
-                // Any mapped failure is wrapped in an IllegalStateException carrying only the
-                // mapped exception's text, so callers lose the original exception object and must
-                // not rely on catching its specific type.
-                throw new IllegalStateException(mapped.toString());
-            }
-        }
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
 
-        public override object newInstance(object parent)
-        {
-            // Returning null tells Castor this handler never creates the field value itself; the
-            // string is supplied directly by the unmarshaller.
-            return null;
-        }
-    }
+		public WlStochObserverComplexTypeDescriptor()
+		{
+			this.xmlName = "WlStochObserverComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new VersionFieldHandler16(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _uncertaintyModuleType
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.UncertaintyModuleTypeEnumStringType>.Value, "_uncertaintyModuleType", "uncertaintyModuleType", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.UncertaintyModuleTypeEnumStringType>.Value, new UncertaintyModuleTypeFieldHandler(this)));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _dueFile
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_dueFile", "dueFile", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new DueFileHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _observationDescriptionsFile
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_observationDescriptionsFile", "observationDescriptionsFile", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ObservationDescriptionsFileHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _observationsFile
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_observationsFile", "observationsFile", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new ObservationsFileHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+			//-- _observerType
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.ObserverTypeEnumStringType>.Value, "_observerType", "observerType", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new global::org.exolab.castor.xml.handlers.EnumFieldHandler(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.types.ObserverTypeEnumStringType>.Value, new ObserverTypeHandler(this)));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _wlUncertaintiesFile
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_wlUncertaintiesFile", "wlUncertaintiesFile", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new WlUncertaintiesFileHandler(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			{
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
+			}
+			desc.setValidator(fieldValidator);
+		}
 
-    /// <summary>
-    /// Field handler for the legacy uncertainties file reference, with the same casting and error
-    /// rules as the other file handlers.
-    /// </summary>
-    internal sealed class WlUncertaintiesFileHandler : XMLFieldHandler
-    {
-        private WlStochObserverComplexTypeDescriptor descriptor;
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
+		{
+			return null;
+		}
 
-        internal WlUncertaintiesFileHandler(WlStochObserverComplexTypeDescriptor wsoctd)
-        {
-            descriptor = wsoctd;
-        }
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
+		{
+			return null;
+		}
 
-        public override object getValue(object obj)
-        {
-            WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-            return wlStochObserverComplexType.getWlUncertaintiesFile();
-        }
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
+		{
+			return this.identity;
+		}
 
-        public override void setValue(object obj, object value)
-        {
-            try
-            {
-                WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-                wlStochObserverComplexType.setWlUncertaintiesFile((string)value);
-            }
-            catch (global::System.Exception ex)
-            {
-                Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (mapped == null)
-                {
-                    throw;
-                }
-                throw new IllegalStateException(mapped.toString());
-            }
-        }
+		public override global::java.lang.Class getJavaClass()
+		{
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.WlStochObserverComplexType>.Value;
+		}
 
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
+		public override string getNameSpacePrefix()
+		{
+			return this.nsPrefix;
+		}
 
-    /// <summary>
-    /// Field handler for the observer type, the only handler here whose value is an enum type
-    /// rather than a string.
-    /// </summary>
-    internal sealed class ObserverTypeHandler : XMLFieldHandler
-    {
-        private WlStochObserverComplexTypeDescriptor descriptor;
+		public override string getNameSpaceURI()
+		{
+			return this.nsURI;
+		}
 
-        internal ObserverTypeHandler(WlStochObserverComplexTypeDescriptor wsoctd)
-        {
-            descriptor = wsoctd;
-        }
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
+		{
+			return this;
+		}
 
-        public override object getValue(object obj)
-        {
-            WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-            return wlStochObserverComplexType.getObserverType();
-        }
-
-        public override void setValue(object obj, object value)
-        {
-            try
-            {
-                WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-                // Unlike the file-name handlers, this value must already be an
-                // ObserverTypeEnumStringType; a plain string from the XML would fail the cast and
-                // surface as an IllegalStateException.
-                wlStochObserverComplexType.setObserverType((global::nl.torterix.da.tools.castor.v12.types.ObserverTypeEnumStringType)value);
-            }
-            catch (global::System.Exception ex)
-            {
-                Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (mapped == null)
-                {
-                    throw;
-                }
-                throw new IllegalStateException(mapped.toString());
-            }
-        }
-
-        public override object newInstance(object parent)
-        {
-            // The enum value is likewise not created here, so Castor must obtain it through its
-            // own enum conversion before calling setValue.
-            return null;
-        }
-    }
-
-    /// <summary>
-    /// Field handler for the observation descriptions file reference.
-    /// </summary>
-    internal sealed class ObservationDescriptionsFileHandler : XMLFieldHandler
-    {
-        private WlStochObserverComplexTypeDescriptor descriptor;
-
-        internal ObservationDescriptionsFileHandler(WlStochObserverComplexTypeDescriptor wsoctd)
-        {
-            descriptor = wsoctd;
-        }
-
-        public override object getValue(object obj)
-        {
-            WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-            return wlStochObserverComplexType.getObservationDescriptionsFile();
-        }
-
-        public override void setValue(object obj, object value)
-        {
-            try
-            {
-                WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-                wlStochObserverComplexType.setObservationDescriptionsFile((string)value);
-            }
-            catch (global::System.Exception ex)
-            {
-                Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (mapped == null)
-                {
-                    throw;
-                }
-                throw new IllegalStateException(mapped.toString());
-            }
-        }
-
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
-
-    /// <summary>
-    /// Field handler for the observations file reference.
-    /// </summary>
-    internal sealed class ObservationsFileHandler : XMLFieldHandler
-    {
-        private WlStochObserverComplexTypeDescriptor descriptor;
-
-        internal ObservationsFileHandler(WlStochObserverComplexTypeDescriptor wsoctd)
-        {
-            descriptor = wsoctd;
-        }
-
-        public override object getValue(object obj)
-        {
-            WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-            return wlStochObserverComplexType.getObservationsFile();
-        }
-
-        public override void setValue(object obj, object value)
-        {
-            try
-            {
-                WlStochObserverComplexType wlStochObserverComplexType = (WlStochObserverComplexType)obj;
-                wlStochObserverComplexType.setObservationsFile((string)value);
-            }
-            catch (global::System.Exception ex)
-            {
-                Exception mapped = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (mapped == null)
-                {
-                    throw;
-                }
-                throw new IllegalStateException(mapped.toString());
-            }
-        }
-
-        public override object newInstance(object parent)
-        {
-            return null;
-        }
-    }
+		public override string getXMLName()
+		{
+			return this.xmlName;
+		}
+	}
 }

@@ -1,186 +1,95 @@
-#pragma warning disable 1591
-
 namespace nl.torterix.da.tools.castor.v12
 {
-	internal sealed class VersionFieldHandler17 : global::org.exolab.castor.xml.XMLFieldHandler
+	/// <summary>
+	/// Class WlUncertaintiesComplexTypeDescriptor. Registers the field handlers of WlUncertaintiesComplexType.
+	/// </summary>
+	public class WlUncertaintiesComplexTypeDescriptor : global::org.exolab.castor.xml.util.XMLClassDescriptorImpl
 	{
-		private readonly WlUncertaintiesComplexTypeDescriptor descriptor;
+		private string nsPrefix;
 
-		internal VersionFieldHandler17(WlUncertaintiesComplexTypeDescriptor wuctd)
-			: base()
-		{
-			descriptor = wuctd;
-		}
+		private string nsURI;
 
-		public override object getValue(object @object)
-		{
-			WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-			return (object)wuct.getVersion();
-		}
+		private string xmlName;
 
-		public override void setValue(object @object, object value)
+		private global::org.exolab.castor.xml.XMLFieldDescriptor identity;
+
+		public WlUncertaintiesComplexTypeDescriptor()
 		{
-			try
+			this.xmlName = "WlUncertaintiesComplexType";
+			this.setCompositorAsSequence();
+			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl desc = null;
+			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
+			//-- _uncertaintyList
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.WlUncertaintyComplexType>.Value, "_uncertaintyList", "uncertainty", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UncertaintyFieldHandler2(this));
+			desc.setMultivalued(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _useRandomSeed
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<bool>.Value, "_useRandomSeed", "useRandomSeed", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UseRandomSeedFieldHandler2(this));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _useSpatialCorrelationOne
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<bool>.Value, "_useSpatialCorrelationOne", "useSpatialCorrelationOne", global::org.exolab.castor.xml.NodeType.Element);
+			desc.setHandler(new UseSpatialCorrelationOneFieldHandler(this));
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
+			desc.setValidator(fieldValidator);
+			//-- _version
+			desc = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_version", "version", global::org.exolab.castor.xml.NodeType.Attribute);
+			desc.setHandler(new VersionFieldHandler17(this));
+			desc.setImmutable(true);
+			this.addFieldDescriptor(desc);
+			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			{
-				WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-				wuct.setVersion((string)value);
+				global::org.exolab.castor.xml.validators.StringValidator typeValidator = new global::org.exolab.castor.xml.validators.StringValidator();
+				typeValidator.setWhiteSpace("preserve");
+				fieldValidator.setValidator(typeValidator);
 			}
-			catch (global::System.Exception ex)
-			{
-				// IKVM maps the caught .NET exception to its Java counterpart; if no Java
-				// exception is produced the original is rethrown unchanged, otherwise it is
-				// wrapped in IllegalStateException so callers see only that type.
-				global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-					throw;
-				throw new global::java.lang.IllegalStateException(mapped.toString());
-			}
+			desc.setValidator(fieldValidator);
 		}
 
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.mapping.AccessMode getAccessMode()
 		{
-			// Null tells the framework this handler creates no instance; the version is a plain
-			// string.
-			return (object)null;
-		}
-	}
-
-	internal sealed class UseSpatialCorrelationOneFieldHandler : global::org.exolab.castor.xml.XMLFieldHandler
-	{
-		private readonly WlUncertaintiesComplexTypeDescriptor descriptor;
-
-		internal UseSpatialCorrelationOneFieldHandler(WlUncertaintiesComplexTypeDescriptor wuctd)
-			: base()
-		{
-			descriptor = wuctd;
+			return null;
 		}
 
-		public override object getValue(object @object)
+		public override global::org.exolab.castor.mapping.ClassDescriptor getExtends()
 		{
-			WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-			// Null means the switch is absent; a Boolean is returned only when
-			// hasUseSpatialCorrelationOne() reports a value, so an unset field is not read as
-			// false.
-			return wuct.hasUseSpatialCorrelationOne() ? ((object)new global::java.lang.Boolean(wuct.getUseSpatialCorrelationOne()))
-				: (object)null;
+			return null;
 		}
 
-		public override void setValue(object @object, object value)
+		public override global::org.exolab.castor.mapping.FieldDescriptor getIdentity()
 		{
-			try
-			{
-				WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-				// A null value clears the switch rather than setting false, which keeps "unset"
-				// distinct from "no" when the document is written back.
-				if (value != null)
-				{
-					wuct.setUseSpatialCorrelationOne(((global::java.lang.Boolean)value).booleanValue());
-				}
-				else
-					wuct.deleteUseSpatialCorrelationOne();
-			}
-			catch (global::System.Exception ex)
-			{
-				global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-					throw;
-				throw new global::java.lang.IllegalStateException(mapped.toString());
-			}
+			return this.identity;
 		}
 
-		public override object newInstance(object parent)
+		public override global::java.lang.Class getJavaClass()
 		{
-			return (object)null;
-		}
-	}
-
-	internal sealed class UseRandomSeedFieldHandler2 : global::org.exolab.castor.xml.XMLFieldHandler
-	{
-		private readonly WlUncertaintiesComplexTypeDescriptor descriptor;
-
-		internal UseRandomSeedFieldHandler2(WlUncertaintiesComplexTypeDescriptor wuctd)
-			: base()
-		{
-			descriptor = wuctd;
+			return ikvm.@internal.ClassLiteral<global::nl.torterix.da.tools.castor.v12.WlUncertaintiesComplexType>.Value;
 		}
 
-		public override object getValue(object @object)
+		public override string getNameSpacePrefix()
 		{
-			WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-			return wuct.hasUseRandomSeed() ? ((object)new global::java.lang.Boolean(wuct.getUseRandomSeed())) : (object)null;
+			return this.nsPrefix;
 		}
 
-		public override void setValue(object @object, object value)
+		public override string getNameSpaceURI()
 		{
-			try
-			{
-				WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-				// Same rule as the correlation switch: null deletes the setting, any Boolean sets
-				// it.
-				if (value != null)
-				{
-					wuct.setUseRandomSeed(((global::java.lang.Boolean)value).booleanValue());
-				}
-				else
-					wuct.deleteUseRandomSeed();
-			}
-			catch (global::System.Exception ex)
-			{
-				global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-					throw;
-				throw new global::java.lang.IllegalStateException(mapped.toString());
-			}
+			return this.nsURI;
 		}
 
-		public override object newInstance(object parent)
+		public override global::org.exolab.castor.xml.TypeValidator getValidator()
 		{
-			return (object)null;
-		}
-	}
-
-	internal sealed class UncertaintyFieldHandler2 : global::org.exolab.castor.xml.XMLFieldHandler
-	{
-		private readonly WlUncertaintiesComplexTypeDescriptor descriptor;
-
-		internal UncertaintyFieldHandler2(WlUncertaintiesComplexTypeDescriptor wuctd)
-			: base()
-		{
-			descriptor = wuctd;
+			return this;
 		}
 
-		public override object getValue(object @object)
+		public override string getXMLName()
 		{
-			WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-			// Returns the whole collection of entries, not a single one, while setValue takes one
-			// entry at a time.
-			return (object)wuct.getUncertainty();
-		}
-
-		public override void setValue(object @object, object value)
-		{
-			try
-			{
-				WlUncertaintiesComplexType wuct = (WlUncertaintiesComplexType)@object;
-				// Each call appends one entry instead of replacing the list, so reading repeated
-				// elements accumulates them in document order; calling it twice with the same
-				// object adds it twice.
-				wuct.addUncertainty((WlUncertaintyComplexType)value);
-			}
-			catch (global::System.Exception ex)
-			{
-				global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (mapped == null)
-					throw;
-				throw new global::java.lang.IllegalStateException(mapped.toString());
-			}
-		}
-
-		public override object newInstance(object parent)
-		{
-			// Supplies a fresh entry for each repeated element to fill before it is passed to
-			// setValue.
-			return (object)new WlUncertaintyComplexType();
+			return this.xmlName;
 		}
 	}
 }
