@@ -257,8 +257,6 @@ namespace java.lang
 
 		public Double(double value) { this.value = value; }
 
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
-
 		public static Double valueOf(double d) => new Double(d);
 
 		public override int intValue() => IKVM.Runtime.ByteCodeHelper.d2i(value);
@@ -333,8 +331,6 @@ namespace java.lang
 
 		public Float(float value) { this.value = value; }
 
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
-
 		public static Float valueOf(float f) => new Float(f);
 
 		public float floatValue() => value;
@@ -362,8 +358,6 @@ namespace java.lang
 		private readonly bool value;
 
 		public Boolean(bool value) { this.value = value; }
-
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
 
 		public static Boolean valueOf(bool b) => b ? TRUE : FALSE;
 

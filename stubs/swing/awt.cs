@@ -84,8 +84,6 @@ namespace java.awt
 
 		protected Color(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) { }
 
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
-
 		public int getRed() => (value >> 16) & 255;
 		public int getGreen() => (value >> 8) & 255;
 		public int getBlue() => value & 255;
@@ -258,8 +256,6 @@ namespace java.awt
 		public Dimension() { }
 		public Dimension(int width, int height) { this.width = width; this.height = height; }
 		public Dimension(Dimension d) { width = d.width; height = d.height; }
-
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
 
 		public override double getHeight() => height;
 		public override bool equals(object obj) => obj is Dimension d && d.width == width && d.height == height;

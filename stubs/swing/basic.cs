@@ -1755,8 +1755,6 @@ namespace javax.swing.plaf.basic
 	{
 		public static new ComponentUI createUI(JComponent c) => new BasicEditorPaneUI();
 
-		public static void __n3f1040d18b54b1c2cd1e4b5e() { }
-
 		protected internal override string getPropertyPrefix() => "EditorPane";
 	}
 

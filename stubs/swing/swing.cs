@@ -672,8 +672,6 @@ namespace javax.swing
 
 		protected JButton(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
-		public static new void __n3f1040d18b54b1c2cd1e4b5e() { }
-
 		public override string getUIClassID() => "ButtonUI";
 
 		public override void updateUI() => setUI(UIManager.getUI(this));

@@ -51,10 +51,6 @@ namespace com.torvolio.plaf
 			this.fractions = fractions;
 		}
 
-		public static void dtq()
-		{
-		}
-
 		/// <summary>The colour at position t in [0, 1], blended between the stops around it.</summary>
 		public virtual Color ColorAt(float t)
 		{
@@ -97,10 +93,6 @@ namespace com.torvolio.plaf
 		public CompositePaint(Color flat, MultiStopGradient gradient) : base(flat.getRGB(), true)
 		{
 			this.gradient = gradient;
-		}
-
-		public static void dtg()
-		{
 		}
 
 		public virtual MultiStopGradient getGradient() => gradient;
@@ -184,10 +176,6 @@ namespace com.torvolio.plaf
 		{
 		}
 
-		public static void dsn()
-		{
-		}
-
 		public virtual Color a() => dsg ?? this;
 
 		public virtual Color b() => dsh ?? a();
@@ -232,8 +220,5 @@ namespace com.torvolio.plaf
 		{
 		}
 
-		public static void dsp()
-		{
-		}
 	}
 }

@@ -69,10 +69,6 @@ namespace com.torvolio.plaf.alloy
 		{
 		}
 
-		public static void dsf()
-		{
-		}
-
 		public virtual Color a() => dry ?? this;
 
 		public virtual Color b() => drz ?? a();

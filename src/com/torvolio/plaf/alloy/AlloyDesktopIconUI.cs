@@ -118,7 +118,6 @@ namespace com.torvolio.plaf.alloy
 		{
 			// Minimum height is the title pane's minimum plus the frame border's top and bottom
 			// insets. For example, 20 + 3 + 3 = 26. The width is left unchanged.
-			global::java.awt.Dimension.__n3f1040d18b54b1c2cd1e4b5e();
 			global::java.awt.Dimension dimension = new global::java.awt.Dimension(this.titlePane.getMinimumSize());
 			global::javax.swing.border.Border border = ((global::javax.swing.JComponent)frame).getBorder();
 			if (border != null)

@@ -7,12 +7,6 @@ namespace com.torvolio.plaf.alloy
 	[global::IKVM.Attributes.SourceFile(null)]
 	public class AlloyEditorPaneUI : global::javax.swing.plaf.basic.BasicEditorPaneUI
 	{
-		[global::IKVM.Attributes.HideFromJava]
-		static AlloyEditorPaneUI()
-		{
-			__n3f1040d18b54b1c2cd1e4b5e();
-		}
-
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void EnsureInitialized()

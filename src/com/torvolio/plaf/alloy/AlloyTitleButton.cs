@@ -14,12 +14,6 @@ namespace com.torvolio.plaf.alloy
 	[Serializable]
 	internal sealed class AlloyTitleButton : JButton
 	{
-		[HideFromJava]
-		static AlloyTitleButton()
-		{
-			JButton.__n3f1040d18b54b1c2cd1e4b5e();
-		}
-
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void InitStatics()
 		{

@@ -18,16 +18,6 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Runs BasePainter.dsn() once, before this class is first used. Every painter in this
-		/// package makes the same call.
-		/// </summary>
-		[HideFromJava]
-		static BaseColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
-		}
-
-		/// <summary>
 		/// The plain control fill: a light band over the painter base d() that darkens towards the
 		/// bottom; pressed runs the same colours the other way, rollover is lighter.
 		/// </summary>
@@ -39,7 +29,6 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 64);
 			java.awt.Color dark = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.n(), color, 24);
 			java.awt.Color lighter = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 128);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			dsg = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { light, color, dark }, new float[] { 0f, 0.5f, 1f }));
 			dsm = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { dark, color, light }, new float[] { 0f, 0.5f, 1f }));
 			dsk = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { lighter, light, color }, new float[] { 0f, 0.5f, 1f }));

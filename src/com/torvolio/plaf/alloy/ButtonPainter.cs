@@ -165,12 +165,6 @@ namespace com.torvolio.plaf.alloy
         }
         
         [HideFromJava()]
-        static ButtonPainter()
-        {
-            DirectionArrowButton.dbo();
-        }
-        
-        [HideFromJava()]
         protected ButtonPainter(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }

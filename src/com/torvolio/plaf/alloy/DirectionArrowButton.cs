@@ -48,10 +48,6 @@ namespace com.torvolio.plaf.alloy
 		{
 		}
 
-		public static void dbo()
-		{
-		}
-
 		public virtual int getDirection() => direction;
 
 		public virtual void setDirection(int direction)

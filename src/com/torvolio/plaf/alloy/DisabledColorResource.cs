@@ -29,7 +29,6 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color color = dsg;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.1f, 0f, -0.05f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.07f);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// The color and fraction arrays pair up by index and must stay the same length, with
 			// fractions rising from 0 to 1.
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -43,12 +42,6 @@ namespace com.torvolio.plaf.alloy
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
 			dsh = o.colorSource.j();
-		}
-
-		[HideFromJava]
-		static DisabledColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
 		}
 
 		[HideFromJava]

@@ -33,7 +33,6 @@ namespace com.torvolio.plaf.alloy
 			// color4 blends the same m() color as color2 and differs only in the third BlendColors
 			// argument.
 			java.awt.Color color4 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 80);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
 			{
 				color,
@@ -46,7 +45,6 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// Mirrors l: the same colors in reverse, with the middle stop at 0.8 since 1 - 0.2 =
 			// 0.8. The fill runs the other way.
 			com.torvolio.plaf.MultiStopGradient l2 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -62,7 +60,6 @@ namespace com.torvolio.plaf.alloy
 			});
 			dsm = new com.torvolio.plaf.CompositePaint(color, l2);
 			dsh = o.colorSource.j();
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// Same layout as l, but color4 sits at the 0.2 stop in place of color2.
 			com.torvolio.plaf.MultiStopGradient l3 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
 			{
@@ -76,12 +73,6 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsk = new com.torvolio.plaf.CompositePaint(color, l3);
-		}
-
-		[HideFromJava]
-		static FocusColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
 		}
 
 		[HideFromJava]

@@ -32,7 +32,6 @@ namespace com.torvolio.plaf.alloy
 			// Uses the same adjustment as shadedColor, so both hold equal values.
 			Color bottomColor = ColorUtil.AdjustHsb(c1, 0f, 0f, 0f, -0.2f, 0f, -0.15f);
 			Color deepShadeColor = ColorUtil.AdjustHsb(c1, 0f, 0f, 0f, -0.4f, 0f, -0.3f);
-			MultiStopGradient.dtq();
 			MultiStopGradient normalGradient = new MultiStopGradient(new Color[3]
 			{
 				brightColor,
@@ -45,7 +44,6 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dry = new CompositePaint(c1, normalGradient);
-			MultiStopGradient.dtq();
 			MultiStopGradient contrastGradient = new MultiStopGradient(new Color[3]
 			{
 				brighterColor,
@@ -58,7 +56,6 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsc = new CompositePaint(c1, contrastGradient);
-			MultiStopGradient.dtq();
 			// Mirrors the normal gradient: the ends are swapped and the base stop moves from 0.3
 			// to 0.7, which is 1 minus 0.3.
 			MultiStopGradient invertedGradient = new MultiStopGradient(new Color[3]
@@ -73,7 +70,6 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dse = new CompositePaint(c1, invertedGradient);
-			MultiStopGradient.dtq();
 			MultiStopGradient shadeGradient = new MultiStopGradient(new Color[2]
 			{
 				deepShadeColor,
@@ -87,7 +83,6 @@ namespace com.torvolio.plaf.alloy
 			// drz is c1 whenever c2 is null.
 			drz = ((c2 != null) ? c2 : c1);
 			Color highlightColor = ColorUtil.AdjustHsb(c1, 0f, 1f, 0f, 1f, -0.1f, 1f);
-			MultiStopGradient.dtq();
 			// These stops run from 0.2 to 0.7 rather than from 0 to 1 as in the other gradients.
 			MultiStopGradient highlightGradient = new MultiStopGradient(new Color[2]
 			{
@@ -98,17 +93,11 @@ namespace com.torvolio.plaf.alloy
 				0.2f,
 				0.7f
 			});
-			CompositePaint.dtg();
 			dsa = new CompositePaint(drz, highlightGradient);
 			if (BorderPainter.UseLegacyRendering)
 			{
 				AlloyTheme2.UseFastPaint = !fastPaint;
 			}
-		}
-
-		static GradientBorderScheme()
-		{
-			ColorBorderBase.dsf();
 		}
 
 		protected GradientBorderScheme(SerializationInfo info, StreamingContext context) : base(info, context)

@@ -35,7 +35,6 @@ namespace com.torvolio.plaf.alloy
       // The accent uses larger cuts (-0.2 and -0.25 against -0.1 and -0.15), so it darkens more
       // than the base fill.
       java.awt.Color accentEnd = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(accentStart, 0.0f, 0.0f, 0.0f, -0.2f, 0.0f, -0.25f);
-      MultiStopGradient.dtq();
       // Only two stops, at 0.0 and 0.9, so the last stop sits short of 1.0.
       MultiStopGradient mainGradient = new MultiStopGradient(new java.awt.Color[] {
 startColor,
@@ -46,7 +45,6 @@ endColor
       // The flat colour paired with this gradient is the dark end, not the start colour as in the
       // other two painters.
       dsg = new CompositePaint(endColor, mainGradient);
-      MultiStopGradient.dtq();
       MultiStopGradient accentGradient = new MultiStopGradient(new java.awt.Color[] {
 accentStart,
 accentEnd
@@ -58,7 +56,6 @@ accentEnd
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static GradientColorResource() {
-      BasePainter.dsn();
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     protected GradientColorResource(SerializationInfo info, StreamingContext context)

@@ -30,7 +30,6 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color color = dsg;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.15f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.3f, 0f, -0.05f);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// With stops at 0, 0.7 and 1, color3 shades into color2 over the first 70% of the
 			// span, then color2 into the plain color over the last 30%.
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -46,12 +45,6 @@ namespace com.torvolio.plaf.alloy
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
 			dsh = o.colorSource.j();
-		}
-
-		[HideFromJava]
-		static HighlightColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
 		}
 
 		[HideFromJava]

@@ -28,7 +28,6 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color color = dsg;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.2f, 0f, -0.17f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.03f);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// The order is reversed from the highlight fill. The plain color runs into color3 over
 			// the first 30% (0 to 0.3), then into color2 over the remaining 70%.
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -44,12 +43,6 @@ namespace com.torvolio.plaf.alloy
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
 			dsh = o.colorSource.j();
-		}
-
-		[HideFromJava]
-		static PressedColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
 		}
 
 		[HideFromJava]

@@ -26,7 +26,6 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color color = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(dsg, 0f, 0f, 0f, 0f, 0f, 0.5f);
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.08f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.3f, 0f, -0.08f);
-			com.torvolio.plaf.MultiStopGradient.dtq();
 			// Stops at 0, 0.7 and 1 match the highlight fill, so the two states differ only in
 			// their colors.
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -42,12 +41,6 @@ namespace com.torvolio.plaf.alloy
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
 			dsh = o.colorSource.j();
-		}
-
-		[HideFromJava]
-		static SelectionColorResource()
-		{
-			com.torvolio.plaf.BasePainter.dsn();
 		}
 
 		[HideFromJava]

@@ -33,7 +33,6 @@ namespace com.torvolio.plaf.alloy
       java.awt.Color baseColor = dsg;
       java.awt.Color lightColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, 0.0f, 0.02f, 0.1f);
       java.awt.Color darkColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, -0.6f, 0.0f, -0.15f);
-      MultiStopGradient.dtq();
       // Three colours at fractions 0.0, 0.3 and 1.0; each fraction pairs with the colour at the
       // same index.
       MultiStopGradient mainGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -47,7 +46,6 @@ darkColor
       dsg = new CompositePaint(baseColor, mainGradient);
       dsj = baseColor;
       dsh = theme.colorSource.j();
-      MultiStopGradient.dtq();
       // Same colours with the first two stops moved to 0.1 and 0.4, so the fade starts later than
       // in mainGradient.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -62,7 +60,6 @@ darkColor
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static ShadowColorResource() {
-      BasePainter.dsn();
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     protected ShadowColorResource(SerializationInfo info, StreamingContext context)

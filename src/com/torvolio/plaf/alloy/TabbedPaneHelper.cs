@@ -34,12 +34,6 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[HideFromJava]
-		static TabbedPaneHelper()
-		{
-			DirectionArrowButton.dbo();
-		}
-
-		[HideFromJava]
 		protected TabbedPaneHelper(SerializationInfo o, StreamingContext aa) : base(o, aa)
 		{
 		}

@@ -32,7 +32,6 @@ namespace com.torvolio.plaf.alloy
       java.awt.Color baseColor = dsg;
       java.awt.Color lightColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, 0.0f, 0.02f, 0.1f);
       java.awt.Color darkColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, -0.6f, 0.0f, -0.15f);
-      MultiStopGradient.dtq();
       // Stops 0.0, 0.3 and 1.0: light to base over the first 30%, base to dark over the remaining
       // 70%.
       MultiStopGradient mainGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -46,7 +45,6 @@ darkColor
       dsg = new CompositePaint(baseColor, mainGradient);
       dsj = theme.colorSource.d();
       dsh = theme.colorSource.j();
-      MultiStopGradient.dtq();
       // Stops shifted to 0.1 and 0.4; the colours match mainGradient, and only the positions
       // differ.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -61,7 +59,6 @@ darkColor
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static TrackColorResource() {
-      BasePainter.dsn();
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     protected TrackColorResource(SerializationInfo info, StreamingContext context)

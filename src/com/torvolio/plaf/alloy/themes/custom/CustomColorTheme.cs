@@ -169,65 +169,41 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			// Index 2 of the HSB array is brightness, in 0 to 1. It scales every overlay alpha
 			// below, and f2i truncates toward zero.
 			float[] primaryHsb = ColorUtil.ToHsb(((Color)this.primary).getRGB(), null as float[]);
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.primaryDark = new ColorUIResource(ColorUtil.AdjustHsb(this.primary, 0f, 0f, 0f, -0.7f, 0f, -0.6f));
-			ShadedColor.dsp();
 			// A brighter primary gets a stronger white overlay: brightness 0 gives alpha 10, 0.5
 			// gives 60 and 1 gives 110.
 			this.primaryHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(primaryHsb[2] * 100f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.primaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryHighlightAlpha, (Color)this.primary));
-			ShadedColor.dsp();
 			// A brighter primary gets a weaker shadow: brightness 0 gives alpha 128, and 1 gives
 			// 24.
 			this.primaryShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(128f - (float)(primaryHsb[2] * 104f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.primaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryShadowAlpha, (Color)this.primary));
-			ShadedColor.dsp();
 			// Deep is always 32 alpha stronger than shadow. Brightness 1 gives 56.
 			this.primaryDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(primaryHsb[2] * 104f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.primaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryDeepAlpha, (Color)this.primary));
 			float[] secondaryHsb = ColorUtil.ToHsb(c3.getRGB(), null as float[]);
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.secondaryDarker = new ColorUIResource(ColorUtil.AdjustHsb(c3, 0f, 0f, 0f, -0.7f, 0f, -0.65f));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.secondaryDark = new ColorUIResource(ColorUtil.AdjustHsb(c3, 0f, 0f, 0f, -0.7f, 0f, -0.6f));
-			ShadedColor.dsp();
 			this.secondaryHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(secondaryHsb[2] * 100f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.secondaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryHighlightAlpha, c3));
-			ShadedColor.dsp();
 			// The secondary ramps use their own slopes. Here brightness 1 gives 32, and for the
 			// deep tone 160 - 112 gives 48.
 			this.secondaryShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(128f - (float)(secondaryHsb[2] * 96f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.secondaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryShadowAlpha, c3));
-			ShadedColor.dsp();
 			this.secondaryDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(secondaryHsb[2] * 112f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.secondaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryDeepAlpha, c3));
 			float[] baseHsb = ColorUtil.ToHsb(((Color)this.baseColor).getRGB(), null as float[]);
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.baseDark = new ColorUIResource(ColorUtil.AdjustHsb(this.baseColor, 0f, 0f, 0f, -0.8f, 0f, -0.4f));
-			ShadedColor.dsp();
 			this.baseHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(baseHsb[2] * 100f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.baseHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseHighlightAlpha, (Color)this.baseColor));
-			ShadedColor.dsp();
 			// Base shadow runs from alpha 110 at brightness 0 down to 10 at brightness 1.
 			this.baseShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(110f - (float)(baseHsb[2] * 100f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.baseShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseShadowAlpha, (Color)this.baseColor));
-			ShadedColor.dsp();
 			this.baseDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(baseHsb[2] * 112f))));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.baseDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseDeepAlpha, (Color)this.baseColor));
 			// The accent is the same instance as primary, not a copy.
 			this.accent = this.primary;
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.selection = new ColorUIResource(ColorUtil.AdjustHsb(this.primary, 0f, 0f, 0f, -0.5f, -0.1f, -0.3f));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.borderColor = new ColorUIResource(ColorUtil.AdjustHsb(this.surfaceColor, 0f, 0f, 0f, -0.3f, 0f, -0.4f));
 			// A surface with brightness below 0.5 gets white text, and 0.5 or above gets black.
 			// When the static flag is set, a dark surface also gets black text.
@@ -253,9 +229,7 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			{
 				this.textColor = ColorSchemeBase.DefaultBlack;
 			}
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.trackColor = new ColorUIResource(ColorUtil.AdjustHsb(c4, 0f, 0f, 0f, 0f, 0f, 0.2f));
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			this.trackShadeColor = new ColorUIResource(ColorUtil.AdjustHsb(c4, 0f, 0f, 0f, -0.4f, 0f, 0.5f));
 			// This test is the reverse of the surface test: a track brighter than 0.5 gets black
 			// inverted text, and exactly 0.5 gets white. When the flag is set, a bright track gets
@@ -272,7 +246,6 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			{
 				this.invertedTextColor = ColorSchemeBase.DefaultWhite;
 			}
-			ColorUIResource.__n3f1040d18b54b1c2cd1e4b5e();
 			// GetPrimary is virtual, so a subclass override runs here, before that subclass's
 			// constructor body has run.
 			this.focusRingColor = new ColorUIResource(ColorUtil.AdjustHsb(this.PrimaryColor(), 0f, 0f, 0f, 0f, 0.02f, 0.2f));

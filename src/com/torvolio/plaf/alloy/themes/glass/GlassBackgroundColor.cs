@@ -33,13 +33,10 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			this.theme = theme;
 			java.awt.Color background = dsg;
 			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeD(theme).m(), background, 48);
-			MultiStopGradient.dtq();
 			dsg = new CompositePaint(background, new MultiStopGradient(new java.awt.Color[] { light, background, background }, new float[] { 0f, 0.5f, 1f }));
 			dsh = GlassColorTheme.GetAlloyThemeE(theme).j();
 		}
 
-		[HideFromJava]
-		static GlassBackgroundColor() => BasePainter.dsn();
 		[HideFromJava]
 		private GlassBackgroundColor(SerializationInfo info, StreamingContext context) : base(info, context)
 		{

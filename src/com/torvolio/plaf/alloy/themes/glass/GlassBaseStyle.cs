@@ -26,8 +26,6 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			dsh = GlassColorTheme.GetAlloyThemeB(theme).j();
 		}
 
-		[HideFromJava] static GlassBaseStyle() => BasePainter.dsn();
-
 		[HideFromJava] protected GlassBaseStyle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 			: base(info, context)
 		{

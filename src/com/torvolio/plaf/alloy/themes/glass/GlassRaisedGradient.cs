@@ -25,7 +25,6 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeO(theme).n(), background, 24);
 			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeP(theme).n(), background, 48);
 			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeQ(theme).m(), background, 128);
-			MultiStopGradient.dtq();
 			// The six colours pair one-to-one with six stops rising from 0 to 1: base colour at
 			// the start, tint bands packed into the last half, strongest tint at 0.9.
 			MultiStopGradient gradient = new MultiStopGradient(new java.awt.Color[]
@@ -50,8 +49,6 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			dsj = background;
 			dsh = GlassColorTheme.GetAlloyThemeR(theme).j();
 		}
-
-		[HideFromJava] static GlassRaisedGradient() => BasePainter.dsn();
 
 		[HideFromJava] protected GlassRaisedGradient(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 			: base(info, context)

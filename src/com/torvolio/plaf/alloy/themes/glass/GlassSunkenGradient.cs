@@ -25,7 +25,6 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeI(theme).n(), background, 24);
 			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeJ(theme).n(), background, 48);
 			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeK(theme).m(), background, 128);
-			MultiStopGradient.dtq();
 			// Mirrors the raised stops: strongest tint at 0.1, tint bands packed into the first
 			// half, base colour alone at 1. Keep both arrays six long and the stops rising.
 			MultiStopGradient gradient = new MultiStopGradient(new java.awt.Color[]
@@ -50,8 +49,6 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			dsj = background;
 			dsh = GlassColorTheme.GetAlloyThemeL(theme).j();
 		}
-
-		[HideFromJava] static GlassSunkenGradient() => BasePainter.dsn();
 
 		[HideFromJava] protected GlassSunkenGradient(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 			: base(info, context)

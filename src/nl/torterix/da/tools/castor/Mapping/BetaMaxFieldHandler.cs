@@ -43,7 +43,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 			// of zero.
 			if (!pdfBetaComplexType.hasMax())
 				return null;
-			java.lang.Float.__n3f1040d18b54b1c2cd1e4b5e();
 			object result = new java.lang.Float(pdfBetaComplexType.getMax());
 			return result;
 		}

@@ -42,7 +42,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 			// An unset scale reads as null, so nothing is marshalled instead of a zero scale.
 			if (!pdfCauchyComplexType.hasScale())
 				return null;
-			java.lang.Float.__n3f1040d18b54b1c2cd1e4b5e();
 			object result = new java.lang.Float(pdfCauchyComplexType.getScale());
 			return result;
 		}

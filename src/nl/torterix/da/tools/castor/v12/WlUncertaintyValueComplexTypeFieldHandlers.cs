@@ -27,7 +27,6 @@ namespace nl.torterix.da.tools.castor.v12
 			{
 				return (java.lang.Object) null;
 			}
-			java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 			// The value is boxed as a java.lang.Double because setValue casts incoming values back
 			// to that type.
 			return new java.lang.Double(l.getBegin());
@@ -106,7 +105,6 @@ namespace nl.torterix.da.tools.castor.v12
 			{
 				return (java.lang.Object) null;
 			}
-			java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 			return new java.lang.Double(l.getEnd());
 		}
 	
@@ -175,7 +173,6 @@ namespace nl.torterix.da.tools.castor.v12
 			{
 				return (java.lang.Object) null;
 			}
-			java.lang.Double.__n3f1040d18b54b1c2cd1e4b5e();
 			return new java.lang.Double(l.getSpread());
 		}
 	
@@ -249,7 +246,6 @@ namespace nl.torterix.da.tools.castor.v12
 			{
 				return (java.lang.Object) null;
 			}
-			java.lang.Boolean.__n3f1040d18b54b1c2cd1e4b5e();
 			return new java.lang.Boolean(l.getSpread_is_factor());
 		}
 
