@@ -22,7 +22,7 @@ namespace com.torvolio.plaf.alloy
 			int width = 112;
 			int height = 20;
 			int buttonsWidth = 0;
-			if (titlePane.IsMaximized())
+			if (titlePane.HasCloseButton())
 			{
 				buttonsWidth += 18;
 			}
@@ -71,7 +71,7 @@ namespace com.torvolio.plaf.alloy
 			// Buttons start 2px in and step 18px inward, and absent buttons leave no gap. With
 			// width 200 and the flag set: 180, 162, 144.
 			int x = !rightAligned ? 2 : width - 18 - 2;
-			if (titlePane.IsMaximized())
+			if (titlePane.HasCloseButton())
 			{
 				((global::java.awt.Component)titlePane.CloseButton).setBounds(x, 0, 18, 18);
 				x += !rightAligned ? 18 : -18;

@@ -30,10 +30,10 @@ namespace com.torvolio.plaf.alloy
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void actionPerformed(java.awt.@event.ActionEvent e)
 		{
-			// The call is made only when IsMaximizable returns false; otherwise the event is
+			// The call is made only when IsMaximized returns false; otherwise the event is
 			// ignored.
-			if (!titlePane.IsMaximizable())
-				titlePane.RestoreFrame();
+			if (!titlePane.IsMaximized())
+				titlePane.MaximizeFrame();
 		}
 
 		[HideFromJava]

@@ -38,8 +38,8 @@ namespace com.torvolio.plaf.alloy
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void layoutContainer(global::java.awt.Container c)
 		{
-			// When IsMaximized is false nothing is moved, so the button keeps its earlier bounds.
-			if (!titlePane.IsMaximized())
+			// When HasCloseButton is false nothing is moved, so the button keeps its earlier bounds.
+			if (!titlePane.HasCloseButton())
 			{
 				return;
 			}
@@ -49,11 +49,11 @@ namespace com.torvolio.plaf.alloy
 			// = 100 - 2 - 9 = 89.
 			if (rightAligned)
 			{
-				((global::java.awt.Component)titlePane.RestoreButton).setBounds(width - 2 - 9, 0, 9, 9);
+				((global::java.awt.Component)titlePane.PaletteCloseButton).setBounds(width - 2 - 9, 0, 9, 9);
 			}
 			else
 			{
-				((global::java.awt.Component)titlePane.RestoreButton).setBounds(2, 0, 9, 9);
+				((global::java.awt.Component)titlePane.PaletteCloseButton).setBounds(2, 0, 9, 9);
 			}
 		}
 	}

@@ -31,7 +31,7 @@ namespace com.torvolio.plaf.alloy
 		public override void actionPerformed(java.awt.@event.ActionEvent e)
 		{
 			// Runs on every event, with no state check beforehand.
-			titlePane.MaximizeFrame();
+			titlePane.RestoreFrame();
 		}
 
 		[HideFromJava]

@@ -63,7 +63,7 @@ public abstract class TitlePane : JComponent
 
 	protected internal JButton CloseButton;
 
-	protected internal JButton RestoreButton;
+	protected internal JButton PaletteCloseButton;
 
 	private static bool IconsLoaded;
 
@@ -131,7 +131,7 @@ public abstract class TitlePane : JComponent
 
 	protected internal abstract ComponentOrientation GetOrientation();
 
-	protected internal abstract bool IsMaximized();
+	protected internal abstract bool HasCloseButton();
 
 	protected internal abstract bool HasIconifyButton();
 
@@ -139,7 +139,7 @@ public abstract class TitlePane : JComponent
 
 	protected internal abstract bool HasMaximizeButton();
 
-	protected internal abstract bool IsMaximizable();
+	protected internal abstract bool IsMaximized();
 
 	protected internal abstract Font GetTitleFont();
 
@@ -155,9 +155,9 @@ public abstract class TitlePane : JComponent
 
 	protected internal abstract void IconifyFrame();
 
-	protected internal abstract void RestoreFrame();
-
 	protected internal abstract void MaximizeFrame();
+
+	protected internal abstract void RestoreFrame();
 
 	protected internal abstract void CloseFrame();
 
@@ -225,17 +225,17 @@ public abstract class TitlePane : JComponent
 		remove(IconifyButton);
 		remove(MaximizeButton);
 		remove(CloseButton);
-		remove(RestoreButton);
-		// In palette style only RestoreButton can appear, and only while maximized; the other
+		remove(PaletteCloseButton);
+		// In palette style only PaletteCloseButton can appear, and only when there is a close button; the other
 		// actions stay disabled and the system menu is dropped.
 		if (IsPaletteStyle)
 		{
 			RestoreAction.setEnabled(false);
 			IconifyAction.setEnabled(false);
 			MaximizeAction.setEnabled(false);
-			if (IsMaximized())
+			if (HasCloseButton())
 			{
-				add(RestoreButton);
+				add(PaletteCloseButton);
 				CloseAction.setEnabled(true);
 			}
 			else
@@ -247,7 +247,7 @@ public abstract class TitlePane : JComponent
 		else
 		{
 			RestoreAction.setEnabled(false);
-			if (IsMaximized())
+			if (HasCloseButton())
 			{
 				add(CloseButton);
 				CloseAction.setEnabled(true);
@@ -295,9 +295,9 @@ public abstract class TitlePane : JComponent
 			if (HasMaximizeButton())
 			{
 				add(MaximizeButton);
-				// When IsMaximizable is true the maximize button acts as restore, with the restore
+				// When IsMaximized is true the maximize button acts as restore, with the restore
 				// action, icons and tooltip.
-				if (IsMaximizable())
+				if (IsMaximized())
 				{
 					MaximizeAction.setEnabled(false);
 					RestoreAction.setEnabled(true);
@@ -417,18 +417,18 @@ public abstract class TitlePane : JComponent
 		CloseButton.setIcon(CloseIcon);
 		CloseButton.setRolloverIcon(CloseRolloverIcon);
 		CloseButton.setPressedIcon(ClosePressedIcon);
-		RestoreButton = new AlloyTitleButton();
-		// RestoreButton runs the close action and shows the palette close icons; it is the close
+		PaletteCloseButton = new AlloyTitleButton();
+		// PaletteCloseButton runs the close action and shows the palette close icons; it is the close
 		// button used in palette style.
-		RestoreButton.setAction(CloseAction);
-		RestoreButton.setText(null);
+		PaletteCloseButton.setAction(CloseAction);
+		PaletteCloseButton.setText(null);
 		if (CloseToolTip != null && CloseToolTip.Length != 0)
 		{
-			RestoreButton.setToolTipText(CloseToolTip);
+			PaletteCloseButton.setToolTipText(CloseToolTip);
 		}
-		RestoreButton.setIcon(PaletteCloseIcon);
-		RestoreButton.setRolloverIcon(PaletteCloseRolloverIcon);
-		RestoreButton.setPressedIcon(PaletteClosePressedIcon);
+		PaletteCloseButton.setIcon(PaletteCloseIcon);
+		PaletteCloseButton.setRolloverIcon(PaletteCloseRolloverIcon);
+		PaletteCloseButton.setPressedIcon(PaletteClosePressedIcon);
 		RestoreToolTip = UIManager.getString("AlloyTitlePane.restoreButtonToolTipText");
 	}
 
@@ -570,12 +570,12 @@ public abstract class TitlePane : JComponent
 			g.fillRect(0, 0, width, height);
 		}
 		BorderPainter.FillColorRect(g, color2, 0, height - 1, width, 1);
-		if (IsMaximized())
+		if (HasCloseButton())
 		{
 			if (leftToRight)
 			{
-				// When maximized, 9 + 2 extra pixels are held back on the trailing side for the
-				// restore button; in right-to-left that space starts the frame at x = 13 instead.
+				// With a close button, 9 + 2 extra pixels are held back on the trailing side for the
+				// palette close button; in right-to-left that space starts the frame at x = 13 instead.
 				FramePainter.DrawFrame(g, null, color2, color3, 2, 3, width - 4 - 9 - 2, height - 6, false);
 			}
 			else
@@ -694,13 +694,13 @@ public abstract class TitlePane : JComponent
 			g.setColor(color);
 			g.fillRect(0, 0, width, height);
 		}
-		bool maximizable = IsMaximizable();
+		bool maximized = IsMaximized();
 		BorderPainter.FillColorRect(g, color2, 0, height - 1, width, 1);
-		if (maximizable)
+		if (maximized)
 		{
 			BorderPainter.FillColorRect(g, color2, width - 1, 0, 1, height);
 		}
-		if (maximizable)
+		if (maximized)
 		{
 			BorderPainter.FillColorRect(g, color3, 0, 0, 1, height - 1);
 		}
@@ -726,7 +726,7 @@ public abstract class TitlePane : JComponent
 		{
 			buttonsWidth += 18;
 		}
-		if (IsMaximized())
+		if (HasCloseButton())
 		{
 			buttonsWidth += 18;
 		}

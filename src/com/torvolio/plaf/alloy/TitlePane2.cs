@@ -112,7 +112,7 @@ namespace com.torvolio.plaf.alloy {
             return this.window.getComponentOrientation();
         }
         
-        protected internal  override bool IsMaximized() {
+        protected internal  override bool HasCloseButton() {
             return WindowState == 1 || WindowState == 2;
         }
         
@@ -140,7 +140,7 @@ namespace com.torvolio.plaf.alloy {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected internal  override bool IsMaximizable() {
+        protected internal  override bool IsMaximized() {
             if (this.window is java.awt.Frame) {
                 java.awt.Frame frame = (java.awt.Frame)this.window;
                 int i1 = frame.getExtendedState();
@@ -162,7 +162,7 @@ namespace com.torvolio.plaf.alloy {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected internal  override void RestoreFrame() {
+        protected internal  override void MaximizeFrame() {
             if (this.window is java.awt.Frame) {
                 java.awt.Frame frame = (java.awt.Frame)this.window;
                 BorderPainter.AdjustMaximizedBounds(frame);
@@ -173,7 +173,7 @@ namespace com.torvolio.plaf.alloy {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected internal  override void MaximizeFrame() {
+        protected internal  override void RestoreFrame() {
             if (this.window is java.awt.Frame) {
                 java.awt.Frame frame = (java.awt.Frame)this.window;
                 int i1 = frame.getExtendedState();

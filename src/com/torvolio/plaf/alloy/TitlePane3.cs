@@ -137,7 +137,7 @@ namespace com.torvolio.plaf.alloy
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override bool IsMaximized()
+		protected internal override bool HasCloseButton()
 		{
 			return (WindowState == 1 || WindowState == 2) && (object)frame != null && frame.isClosable();
 		}
@@ -161,7 +161,7 @@ namespace com.torvolio.plaf.alloy
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override bool IsMaximizable()
+		protected internal override bool IsMaximized()
 		{
 			return (object)frame != null && frame.isMaximum();
 		}
@@ -185,7 +185,7 @@ namespace com.torvolio.plaf.alloy
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override void RestoreFrame()
+		protected internal override void MaximizeFrame()
 		{
 			try
 			{
@@ -197,7 +197,7 @@ namespace com.torvolio.plaf.alloy
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal override void MaximizeFrame()
+		protected internal override void RestoreFrame()
 		{
 			try
 			{

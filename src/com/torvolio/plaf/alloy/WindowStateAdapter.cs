@@ -24,7 +24,7 @@ namespace com.torvolio.plaf.alloy
 		public override void windowDeiconified(WindowEvent we)
 		{
 			// Only frames carry maximized bounds, so dialogs and other windows are skipped.
-			if (TitlePane2.GetWindow(titlePane) is Frame && titlePane.IsMaximizable())
+			if (TitlePane2.GetWindow(titlePane) is Frame && titlePane.IsMaximized())
 			{
 				// Copy the bounds first, so the comparison sees the value from before adjustment.
 				Rectangle rectangle = new Rectangle(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds());
@@ -33,9 +33,9 @@ namespace com.torvolio.plaf.alloy
 				// screen change while minimised.
 				if (!rectangle.equals(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds()))
 				{
-					// Iconify before maximizing so the new bounds take effect on restore.
+					// Iconify and restore again, so the maximized state is applied with the new bounds.
 					titlePane.IconifyFrame();
-					titlePane.MaximizeFrame();
+					titlePane.RestoreFrame();
 				}
 			}
 		}
