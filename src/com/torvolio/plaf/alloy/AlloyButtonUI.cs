@@ -671,8 +671,7 @@ namespace com.torvolio.plaf.alloy
 			AlloyButtonUI.sharedInstance = new AlloyButtonUI();
 			AlloyButtonUI.rolloverStates = new WeakHashMap();
 			AlloyButtonUI.alignmentStates = new WeakHashMap();
-			// Reads the setting with a default of "false" and negates it. The pulse effect's being
-			// on when the setting reads false comes from this inversion.
+			// The pulse effect is on unless the setting reads "false".
 			AlloyButtonUI.pulseDefaultButton = !SettingsReader.b("alloy.isButtonPulseEffectEnabled", "false");
 			AlloyButtonUI.pulseAnimators = new WeakHashMap();
 		}

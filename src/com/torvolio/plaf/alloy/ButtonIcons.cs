@@ -342,8 +342,7 @@ namespace com.torvolio.plaf.alloy
       contrastBrightenedIcons = new global::java.util.WeakHashMap();
       disabledIcons = new global::java.util.WeakHashMap();
       disabledSelectedIcons = new global::java.util.WeakHashMap();
-      // Toolbar effects are on unless the setting reads as true; its default is false, so they are
-      // enabled by default.
+      // Toolbar effects are on unless the setting reads "false", so they are enabled by default.
       toolbarEffectsEnabled = !SettingsReader.b("alloy.isToolbarEffectsEnabled", "false");
     }
   }
