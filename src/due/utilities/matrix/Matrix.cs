@@ -119,59 +119,59 @@ namespace due.utilities.matrix
 			// deepest first, because every jagged array is also an object array.
 			if (input is double[])
 			{
-				return new DenseDoubleMatrix1D((double[])(double[])input);
+				return new DenseDoubleMatrix1D((double[])input);
 			}
 			if (input is int[])
 			{
-				return new DenseIntegerMatrix1D((int[])(int[])input);
+				return new DenseIntegerMatrix1D((int[])input);
 			}
 			if (input is char[])
 			{
-				return new DenseCharacterMatrix1D((char[])(char[])input);
+				return new DenseCharacterMatrix1D((char[])input);
 			}
 			if (input is bool[])
 			{
-				return new DenseBooleanMatrix1D((bool[])(bool[])input);
+				return new DenseBooleanMatrix1D((bool[])input);
 			}
 			if (input is double[][])
 			{
-				return new DenseDoubleMatrix2D((double[][])(double[][])input);
+				return new DenseDoubleMatrix2D((double[][])input);
 			}
 			if (input is int[][])
 			{
-				return new DenseIntegerMatrix2D((int[][])(int[][])input);
+				return new DenseIntegerMatrix2D((int[][])input);
 			}
 			if (input is char[][])
 			{
-				return new DenseCharacterMatrix2D((char[][])(char[][])input);
+				return new DenseCharacterMatrix2D((char[][])input);
 			}
 			if (input is bool[][])
 			{
-				return new DenseBooleanMatrix2D((bool[][])(bool[][])input);
+				return new DenseBooleanMatrix2D((bool[][])input);
 			}
 			if (input is double[][][])
 			{
-				return new DenseDoubleMatrix3D((double[][][])(double[][][])input);
+				return new DenseDoubleMatrix3D((double[][][])input);
 			}
 			if (input is int[][][])
 			{
-				return new DenseIntegerMatrix3D((int[][][])(int[][][])input);
+				return new DenseIntegerMatrix3D((int[][][])input);
 			}
 			if (input is char[][][])
 			{
-				return new DenseCharacterMatrix3D((char[][][])(char[][][])input);
+				return new DenseCharacterMatrix3D((char[][][])input);
 			}
 			if (input is bool[][][])
 			{
-				return new DenseBooleanMatrix3D((bool[][][])(bool[][][])input);
+				return new DenseBooleanMatrix3D((bool[][][])input);
 			}
 			if (input is object[][][])
 			{
-				return new DenseObjectMatrix3D((object[][][])(object[][][])input);
+				return new DenseObjectMatrix3D((object[][][])input);
 			}
 			if (input is object[][])
 			{
-				return new DenseObjectMatrix2D((object[][])(object[][])input);
+				return new DenseObjectMatrix2D((object[][])input);
 			}
 			// A string array is also an object array here and becomes an object matrix. Null input
 			// matches no check and throws.
@@ -179,7 +179,7 @@ namespace due.utilities.matrix
 			{
 				// The array length is passed as the element count, so an empty array gives a
 				// zero-length matrix.
-				return new DenseObjectMatrix1D((object[])(object[])input, ((object[])(object[])input).Length);
+				return new DenseObjectMatrix1D((object[])input, ((object[])input).Length);
 			}
 			string message = "Cannot create a new dense matrix with the specified input: the input is of unrecognised type.";
 			throw new java.lang.IllegalArgumentException(message);

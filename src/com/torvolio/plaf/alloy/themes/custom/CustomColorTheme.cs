@@ -168,46 +168,46 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			this.surfaceColor = new ColorUIResource(c8);
 			// Index 2 of the HSB array is brightness, in 0 to 1. It scales every overlay alpha
 			// below, and f2i truncates toward zero.
-			float[] primaryHsb = ColorUtil.ToHsb(((Color)this.primary).getRGB(), null as float[]);
+			float[] primaryHsb = ColorUtil.ToHsb(this.primary.getRGB(), null);
 			this.primaryDark = new ColorUIResource(ColorUtil.AdjustHsb(this.primary, 0f, 0f, 0f, -0.7f, 0f, -0.6f));
 			// A brighter primary gets a stronger white overlay: brightness 0 gives alpha 10, 0.5
 			// gives 60 and 1 gives 110.
 			this.primaryHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(primaryHsb[2] * 100f))));
-			this.primaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryHighlightAlpha, (Color)this.primary));
+			this.primaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha(this.primaryHighlightAlpha, this.primary));
 			// A brighter primary gets a weaker shadow: brightness 0 gives alpha 128, and 1 gives
 			// 24.
 			this.primaryShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(128f - (float)(primaryHsb[2] * 104f))));
-			this.primaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryShadowAlpha, (Color)this.primary));
+			this.primaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha(this.primaryShadowAlpha, this.primary));
 			// Deep is always 32 alpha stronger than shadow. Brightness 1 gives 56.
 			this.primaryDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(primaryHsb[2] * 104f))));
-			this.primaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.primaryDeepAlpha, (Color)this.primary));
-			float[] secondaryHsb = ColorUtil.ToHsb(c3.getRGB(), null as float[]);
+			this.primaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha(this.primaryDeepAlpha, this.primary));
+			float[] secondaryHsb = ColorUtil.ToHsb(c3.getRGB(), null);
 			this.secondaryDarker = new ColorUIResource(ColorUtil.AdjustHsb(c3, 0f, 0f, 0f, -0.7f, 0f, -0.65f));
 			this.secondaryDark = new ColorUIResource(ColorUtil.AdjustHsb(c3, 0f, 0f, 0f, -0.7f, 0f, -0.6f));
 			this.secondaryHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(secondaryHsb[2] * 100f))));
-			this.secondaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryHighlightAlpha, c3));
+			this.secondaryHighlight = new ColorUIResource(ColorUtil.BlendByAlpha(this.secondaryHighlightAlpha, c3));
 			// The secondary ramps use their own slopes. Here brightness 1 gives 32, and for the
 			// deep tone 160 - 112 gives 48.
 			this.secondaryShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(128f - (float)(secondaryHsb[2] * 96f))));
-			this.secondaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryShadowAlpha, c3));
+			this.secondaryShadow = new ColorUIResource(ColorUtil.BlendByAlpha(this.secondaryShadowAlpha, c3));
 			this.secondaryDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(secondaryHsb[2] * 112f))));
-			this.secondaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.secondaryDeepAlpha, c3));
-			float[] baseHsb = ColorUtil.ToHsb(((Color)this.baseColor).getRGB(), null as float[]);
+			this.secondaryDeep = new ColorUIResource(ColorUtil.BlendByAlpha(this.secondaryDeepAlpha, c3));
+			float[] baseHsb = ColorUtil.ToHsb(this.baseColor.getRGB(), null);
 			this.baseDark = new ColorUIResource(ColorUtil.AdjustHsb(this.baseColor, 0f, 0f, 0f, -0.8f, 0f, -0.4f));
 			this.baseHighlightAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.white, ByteCodeHelper.f2i(10f + (float)(baseHsb[2] * 100f))));
-			this.baseHighlight = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseHighlightAlpha, (Color)this.baseColor));
+			this.baseHighlight = new ColorUIResource(ColorUtil.BlendByAlpha(this.baseHighlightAlpha, this.baseColor));
 			// Base shadow runs from alpha 110 at brightness 0 down to 10 at brightness 1.
 			this.baseShadowAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(110f - (float)(baseHsb[2] * 100f))));
-			this.baseShadow = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseShadowAlpha, (Color)this.baseColor));
+			this.baseShadow = new ColorUIResource(ColorUtil.BlendByAlpha(this.baseShadowAlpha, this.baseColor));
 			this.baseDeepAlpha = new ShadedColor(ColorUtil.ScaleAlpha(this.black, ByteCodeHelper.f2i(160f - (float)(baseHsb[2] * 112f))));
-			this.baseDeep = new ColorUIResource(ColorUtil.BlendByAlpha((Color)this.baseDeepAlpha, (Color)this.baseColor));
+			this.baseDeep = new ColorUIResource(ColorUtil.BlendByAlpha(this.baseDeepAlpha, this.baseColor));
 			// The accent is the same instance as primary, not a copy.
 			this.accent = this.primary;
 			this.selection = new ColorUIResource(ColorUtil.AdjustHsb(this.primary, 0f, 0f, 0f, -0.5f, -0.1f, -0.3f));
 			this.borderColor = new ColorUIResource(ColorUtil.AdjustHsb(this.surfaceColor, 0f, 0f, 0f, -0.3f, 0f, -0.4f));
 			// A surface with brightness below 0.5 gets white text, and 0.5 or above gets black.
 			// When the static flag is set, a dark surface also gets black text.
-			if (ColorUtil.ToHsb(this.surfaceColor.getRGB(), null as float[])[2] < 0.5f)
+			if (ColorUtil.ToHsb(this.surfaceColor.getRGB(), null)[2] < 0.5f)
 			{
 				this.textColor = ColorSchemeBase.DefaultWhite;
 				if (enabledFlag != 0)
@@ -234,7 +234,7 @@ namespace com.torvolio.plaf.alloy.themes.custom
 			// This test is the reverse of the surface test: a track brighter than 0.5 gets black
 			// inverted text, and exactly 0.5 gets white. When the flag is set, a bright track gets
 			// white.
-			if (ColorUtil.ToHsb(this.trackColor.getRGB(), null as float[])[2] > 0.5f)
+			if (ColorUtil.ToHsb(this.trackColor.getRGB(), null)[2] > 0.5f)
 			{
 				this.invertedTextColor = ColorSchemeBase.DefaultBlack;
 				if (enabledFlag != 0)
