@@ -159,7 +159,7 @@ namespace com.torvolio.plaf.alloy
 							return false;
 						}
 					}
-					else if ((((Frame)component2).getExtendedState() & 1) != 0)
+					else if ((((Frame)component2).getExtendedState() & Frame.ICONIFIED) != 0)
 					{
 						return false;
 					}

@@ -197,7 +197,7 @@ namespace com.torvolio.plaf.alloy
 			if (w is global::java.awt.Frame)
 			{
 				var frame = (global::java.awt.Frame)w;
-				return ((frame.getExtendedState() & 6) != 0 ? 0 : 1) != 0;
+				return (frame.getExtendedState() & java.awt.Frame.MAXIMIZED_BOTH) == 0;
 			}
 			return true;
 		}
@@ -320,7 +320,7 @@ namespace com.torvolio.plaf.alloy
 			if (w is global::java.awt.Frame)
 			{
 				var frame = (global::java.awt.Frame)w;
-				return ((frame.isResizable() && (frame.getExtendedState() & 6) == 0) ? 1 : 0) != 0;
+				return frame.isResizable() && (frame.getExtendedState() & java.awt.Frame.MAXIMIZED_BOTH) == 0;
 			}
 			if (w is global::java.awt.Dialog)
 			{

@@ -143,7 +143,7 @@ namespace com.torvolio.plaf.alloy
       Window windowAncestor = SwingUtilities.getWindowAncestor(c);
       // Extended state 6 is tested with equality here, while paintBorder tests the same bits with
       // a mask; a state that sets other bits alongside them gets ContentInsets here.
-      return !(windowAncestor is Frame) || ((Frame) windowAncestor).getExtendedState() != 6 ? this.ContentInsets : this.MaximizedInsets;
+      return !(windowAncestor is Frame) || ((Frame) windowAncestor).getExtendedState() != Frame.MAXIMIZED_BOTH ? this.ContentInsets : this.MaximizedInsets;
     }
 
     public override void paintBorder(Component c, Graphics g, int x, int y, int width, int height)
@@ -193,7 +193,7 @@ namespace com.torvolio.plaf.alloy
         }
         if (windowAncestor is Frame)
         {
-          if ((((Frame) windowAncestor).getExtendedState() & 6) == 6)
+          if ((((Frame) windowAncestor).getExtendedState() & Frame.MAXIMIZED_BOTH) == Frame.MAXIMIZED_BOTH)
           {
             this.PaintTitleBar(c, g, x, y, width, height, titleHeight, active);
             return;

@@ -124,7 +124,7 @@ namespace com.torvolio.plaf.alloy {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal  override bool IsIconified() {
             if (this.window is java.awt.Frame) {
-                return (((java.awt.Frame)this.window).getExtendedState() & 1) == 1;
+                return (((java.awt.Frame)this.window).getExtendedState() & java.awt.Frame.ICONIFIED) == java.awt.Frame.ICONIFIED;
             }
             return false;
         }
@@ -147,7 +147,7 @@ namespace com.torvolio.plaf.alloy {
                 // In the extended state, bit 1 is ICONIFIED and 6 is MAXIMIZED_BOTH (2|4). This is
                 // true only when the frame is not iconified and both maximized bits are set: 6
                 // gives true, while 7 and 2 give false.
-                return (i1 & 1) == 0 && (i1 & 6) == 6;
+                return (i1 & java.awt.Frame.ICONIFIED) == 0 && (i1 & java.awt.Frame.MAXIMIZED_BOTH) == java.awt.Frame.MAXIMIZED_BOTH;
             }
             return false;
         }
@@ -157,7 +157,7 @@ namespace com.torvolio.plaf.alloy {
             if (this.window is java.awt.Frame) {
                 java.awt.Frame frame = (java.awt.Frame)this.window;
                 int i1 = frame.getExtendedState();
-                frame.setExtendedState(i1 | 1);
+                frame.setExtendedState(i1 | java.awt.Frame.ICONIFIED);
             }
         }
         
@@ -168,7 +168,7 @@ namespace com.torvolio.plaf.alloy {
                 BorderPainter.AdjustMaximizedBounds(frame);
                 int i1 = frame.getExtendedState();
                 // Ors in both maximized bits and leaves the iconified bit as it was read.
-                frame.setExtendedState(i1 | 6);
+                frame.setExtendedState(i1 | java.awt.Frame.MAXIMIZED_BOTH);
             }
         }
         
@@ -178,14 +178,14 @@ namespace com.torvolio.plaf.alloy {
                 java.awt.Frame frame = (java.awt.Frame)this.window;
                 int i1 = frame.getExtendedState();
                 // When the frame is iconified, that bit is cleared first, so 7 becomes 6.
-                if ((i1 & 1) == 1) {
-                    i1 &= ~1;
+                if ((i1 & java.awt.Frame.ICONIFIED) == java.awt.Frame.ICONIFIED) {
+                    i1 &= ~java.awt.Frame.ICONIFIED;
                     frame.setExtendedState(i1);
                     if (!AlloyTheme2.UseFastPaint) {
                         return;
                     }
                 }
-                frame.setExtendedState(i1 & ~6);
+                frame.setExtendedState(i1 & ~java.awt.Frame.MAXIMIZED_BOTH);
             }
         }
         

@@ -258,19 +258,18 @@ namespace com.torvolio.plaf.alloy
 				if (frame.isResizable() && Toolkit.getDefaultToolkit().isFrameStateSupported(6))
 				{
 					int state;
-					// 6 is Frame.MAXIMIZED_BOTH. A double-click with button 1 toggles it, and & -7
-					// clears only those two bits, keeping any other state bits.
-					if ((frame.getExtendedState() & 6) == 6)
+					// A double-click with button 1 toggles Frame.MAXIMIZED_BOTH, clearing only those
+					// two bits and keeping any other state bits.
+					if ((frame.getExtendedState() & Frame.MAXIMIZED_BOTH) == Frame.MAXIMIZED_BOTH)
 					{
-						int frameState = frame.getExtendedState();
-						state = frameState & -7;
+						state = frame.getExtendedState() & ~Frame.MAXIMIZED_BOTH;
 						frame.setExtendedState(state);
 					}
 					else
 					{
 						BorderPainter.AdjustMaximizedBounds(frame);
 						state = frame.getExtendedState();
-						frame.setExtendedState(state | 6);
+						frame.setExtendedState(state | Frame.MAXIMIZED_BOTH);
 					}
 				}
 			}
