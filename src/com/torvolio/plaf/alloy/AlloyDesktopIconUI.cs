@@ -35,10 +35,10 @@ namespace com.torvolio.plaf.alloy
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected internal override void installComponents()
 		{
-			TitlePane3.InitializeStatics();
+			InternalFrameTitlePane.InitializeStatics();
 			// The title pane is bound to the frame now, so the frame must be set before components
 			// are installed.
-			this.titlePane = new TitlePane3(frame);
+			this.titlePane = new InternalFrameTitlePane(frame);
 			((global::java.awt.Container)desktopIcon).setLayout((global::java.awt.LayoutManager)new global::java.awt.BorderLayout());
 			((global::java.awt.Container)desktopIcon).add((global::java.awt.Component)(object)this.titlePane, (object)"Center");
 		}

@@ -90,8 +90,8 @@ namespace com.torvolio.plaf.alloy
 			base.uninstallComponents();
 			// The title pane is reset before the reference is cleared; a north pane of any other
 			// type is only dropped.
-			if (this.northPane is TitlePane3)
-				((TitlePane3)this.northPane).InitializeHandlers();
+			if (this.northPane is InternalFrameTitlePane)
+				((InternalFrameTitlePane)this.northPane).InitializeHandlers();
 			this.northPane = null;
 		}
 
@@ -130,7 +130,7 @@ namespace com.torvolio.plaf.alloy
 		protected internal override JComponent createNorthPane(JInternalFrame jif)
 		{
 			// Kept in a field so the menu action and uninstall can reach the title pane.
-			this.northPane = new TitlePane3(jif);
+			this.northPane = new InternalFrameTitlePane(jif);
 			return this.northPane;
 		}
 

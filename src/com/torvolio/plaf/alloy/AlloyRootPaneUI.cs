@@ -418,7 +418,7 @@ namespace com.torvolio.plaf.alloy
 				{
 					return;
 				}
-				titlePane = new TitlePane2(root);
+				titlePane = new RootPaneTitlePane(root);
 				addTitlePane();
 				titlePane.setVisible(true);
 				switch (windowDecorationStyle)
@@ -700,7 +700,7 @@ namespace com.torvolio.plaf.alloy
 		{
 			base.installKeyboardActions(jrp);
 			var actionMap = javax.swing.SwingUtilities.getUIActionMap(jrp);
-			actionMap.put("showSystemMenu", new SystemMenuAction2(jrp));
+			actionMap.put("showSystemMenu", new RootPaneSystemMenuAction(jrp));
 		}
 
 		public override void propertyChange(global::java.beans.PropertyChangeEvent pce)

@@ -16,10 +16,10 @@ namespace com.torvolio.plaf.alloy
 	public class FramePropertyListener : java.lang.Object, PropertyChangeListener
 	{
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
-		private TitlePane3 titlePane;
+		private InternalFrameTitlePane titlePane;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected internal FramePropertyListener(TitlePane3 titlePane)
+		protected internal FramePropertyListener(InternalFrameTitlePane titlePane)
 			: base()
 		{
 			this.titlePane = titlePane;
@@ -60,7 +60,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				// Reads the message type from the frame itself rather than from the event, so the
 				// current client property value decides.
-				object messageType = TitlePane3.GetFrame(this.titlePane).getClientProperty("JInternalFrame.messageType");
+				object messageType = InternalFrameTitlePane.GetFrame(this.titlePane).getClientProperty("JInternalFrame.messageType");
 				// A missing or non-Integer message type falls back to state 1.
 				if (!(messageType is java.lang.Integer))
 				{
@@ -97,7 +97,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				// The title pane copies the frame's orientation, then lays out again so buttons
 				// and title move to the mirrored side.
-				this.titlePane.setComponentOrientation(TitlePane3.GetFrame(this.titlePane).getComponentOrientation());
+				this.titlePane.setComponentOrientation(InternalFrameTitlePane.GetFrame(this.titlePane).getComponentOrientation());
 				this.titlePane.revalidate();
 				if (this.titlePane.isShowing())
 					this.titlePane.repaint();

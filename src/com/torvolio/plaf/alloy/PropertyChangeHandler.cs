@@ -6,16 +6,16 @@ namespace com.torvolio.plaf.alloy
 {
 	internal sealed class PropertyChangeHandler : java.lang.Object, PropertyChangeListener
 	{
-		private readonly TitlePane2 titlePane;
+		private readonly RootPaneTitlePane titlePane;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal PropertyChangeHandler(TitlePane2 titlePane, StaticHolder holder)
+		internal PropertyChangeHandler(RootPaneTitlePane titlePane, StaticHolder holder)
 			: this(titlePane)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private PropertyChangeHandler(TitlePane2 titlePane)
+		private PropertyChangeHandler(RootPaneTitlePane titlePane)
 		{
 			this.titlePane = titlePane;
 		}
@@ -45,7 +45,7 @@ namespace com.torvolio.plaf.alloy
 			// Follows the window's orientation so the bar's button and text layout mirror it.
 			if (global::java.lang.String.instancehelper_equals(text, "componentOrientation"))
 			{
-				((TitlePane)titlePane).setComponentOrientation(((Component)TitlePane2.GetWindow(titlePane)).getComponentOrientation());
+				((TitlePane)titlePane).setComponentOrientation(((Component)RootPaneTitlePane.GetWindow(titlePane)).getComponentOrientation());
 			}
 		}
 	}

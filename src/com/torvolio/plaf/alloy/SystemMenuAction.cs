@@ -37,8 +37,8 @@ namespace com.torvolio.plaf.alloy
 		public override void actionPerformed(ActionEvent ae)
 		{
 			// Does nothing when the north pane is absent or not this skin's title pane.
-			if (AlloyInternalFrameUI.GetNorthPane(this.frameUI) is TitlePane3)
-				((TitlePane3)AlloyInternalFrameUI.GetNorthPane(this.frameUI)).OpenSystemMenu();
+			if (AlloyInternalFrameUI.GetNorthPane(this.frameUI) is InternalFrameTitlePane)
+				((InternalFrameTitlePane)AlloyInternalFrameUI.GetNorthPane(this.frameUI)).OpenSystemMenu();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

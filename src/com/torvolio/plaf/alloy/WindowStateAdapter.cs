@@ -6,16 +6,16 @@ namespace com.torvolio.plaf.alloy
 {
 	internal sealed class WindowStateAdapter : WindowAdapter
 	{
-		private readonly TitlePane2 titlePane;
+		private readonly RootPaneTitlePane titlePane;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal WindowStateAdapter(TitlePane2 titlePane, StaticHolder holder)
+		internal WindowStateAdapter(RootPaneTitlePane titlePane, StaticHolder holder)
 			: this(titlePane)
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private WindowStateAdapter(TitlePane2 titlePane)
+		private WindowStateAdapter(RootPaneTitlePane titlePane)
 		{
 			this.titlePane = titlePane;
 		}
@@ -24,14 +24,14 @@ namespace com.torvolio.plaf.alloy
 		public override void windowDeiconified(WindowEvent we)
 		{
 			// Only frames carry maximized bounds, so dialogs and other windows are skipped.
-			if (TitlePane2.GetWindow(titlePane) is Frame && titlePane.IsMaximized())
+			if (RootPaneTitlePane.GetWindow(titlePane) is Frame && titlePane.IsMaximized())
 			{
 				// Copy the bounds first, so the comparison sees the value from before adjustment.
-				Rectangle rectangle = new Rectangle(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds());
-				BorderPainter.AdjustMaximizedBounds((Frame)TitlePane2.GetWindow(titlePane));
+				Rectangle rectangle = new Rectangle(((Frame)RootPaneTitlePane.GetWindow(titlePane)).getMaximizedBounds());
+				BorderPainter.AdjustMaximizedBounds((Frame)RootPaneTitlePane.GetWindow(titlePane));
 				// Re-apply maximisation only when adjustment changed the bounds, such as after a
 				// screen change while minimised.
-				if (!rectangle.equals(((Frame)TitlePane2.GetWindow(titlePane)).getMaximizedBounds()))
+				if (!rectangle.equals(((Frame)RootPaneTitlePane.GetWindow(titlePane)).getMaximizedBounds()))
 				{
 					// Iconify and restore again, so the maximized state is applied with the new bounds.
 					titlePane.IconifyFrame();

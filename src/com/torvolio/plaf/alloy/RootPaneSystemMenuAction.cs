@@ -10,7 +10,7 @@ namespace com.torvolio.plaf.alloy
 	[Serializable]
 	[SourceFile(null)]
 	[Modifiers(Modifiers.Super)]
-	internal sealed class SystemMenuAction2 : AbstractAction
+	internal sealed class RootPaneSystemMenuAction : AbstractAction
 	{
 		private JRootPane rootPane;
 
@@ -18,14 +18,14 @@ namespace com.torvolio.plaf.alloy
 		/// The action is created without a name. It is meant to be triggered from a key binding
 		/// rather than shown as a button label.
 		/// </summary>
-		public SystemMenuAction2(JRootPane jrp)
+		public RootPaneSystemMenuAction(JRootPane jrp)
 			: base(null)
 		{
 			this.rootPane = jrp;
 		}
 
 		[HideFromJava]
-		protected SystemMenuAction2(SerializationInfo info, StreamingContext context)
+		protected RootPaneSystemMenuAction(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{
 		}

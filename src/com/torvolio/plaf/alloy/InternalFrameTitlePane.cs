@@ -9,7 +9,7 @@ using IKVM.Runtime;
 namespace com.torvolio.plaf.alloy
 {
 	[Serializable]
-	public class TitlePane3 : TitlePane
+	public class InternalFrameTitlePane : TitlePane
 	{
 		private javax.swing.JInternalFrame frame;
 		private javax.swing.Icon activeIcon;
@@ -22,7 +22,7 @@ namespace com.torvolio.plaf.alloy
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public TitlePane3(javax.swing.JInternalFrame jif)
+		public InternalFrameTitlePane(javax.swing.JInternalFrame jif)
 			: base()
 		{
 			// A null frame is accepted. It leaves WindowState and IsPaletteStyle unset, and only
@@ -281,19 +281,19 @@ namespace com.torvolio.plaf.alloy
 		/// <summary>
 		/// Returns null once InitializeHandlers has run.
 		/// </summary>
-		internal static javax.swing.JInternalFrame GetFrame(TitlePane3 titlePane)
+		internal static javax.swing.JInternalFrame GetFrame(InternalFrameTitlePane titlePane)
 		{
 			return titlePane.frame;
 		}
 		
 		[HideFromJava]
-		static TitlePane3()
+		static InternalFrameTitlePane()
 		{
 			TitlePane.NoOpInitializer();
 		}
 		
 		[HideFromJava]
-		protected TitlePane3(SerializationInfo info, StreamingContext context)
+		protected InternalFrameTitlePane(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{
 		}

@@ -4,7 +4,7 @@ namespace com.torvolio.plaf.alloy {
     using IKVM.Attributes;
 
     [Serializable]
-    public class TitlePane2 : com.torvolio.plaf.alloy.TitlePane {
+    public class RootPaneTitlePane : com.torvolio.plaf.alloy.TitlePane {
         
         private javax.swing.JRootPane rootPane;
         
@@ -36,7 +36,7 @@ namespace com.torvolio.plaf.alloy {
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public TitlePane2(javax.swing.JRootPane jrp)
+        public RootPaneTitlePane(javax.swing.JRootPane jrp)
         {
             this.rootPane = jrp;
             // This is null while the root pane is not yet in a window. Most members then fall back
@@ -259,12 +259,12 @@ namespace com.torvolio.plaf.alloy {
         /// <summary>
         /// Lets code in this assembly reach the private window field.
         /// </summary>
-        internal static java.awt.Window GetWindow(TitlePane2 titlePane) {
+        internal static java.awt.Window GetWindow(RootPaneTitlePane titlePane) {
             return titlePane.window;
         }
 
         [HideFromJava]
-        protected TitlePane2(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        protected RootPaneTitlePane(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
         {
         }
     }
