@@ -14,18 +14,16 @@ namespace com.torvolio.plaf
 	public static class OrientationHelper
 	{
 		/// <summary>True on an old runtime (no extended frame state, flat menu bars); this one is current.</summary>
-		public static bool dsr;
+		public static bool IsOldRuntime;
 
-		/// <summary>Same meaning as dsr, read by the check box delegate.</summary>
+		/// <summary>Same meaning as IsOldRuntime, read by the check box delegate.</summary>
 		public static bool UseDefaultTextIconGap;
 
 		/// <summary>When true the painters skip the Graphics2D paint fast path.</summary>
-		public static bool dsq;
+		public static bool SkipPaintFastPath;
 
 		/// <summary>True when the component reads left to right.</summary>
-		public static bool a(Component c) => c == null || c.getComponentOrientation().isLeftToRight();
-
-		public static bool IsLeftToRight(Component c) => a(c);
+		public static bool IsLeftToRight(Component c) => c == null || c.getComponentOrientation().isLeftToRight();
 	}
 
 	/// <summary>Settings taken from the system properties.</summary>

@@ -150,9 +150,9 @@ namespace com.torvolio.plaf.alloy
 				}
 				if (component2 is Frame)
 				{
-					// When dsr is set, only the basic ICONIFIED state is checked; otherwise bit 1
+					// When IsOldRuntime is set, only the basic ICONIFIED state is checked; otherwise bit 1
 					// of the extended state is tested.
-					if (OrientationHelper.dsr)
+					if (OrientationHelper.IsOldRuntime)
 					{
 						if (((Frame)component2).getState() == Frame.ICONIFIED)
 						{
@@ -288,7 +288,7 @@ namespace com.torvolio.plaf.alloy
 
 		/// <summary>
 		/// Walks up to the first Window. Any unselected JInternalFrame on the way makes the result
-		/// false. With dsr set, a window counts as active when it has a focus owner.
+		/// false. With IsOldRuntime set, a window counts as active when it has a focus owner.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static bool isInActiveRootPane(Component component)
@@ -307,7 +307,7 @@ namespace com.torvolio.plaf.alloy
 				}
 				if (component2 is Window)
 				{
-					if (OrientationHelper.dsr)
+					if (OrientationHelper.IsOldRuntime)
 					{
 						return ((Window)component2).getFocusOwner() != null;
 					}
@@ -593,7 +593,7 @@ namespace com.torvolio.plaf.alloy
 		public override Dimension getPreferredSize(JComponent jcomponent)
 		{
 			int iconTextGap;
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				iconTextGap = this.defaultTextIconGap;
 			}
@@ -610,7 +610,7 @@ namespace com.torvolio.plaf.alloy
 		public override Dimension getMinimumSize(JComponent jcomponent)
 		{
 			int iconTextGap;
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				iconTextGap = this.defaultTextIconGap;
 			}
@@ -626,7 +626,7 @@ namespace com.torvolio.plaf.alloy
 		public override Dimension getMaximumSize(JComponent jcomponent)
 		{
 			int iconTextGap;
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				iconTextGap = this.defaultTextIconGap;
 			}

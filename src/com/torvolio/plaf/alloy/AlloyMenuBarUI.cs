@@ -40,9 +40,9 @@ namespace com.torvolio.plaf.alloy
                         else
                             background = statefulColor.b();
                     }
-                    // When OrientationHelper.dsr is set, even a gradient colour is drawn as a flat
+                    // When OrientationHelper.IsOldRuntime is set, even a gradient colour is drawn as a flat
                     // fill.
-                    if (background is GradientPainter && !OrientationHelper.dsr)
+                    if (background is GradientPainter && !OrientationHelper.IsOldRuntime)
                     {
                         ((GradientPainter)background).b(g, 0, 0, jc.getWidth(), jc.getHeight());
                     }

@@ -47,7 +47,7 @@ namespace com.torvolio.plaf.alloy
 		{
 			// When this flag is set every paint goes to the determinate path, so the indeterminate
 			// box is never drawn here.
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				paintDeterminate(g, jc);
 				return;
@@ -78,7 +78,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				if (progressBar.getOrientation() == HorizontalOrientation)
 				{
-					if (OrientationHelper.a(progressBar))
+					if (OrientationHelper.IsLeftToRight(progressBar))
 					{
 						paintCell(g, jc, x, y, amountFull, height, true);
 					}
@@ -101,7 +101,7 @@ namespace com.torvolio.plaf.alloy
 				int cellCount = (int)Math.Ceiling((double)amountFull / (double)cellStep);
 				if (progressBar.getOrientation() == HorizontalOrientation)
 				{
-					if (OrientationHelper.a(progressBar))
+					if (OrientationHelper.IsLeftToRight(progressBar))
 					{
 						int cellX = x;
 						for (int i = 0; i < cellCount; i++)
@@ -259,7 +259,7 @@ namespace com.torvolio.plaf.alloy
 			base.installUI(jc);
 			// Toggling the property off and on makes the base class tear down and re-create its
 			// indeterminate state, so the busy animation starts under this delegate.
-			if (!OrientationHelper.dsr)
+			if (!OrientationHelper.IsOldRuntime)
 			{
 				if (progressBar.isIndeterminate())
 				{
@@ -330,7 +330,7 @@ namespace com.torvolio.plaf.alloy
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected internal override global::java.awt.Point getStringPlacement(global::java.awt.Graphics g, string str, int x, int y, int width, int height)
 		{
-			if (OrientationHelper.dsr && progressBar.getOrientation() == HorizontalOrientation)
+			if (OrientationHelper.IsOldRuntime && progressBar.getOrientation() == HorizontalOrientation)
 			{
 				global::java.awt.FontMetrics fontMetrics = ((JComponent)progressBar).getFontMetrics(((global::java.awt.Component)progressBar).getFont());
 				int num = fontMetrics.stringWidth(str);
@@ -376,7 +376,7 @@ namespace com.torvolio.plaf.alloy
 					string obj = progressBar.getString();
 					int num3;
 					int num4;
-					if (OrientationHelper.dsr)
+					if (OrientationHelper.IsOldRuntime)
 					{
 						num3 = fontMetrics.stringWidth(obj);
 						num4 = fontMetrics.getAscent() + fontMetrics.getDescent();

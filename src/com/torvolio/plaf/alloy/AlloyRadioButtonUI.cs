@@ -117,7 +117,7 @@ namespace com.torvolio.plaf.alloy
 			}
 
 			int num;
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				num = defaultTextIconGap;
 			}

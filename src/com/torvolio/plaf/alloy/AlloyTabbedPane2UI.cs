@@ -465,7 +465,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				// The first and last tabs swap sides in right-to-left layout, so every outer-edge
 				// test combines both orientations.
-				bool leftToRight = OrientationHelper.a(tabPane);
+				bool leftToRight = OrientationHelper.IsLeftToRight(tabPane);
 				if (leftToRight && isLastInRun || !leftToRight && isFirstInRun)
 				{
 					BorderPainter.FillColorRect(g, highlightColor, x + w + 1, y, 1, h - 2);
@@ -581,7 +581,7 @@ namespace com.torvolio.plaf.alloy
 			}
 			else if (tabPlacement == 1)
 			{
-				bool leftToRight = OrientationHelper.a(tabPane);
+				bool leftToRight = OrientationHelper.IsLeftToRight(tabPane);
 				if (leftToRight && isLastInRun || !leftToRight && isFirstInRun)
 				{
 					BorderPainter.FillColorRect(g, highlightColor, x + w + 1, y + 5, 1, h - 3);
@@ -881,7 +881,7 @@ namespace com.torvolio.plaf.alloy
 					case 3:
 						drawHorizontalInterruptedLine(g, shadowColor, x + 3, y + h - 3, w - 7, selectedRect.x, selectedRect.x + selectedRect.width);
 						drawHorizontalInterruptedLine(g, borderColor, x + 3, y + h - 2, w - 6, selectedRect.x + 1, selectedRect.x + selectedRect.width);
-						if (OrientationHelper.a(tabPane))
+						if (OrientationHelper.IsLeftToRight(tabPane))
 						{
 							drawHorizontalInterruptedLine(g, highlightColor, x + 4, y + h - 1, w - 6, firstRect.x - 1, lastRect.x + lastRect.width + 2);
 							drawHorizontalInterruptedLine(g, shadowColor, firstRect.x, y + h - 1, lastRect.x + lastRect.width - firstRect.x, selectedRect.x, selectedRect.x + selectedRect.width);
@@ -895,7 +895,7 @@ namespace com.torvolio.plaf.alloy
 					default:
 						drawHorizontalInterruptedLine(g, highlightColor, x + 4, y + 2, w - 6, selectedRect.x + 2, selectedRect.x + selectedRect.width + 1);
 						drawHorizontalInterruptedLine(g, borderColor, x + 3, y + 1, w - 6, selectedRect.x + 1, selectedRect.x + selectedRect.width);
-						if (OrientationHelper.a(tabPane))
+						if (OrientationHelper.IsLeftToRight(tabPane))
 						{
 							drawHorizontalInterruptedLine(g, shadowColor, x + 2, y, w - 6, firstRect.x, lastRect.x + lastRect.width + 1);
 						}

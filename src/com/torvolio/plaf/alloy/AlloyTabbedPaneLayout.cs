@@ -187,7 +187,7 @@ namespace com.torvolio.plaf.alloy
 				base.calculateTabRects(i1, i2);
 
 				// Setting left inset to the tab title
-				if (!com.torvolio.plaf.OrientationHelper.a(AlloyTabbedPane2UI.GetTabPane5(this.tabbedPaneUI)))
+				if (!com.torvolio.plaf.OrientationHelper.IsLeftToRight(AlloyTabbedPane2UI.GetTabPane5(this.tabbedPaneUI)))
 				{
 					int inset_y = AlloyTabbedPane2UI.GetTabAreaInsets2(this.tabbedPaneUI, i1).left;
 					// Convert margin to tab rect

@@ -354,7 +354,7 @@ namespace com.torvolio.plaf.alloy
             // lines, and the selected tab returns early with its own outline.
             if (tabPlacement == TabBottom)
             {
-                bool leftToRight = OrientationHelper.a(this.tabPane);
+                bool leftToRight = OrientationHelper.IsLeftToRight(this.tabPane);
                 // In right-to-left layout the first and last tabs swap ends, so the end-line tests
                 // are mirrored.
                 if (leftToRight && lastInRun || !leftToRight && firstInRun)
@@ -468,7 +468,7 @@ namespace com.torvolio.plaf.alloy
             }
             else if (tabPlacement == TabTop)
             {
-                bool leftToRight = OrientationHelper.a(this.tabPane);
+                bool leftToRight = OrientationHelper.IsLeftToRight(this.tabPane);
                 if (leftToRight && lastInRun || !leftToRight && firstInRun)
                     BorderPainter.FillColorRect(
                         g, 
@@ -987,7 +987,7 @@ namespace com.torvolio.plaf.alloy
                             selected.x + selected.width);
                         // In right-to-left layout the first tab of a run lies to the right of the
                         // last one, so the gap runs from last.x to first.x + first.width instead.
-                        if (OrientationHelper.a(this.tabPane))
+                        if (OrientationHelper.IsLeftToRight(this.tabPane))
                         {
                             drawHorizontalInterruptedLine(
                                 g, 
@@ -1046,7 +1046,7 @@ namespace com.torvolio.plaf.alloy
                         // The same mirroring applies to the top edge: the gap spans from the
                         // leftmost to the rightmost tab of run 0, whichever end of the run that
                         // is.
-                        if (OrientationHelper.a(this.tabPane))
+                        if (OrientationHelper.IsLeftToRight(this.tabPane))
                         {
                             drawHorizontalInterruptedLine(
                                 g, 

@@ -110,7 +110,7 @@ namespace com.torvolio.plaf.alloy
             var iconTextGap = 0;
             // When the flag is set the gap passed is zero, so icon and text sit flush against each
             // other.
-            if (!OrientationHelper.dsr)
+            if (!OrientationHelper.IsOldRuntime)
             {
                 iconTextGap = abstractButton.getIconTextGap();
             }
@@ -522,7 +522,7 @@ namespace com.torvolio.plaf.alloy
         public override java.awt.Dimension getPreferredSize(javax.swing.JComponent jc)
         {
             int iconTextGap;
-            if (OrientationHelper.dsr)
+            if (OrientationHelper.IsOldRuntime)
             {
                 iconTextGap = defaultTextIconGap;
             }
@@ -538,7 +538,7 @@ namespace com.torvolio.plaf.alloy
         public override java.awt.Dimension getMinimumSize(javax.swing.JComponent jc)
         {
             int iconTextGap;
-            if (OrientationHelper.dsr)
+            if (OrientationHelper.IsOldRuntime)
             {
                 iconTextGap = defaultTextIconGap;
             }
@@ -554,7 +554,7 @@ namespace com.torvolio.plaf.alloy
         public override java.awt.Dimension getMaximumSize(javax.swing.JComponent jc)
         {
             int iconTextGap;
-            if (OrientationHelper.dsr)
+            if (OrientationHelper.IsOldRuntime)
             {
                 iconTextGap = defaultTextIconGap;
             }

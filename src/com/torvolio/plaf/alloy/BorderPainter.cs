@@ -607,7 +607,7 @@ using com.torvolio.plaf;
                 // With no font the text is counted as zero size.
                 if (font != null)
                 {
-                    FontMetrics fm = OrientationHelper.dsr ? jc.getToolkit().getFontMetrics(font) : jc.getFontMetrics(font);
+                    FontMetrics fm = OrientationHelper.IsOldRuntime ? jc.getToolkit().getFontMetrics(font) : jc.getFontMetrics(font);
                     textWidth = SwingUtilities.computeStringWidth(fm, text);
                     textHeight = fm.getHeight();
                 }
@@ -823,9 +823,9 @@ using com.torvolio.plaf;
 			}
 
 			// Popups are recognised by class name, since the heavyweight popup window class is not
-			// public; the name depends on OrientationHelper.dsr.
+			// public; the name depends on OrientationHelper.IsOldRuntime.
 			string name = w.getClass().getName();
-			if (OrientationHelper.dsr)
+			if (OrientationHelper.IsOldRuntime)
 			{
 				return name.Equals("javax.swing.DefaultPopupFactory$WindowPopup");
 			}

@@ -58,7 +58,7 @@ namespace com.torvolio.plaf.alloy
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void layoutContainer(global::java.awt.Container c)
 		{
-			bool rightAligned = global::com.torvolio.plaf.OrientationHelper.a(titlePane);
+			bool rightAligned = global::com.torvolio.plaf.OrientationHelper.IsLeftToRight(titlePane);
 			int width = titlePane.getWidth();
 			if (titlePane.HasSystemMenu())
 			{

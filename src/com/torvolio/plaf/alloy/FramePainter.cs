@@ -66,7 +66,7 @@ namespace com.torvolio.plaf.alloy
 			int top = y + (originalHeight - height) / 2;
 			// On a raster screen the pattern is filled in one pass through ThreeColorPaint.
 			// Otherwise each dot is drawn on its own.
-			if (!com.torvolio.plaf.OrientationHelper.dsq && g is java.awt.Graphics2D && ((java.awt.Graphics2D)g).getDeviceConfiguration().getDevice().getType() == java.awt.GraphicsDevice.TYPE_RASTER_SCREEN)
+			if (!com.torvolio.plaf.OrientationHelper.SkipPaintFastPath && g is java.awt.Graphics2D && ((java.awt.Graphics2D)g).getDeviceConfiguration().getDevice().getType() == java.awt.GraphicsDevice.TYPE_RASTER_SCREEN)
 			{
 				ThreeColorPaint paint = new ThreeColorPaint(baseColor, highlightColor, shadowColor);
 				((java.awt.Graphics2D)g).setPaint(paint);

@@ -43,7 +43,7 @@ namespace com.torvolio.plaf.alloy
 			{
 				return;
 			}
-			bool rightAligned = global::com.torvolio.plaf.OrientationHelper.a(titlePane);
+			bool rightAligned = global::com.torvolio.plaf.OrientationHelper.IsLeftToRight(titlePane);
 			int width = titlePane.getWidth();
 			// The button is 9x9 and inset 2px from one edge. On a 100px pane with the flag set, x
 			// = 100 - 2 - 9 = 89.

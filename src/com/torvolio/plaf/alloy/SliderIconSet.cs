@@ -40,7 +40,7 @@ namespace com.torvolio.plaf.alloy
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void paintIcon(global::java.awt.Component c, global::java.awt.Graphics g, int x, int y)
     {
-      if (OrientationHelper.a(c))
+      if (OrientationHelper.IsLeftToRight(c))
       {
         this.leftToRightIcon.paintIcon(c, g, x, y);
       }

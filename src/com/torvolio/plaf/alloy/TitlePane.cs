@@ -542,7 +542,7 @@ public abstract class TitlePane : JComponent
 	protected internal virtual void PaintFrame(Graphics g)
 	{
 		bool flag = IsActive();
-		bool leftToRight = OrientationHelper.a(this);
+		bool leftToRight = OrientationHelper.IsLeftToRight(this);
 		Color color;
 		Color color2;
 		Color color3;
@@ -597,7 +597,7 @@ public abstract class TitlePane : JComponent
 		}
 		// The pixel-array paint is used only on raster screens; printers and other devices get the
 		// stripes drawn one row at a time instead.
-		if (!OrientationHelper.dsq && g is Graphics2D graphics2D && graphics2D.getDeviceConfiguration().getDevice().getType() == GraphicsDevice.TYPE_RASTER_SCREEN)
+		if (!OrientationHelper.SkipPaintFastPath && g is Graphics2D graphics2D && graphics2D.getDeviceConfiguration().getDevice().getType() == GraphicsDevice.TYPE_RASTER_SCREEN)
 		{
 			graphics2D.setPaint((Paint)StripePaint);
 			g.fillRect(x, y, width, height);
@@ -732,7 +732,7 @@ public abstract class TitlePane : JComponent
 		}
 		int leftEdge;
 		int rightEdge;
-		if (OrientationHelper.a(this))
+		if (OrientationHelper.IsLeftToRight(this))
 		{
 			leftEdge = menuWidth;
 			rightEdge = buttonsWidth;
@@ -798,7 +798,7 @@ public abstract class TitlePane : JComponent
 				}
 				else if (TitleAlignment == 10)
 				{
-					if (OrientationHelper.a(this))
+					if (OrientationHelper.IsLeftToRight(this))
 					{
 						titleX = leftEdge;
 					}
@@ -809,7 +809,7 @@ public abstract class TitlePane : JComponent
 				}
 				else if (TitleAlignment == 11)
 				{
-					if (OrientationHelper.a(this))
+					if (OrientationHelper.IsLeftToRight(this))
 					{
 						titleX = width - rightEdge - titleWidth;
 					}

@@ -65,7 +65,7 @@ namespace com.torvolio.plaf.alloy
         this.loaded = true;
       }
       // A true result picks the left-to-right image; anything else falls to the right-to-left one.
-      if (OrientationHelper.a(c))
+      if (OrientationHelper.IsLeftToRight(c))
       {
         this.collapsedIcon.paintIcon(c, g, x, y);
       }
