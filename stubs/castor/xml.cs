@@ -59,12 +59,6 @@ namespace org.exolab.castor.xml
 
 		public static readonly NodeType Text = new NodeType("text");
 
-		/// <summary>The converted code's name for Element.</summary>
-		public static readonly NodeType jke = Element;
-
-		/// <summary>The converted code's name for Attribute.</summary>
-		public static readonly NodeType jkd = Attribute;
-
 		private readonly string name;
 
 		private NodeType(string name)

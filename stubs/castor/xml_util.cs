@@ -21,9 +21,6 @@ namespace org.exolab.castor.xml.util
 
 		public XMLClassDescriptorImpl() { }
 
-		/// <summary>The converted code's static-initialisation trigger; there is nothing to initialise.</summary>
-		public static void jpa() { }
-
 		public virtual void addFieldDescriptor(FieldDescriptor descriptor)
 		{
 			if (descriptor is XMLFieldDescriptorImpl field)

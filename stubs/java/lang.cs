@@ -470,8 +470,6 @@ namespace java.lang
 		public static string instancehelper_getMessage(SysException x) => ikvm.runtime.Util.mapException(x).getMessage();
 
 		public static void instancehelper_printStackTrace(SysException x) => ikvm.runtime.Util.mapException(x).printStackTrace();
-
-		public static void __n350b49d78442d68bfb57f494() { }
 	}
 
 	[global::System.Serializable]

@@ -46,7 +46,7 @@ namespace org.valvador.core.io.castorgenerated
 			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
 			// className is mapped with its own node type, unlike the other three fields, which
 			// share one; swapping them changes how the value is written.
-			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_className", "className", global::org.exolab.castor.xml.NodeType.jkd);
+			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_className", "className", global::org.exolab.castor.xml.NodeType.Attribute);
 			// Immutable descriptors tell Castor to set the value through the handler rather than
 			// replace a live object.
 			fieldDescriptor.setImmutable(true);
@@ -65,7 +65,7 @@ namespace org.valvador.core.io.castorgenerated
 			fieldDescriptor.setValidator(fieldValidator);
 			// The same descriptor, handler and validator variables are reused for each field; each
 			// must be fully configured before the next reassignment.
-			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configFile", "configFile", global::org.exolab.castor.xml.NodeType.jke);
+			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configFile", "configFile", global::org.exolab.castor.xml.NodeType.Element);
 			fieldDescriptor.setImmutable(true);
 			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ConfigFileFieldHandler2(this);
 			fieldDescriptor.setHandler(handler);
@@ -79,7 +79,7 @@ namespace org.valvador.core.io.castorgenerated
 			configFileValidator.setWhiteSpace("preserve");
 			fieldValidator.setValidator((global::org.exolab.castor.xml.TypeValidator) configFileValidator);
 			fieldDescriptor.setValidator(fieldValidator);
-			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configString", "configString", global::org.exolab.castor.xml.NodeType.jke);
+			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_configString", "configString", global::org.exolab.castor.xml.NodeType.Element);
 			fieldDescriptor.setImmutable(true);
 			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ConfigStringFieldHandler(this);
 			fieldDescriptor.setHandler(handler);
@@ -95,7 +95,7 @@ namespace org.valvador.core.io.castorgenerated
 			fieldDescriptor.setValidator(fieldValidator);
 			// The Java field is _argList but the XML element is named arg; multivalued, so each
 			// arg element adds one entry.
-			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_argList", "arg", global::org.exolab.castor.xml.NodeType.jke);
+			fieldDescriptor = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<string>.Value, "_argList", "arg", global::org.exolab.castor.xml.NodeType.Element);
 			fieldDescriptor.setImmutable(true);
 			handler = (global::org.exolab.castor.xml.XMLFieldHandler) new ArgListFieldHandler(this);
 			fieldDescriptor.setHandler(handler);
@@ -164,13 +164,6 @@ namespace org.valvador.core.io.castorgenerated
 		public override string getXMLName()
 		{
 			return this.xmlName;
-		}
-		
-		[global::IKVM.Attributes.HideFromJava]
-		static BlackBoxConfigurableXMLDescriptor()
-		{
-			// Runs the base class static setup before any instance of this descriptor is built.
-			global::org.exolab.castor.xml.util.XMLClassDescriptorImpl.jpa();
 		}
 	}
 }

@@ -306,8 +306,5 @@ namespace org.valvador.core.io.castorgenerated
         {
             return xmlName;
         }
-
-        [IKVM.Attributes.HideFromJava]
-        static CloneDirXMLDescriptor() => XMLClassDescriptorImpl.jpa();
     }
 }

@@ -303,8 +303,5 @@ namespace org.valvador.core.io.castorgenerated
         {
             return xmlName;
         }
-
-        [IKVM.Attributes.HideFromJava]
-        static CloneFileXMLDescriptor() => XMLClassDescriptorImpl.jpa();
     }
 }

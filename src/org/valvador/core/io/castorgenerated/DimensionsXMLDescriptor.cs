@@ -236,9 +236,6 @@ namespace org.valvador.core.io.castorgenerated
 		{
 		}
 
-        static DimensionsXMLDescriptor() =>
-            XMLClassDescriptorImpl.jpa();
-
         private string nsPrefix;
 
         private string nsURI;

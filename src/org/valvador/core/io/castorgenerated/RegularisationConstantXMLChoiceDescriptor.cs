@@ -45,7 +45,7 @@ namespace org.valvador.core.io.castorgenerated
 			// The stdDev branch is handled by amt, and the uncertainItem branch by
 			// ChoiceUncertainItemHandler. Each descriptor gets its own handler, namespace,
 			// required flag and validator before or after it is registered.
-			xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.StandardDeviationAndTransformationXML>.Value, "_stdDev", "stdDev", global::org.exolab.castor.xml.NodeType.jke);
+			xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.StandardDeviationAndTransformationXML>.Value, "_stdDev", "stdDev", global::org.exolab.castor.xml.NodeType.Element);
 			xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.amt(this);
 			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.amt)xmlfieldHandler);
 			xmlfieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");
@@ -59,7 +59,7 @@ namespace org.valvador.core.io.castorgenerated
 			xmlfieldDescriptorImpl.setValidator(fieldValidator);
             // The local descriptor variable is reused here. The stdDev descriptor is already
             // registered, so replacing the reference does not affect it.
-            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.BlackBoxStochModelUncertainParameterXML>.Value, "_uncertainItem", "uncertainItem", global::org.exolab.castor.xml.NodeType.jke);
+            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.BlackBoxStochModelUncertainParameterXML>.Value, "_uncertainItem", "uncertainItem", global::org.exolab.castor.xml.NodeType.Element);
 			xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.ChoiceUncertainItemHandler(this);
 			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ChoiceUncertainItemHandler)xmlfieldHandler);
 			xmlfieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");
@@ -131,13 +131,5 @@ namespace org.valvador.core.io.castorgenerated
             // own and is only reached as a container field of the parent.
             return this.xmlName;
         }
-
-        [global::IKVM.Attributes.HideFromJava]
-		static RegularisationConstantXMLChoiceDescriptor()
-		{
-			// The static constructor runs the base-class static setup before this descriptor is
-			// first used.
-			global::org.exolab.castor.xml.util.XMLClassDescriptorImpl.jpa();
-		}
 	}
 }

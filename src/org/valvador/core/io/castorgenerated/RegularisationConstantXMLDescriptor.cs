@@ -51,7 +51,7 @@ namespace org.valvador.core.io.castorgenerated
             global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
             // The scale is registered as a double attribute and is not marked required. A missing
             // scale is handled by ScaleFieldHandler returning null.
-            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Double.TYPE, "_scale", "scale", global::org.exolab.castor.xml.NodeType.jkd);
+            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Double.TYPE, "_scale", "scale", global::org.exolab.castor.xml.NodeType.Attribute);
             xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.ScaleFieldHandler(this);
             xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ScaleFieldHandler)xmlfieldHandler);
             this.addFieldDescriptor(xmlfieldDescriptorImpl);
@@ -59,7 +59,7 @@ namespace org.valvador.core.io.castorgenerated
             global::org.exolab.castor.xml.validators.DoubleValidator doubleValidator = new global::org.exolab.castor.xml.validators.DoubleValidator();
             fieldValidator.setValidator(doubleValidator);
             xmlfieldDescriptorImpl.setValidator(fieldValidator);
-            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.jkd);
+            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, "_id", "id", global::org.exolab.castor.xml.NodeType.Attribute);
             // The id is marked immutable and its whitespace is preserved. A value such as " a b "
             // is kept with its spaces and is not collapsed.
             xmlfieldDescriptorImpl.setImmutable(true);
@@ -73,7 +73,7 @@ namespace org.valvador.core.io.castorgenerated
             xmlfieldDescriptorImpl.setValidator(fieldValidator);
             // The placeholder XML name is never matched as an element, because the field is a
             // container. Its children are resolved through the nested choice descriptor instead.
-            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice>.Value, "_regularisationConstantXMLChoice", "-error-if-this-is-used-", global::org.exolab.castor.xml.NodeType.jke);
+            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice>.Value, "_regularisationConstantXMLChoice", "-error-if-this-is-used-", global::org.exolab.castor.xml.NodeType.Element);
             xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.ChoiceFieldHandler2(this);
             xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ChoiceFieldHandler2)xmlfieldHandler);
             xmlfieldDescriptorImpl.setContainer(true);
@@ -89,7 +89,7 @@ namespace org.valvador.core.io.castorgenerated
             // This container is both multivalued and required with a minimum of 1. At least one
             // RegularisationConstantXMLChoice2 must appear, and further ones are appended through
             // ChoiceListFieldHandler.
-            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice2>.Value, "_regularisationConstantXMLChoice2List", "-error-if-this-is-used-", global::org.exolab.castor.xml.NodeType.jke);
+            xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.RegularisationConstantXMLChoice2>.Value, "_regularisationConstantXMLChoice2List", "-error-if-this-is-used-", global::org.exolab.castor.xml.NodeType.Element);
             xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.ChoiceListFieldHandler(this);
             xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ChoiceListFieldHandler)xmlfieldHandler);
             xmlfieldDescriptorImpl.setContainer(true);
@@ -155,13 +155,6 @@ namespace org.valvador.core.io.castorgenerated
         public override string getXMLName()
         {
             return this.xmlName;
-        }
-
-        [global::IKVM.Attributes.HideFromJava]
-        static RegularisationConstantXMLDescriptor()
-        {
-            // Runs the base-class static setup before this descriptor is first used.
-            XMLClassDescriptorImpl.jpa();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace org.valvador.core.io.castorgenerated
 			org.exolab.castor.xml.FieldValidator fieldValidator = null;
 			// The operation is mapped with the node type given here, unlike the two fields below,
 			// which share another node type.
-			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<org.valvador.core.io.castorgenerated.types.NoiseOperationTypesXML>.Value, "_operation", "operation", org.exolab.castor.xml.NodeType.jkd);
+			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<org.valvador.core.io.castorgenerated.types.NoiseOperationTypesXML>.Value, "_operation", "operation", org.exolab.castor.xml.NodeType.Attribute);
 			xmlfieldHandler = new org.valvador.core.io.castorgenerated.OperationFieldHandler(this);
 			// The enum handler turns text into NoiseOperationTypesXML and back, and passes values
 			// on to the inner handler.
@@ -48,7 +48,7 @@ namespace org.valvador.core.io.castorgenerated
 			// "add" default is kept.
 			fieldValidator = new global::org.exolab.castor.xml.FieldValidator();
 			xmlfieldDescriptorImpl.setValidator(fieldValidator);
-			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<org.valvador.core.io.castorgenerated.StandardDeviationXML>.Value, "_stdDev", "stdDev", org.exolab.castor.xml.NodeType.jke);
+			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<org.valvador.core.io.castorgenerated.StandardDeviationXML>.Value, "_stdDev", "stdDev", org.exolab.castor.xml.NodeType.Element);
 			xmlfieldHandler = new org.valvador.core.io.castorgenerated.StdDevFieldHandler(this);
 			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.StdDevFieldHandler)xmlfieldHandler);
 			xmlfieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");
@@ -62,7 +62,7 @@ namespace org.valvador.core.io.castorgenerated
 			xmlfieldDescriptorImpl.setValidator(fieldValidator);
 			// Declared with the primitive double type although the list holds boxed Doubles, and
 			// the handler does the conversion.
-			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Double.TYPE, "_armaConstantList", "armaConstant", org.exolab.castor.xml.NodeType.jke);
+			xmlfieldDescriptorImpl = new org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::java.lang.Double.TYPE, "_armaConstantList", "armaConstant", org.exolab.castor.xml.NodeType.Element);
 			xmlfieldHandler = new org.valvador.core.io.castorgenerated.ArmaConstantFieldHandler(this);
 			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ArmaConstantFieldHandler)xmlfieldHandler);
 			xmlfieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");

@@ -71,8 +71,5 @@ namespace org.valvador.core.io.castorgenerated {
         public override string getXMLName() {
             return this.xmlName;
         }
-
-        [HideFromJava]
-        static TimeZoneXMLDescriptor() => XMLClassDescriptorImpl.jpa();
     }
 }

@@ -123,7 +123,7 @@ namespace org.valvador.core.io.castorgenerated {
             
             // timeStamp is not marked required and its validator keeps the default minimum, so a
             // file may omit it.
-            desc = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<DateTimeXML>.Value, "_timeStamp", "timeStamp", NodeType.jke);
+            desc = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<DateTimeXML>.Value, "_timeStamp", "timeStamp", NodeType.Element);
             handler = new TimeStampFieldHandler(this);
             desc.setHandler(handler);
             desc.setNameSpaceURI("http://www.valvador.org");
@@ -134,7 +134,7 @@ namespace org.valvador.core.io.castorgenerated {
             fieldValidator = new FieldValidator();
             desc.setValidator(fieldValidator);
             
-            desc = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<TreeVectorXML>.Value, "_treeVector", "treeVector", NodeType.jke);
+            desc = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<TreeVectorXML>.Value, "_treeVector", "treeVector", NodeType.Element);
             handler = new TreeVectorFieldHandler2(this);
             desc.setHandler(handler);
             desc.setNameSpaceURI("http://www.valvador.org");
@@ -181,8 +181,5 @@ namespace org.valvador.core.io.castorgenerated {
         public override string getXMLName() {
             return this.xmlName;
         }
-        
-        [HideFromJava]
-        static TreeVectorFileXMLDescriptor() => XMLClassDescriptorImpl.jpa();
     }
 }

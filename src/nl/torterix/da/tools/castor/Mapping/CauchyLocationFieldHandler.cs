@@ -80,7 +80,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 				if (mapped != null)
 				{
 					text = java.lang.Throwable.instancehelper_toString(mapped);
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					// The wrapped message is the original exception's toString text.
 					throw new java.lang.IllegalStateException(text);
 				}

@@ -79,7 +79,6 @@ namespace nl.torterix.da.tools.castor.Mapping
 				if (mapped != null)
 				{
 					text = java.lang.Throwable.instancehelper_toString(mapped);
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					// The original exception's toString becomes the message of the reported
 					// invalid state.
 					throw new java.lang.IllegalStateException(text);

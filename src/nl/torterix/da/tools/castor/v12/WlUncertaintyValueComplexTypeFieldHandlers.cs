@@ -68,7 +68,6 @@ namespace nl.torterix.da.tools.castor.v12
 				}
 				var l1 = exception;
 				var s = java.lang.Throwable.instancehelper_toString(l1);
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				// The cause's text becomes the message of the new exception, and the original
 				// exception object is not carried along.
 				throw new java.lang.IllegalStateException(s);
@@ -138,7 +137,6 @@ namespace nl.torterix.da.tools.castor.v12
 				}
                 var l1 = exception;
 				string s = java.lang.Throwable.instancehelper_toString(l1);
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new java.lang.IllegalStateException(s);
 			}
 		}
@@ -206,7 +204,6 @@ namespace nl.torterix.da.tools.castor.v12
 				}
                 var l1 = exception;
 				var s = java.lang.Throwable.instancehelper_toString(l1);
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new java.lang.IllegalStateException(s);
 			}
 		}
@@ -281,7 +278,6 @@ namespace nl.torterix.da.tools.castor.v12
 				}
                 var l1 = exception;
 				var s = java.lang.Throwable.instancehelper_toString(l1);
-				java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new java.lang.IllegalStateException(s);
 			}
 		}

@@ -75,7 +75,6 @@ namespace org.valvador.core.io.castorgenerated.types {
         [global::IKVM.Attributes.HideFromJava()]
         static MethodNameXMLDescriptor() {
             // Runs the base class static setup before any descriptor member is used.
-            org.exolab.castor.xml.util.XMLClassDescriptorImpl.jpa();
         }
         
     }

@@ -73,7 +73,6 @@ namespace org.valvador.core.io.castorgenerated.types {
         [global::IKVM.Attributes.HideFromJava()]
         static ParameterTransformationTypesXMLDescriptor() {
             // Runs the base class static setup before the descriptor is first used.
-            org.exolab.castor.xml.util.XMLClassDescriptorImpl.jpa();
         }
         
     }
