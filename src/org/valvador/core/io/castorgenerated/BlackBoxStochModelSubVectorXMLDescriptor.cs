@@ -76,7 +76,7 @@ public class BlackBoxStochModelSubVectorXMLDescriptor
 		// whitespace is set to "preserve".
 		xMLFieldDescriptorImpl = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_id", "id", NodeType.Attribute);
 		xMLFieldDescriptorImpl.setImmutable(true);
-		handler = new agj(this);
+		handler = new SubVectorIdFieldHandler(this);
 		xMLFieldDescriptorImpl.setHandler(handler);
 		xMLFieldDescriptorImpl.setRequired(true);
 		this.addFieldDescriptor(xMLFieldDescriptorImpl);
@@ -89,7 +89,7 @@ public class BlackBoxStochModelSubVectorXMLDescriptor
 		// sourceVectorId is optional: there is no setRequired and no minOccurs, unlike id.
 		xMLFieldDescriptorImpl = new XMLFieldDescriptorImpl(ikvm.@internal.ClassLiteral<string>.Value, "_sourceVectorId", "sourceVectorId", NodeType.Attribute);
 		xMLFieldDescriptorImpl.setImmutable(true);
-		handler = new agk(this);
+		handler = new SubVectorSourceVectorIdFieldHandler(this);
 		xMLFieldDescriptorImpl.setHandler(handler);
 		this.addFieldDescriptor(xMLFieldDescriptorImpl);
 		fieldValidator = new FieldValidator();

@@ -42,12 +42,12 @@ namespace org.valvador.core.io.castorgenerated
 			global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl xmlfieldDescriptorImpl = null;
 			global::org.exolab.castor.xml.XMLFieldHandler xmlfieldHandler = null;
 			global::org.exolab.castor.xml.FieldValidator fieldValidator = null;
-			// The stdDev branch is handled by amt, and the uncertainItem branch by
+			// The stdDev branch is handled by ChoiceStdDevHandler, and the uncertainItem branch by
 			// ChoiceUncertainItemHandler. Each descriptor gets its own handler, namespace,
 			// required flag and validator before or after it is registered.
 			xmlfieldDescriptorImpl = new global::org.exolab.castor.xml.util.XMLFieldDescriptorImpl(global::ikvm.@internal.ClassLiteral<global::org.valvador.core.io.castorgenerated.StandardDeviationAndTransformationXML>.Value, "_stdDev", "stdDev", global::org.exolab.castor.xml.NodeType.Element);
-			xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.amt(this);
-			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.amt)xmlfieldHandler);
+			xmlfieldHandler = new global::org.valvador.core.io.castorgenerated.ChoiceStdDevHandler(this);
+			xmlfieldDescriptorImpl.setHandler((global::org.valvador.core.io.castorgenerated.ChoiceStdDevHandler)xmlfieldHandler);
 			xmlfieldDescriptorImpl.setNameSpaceURI("http://www.valvador.org");
 			xmlfieldDescriptorImpl.setRequired(true);
             xmlfieldDescriptorImpl.setMultivalued(false);

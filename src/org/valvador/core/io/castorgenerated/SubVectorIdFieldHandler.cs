@@ -5,13 +5,13 @@ using org.exolab.castor.xml;
 namespace org.valvador.core.io.castorgenerated
 {
 	/// <summary>
-	/// Reads and writes the stdDev alternative of RegularisationConstantXMLChoice.
+	/// Reads and writes the id attribute of BlackBoxStochModelSubVectorXML.
 	/// </summary>
-	internal sealed class amt : XMLFieldHandler
+	internal sealed class SubVectorIdFieldHandler : XMLFieldHandler
 	{
-		internal RegularisationConstantXMLChoiceDescriptor descriptor;
+		internal BlackBoxStochModelSubVectorXMLDescriptor descriptor;
 
-		internal amt(RegularisationConstantXMLChoiceDescriptor descriptor)
+		internal SubVectorIdFieldHandler(BlackBoxStochModelSubVectorXMLDescriptor descriptor)
 			: base()
 		{
 			this.descriptor = descriptor;
@@ -20,8 +20,8 @@ namespace org.valvador.core.io.castorgenerated
 		[Throws(new string[] { "java.lang.IllegalStateException" })]
 		public override object getValue(object @object)
 		{
-			RegularisationConstantXMLChoice target = (RegularisationConstantXMLChoice)@object;
-			return target.getStdDev();
+			BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
+			return target.getId();
 		}
 
 		[Throws(new string[] { "java.lang.IllegalStateException", "java.lang.IllegalArgumentException" })]
@@ -29,8 +29,8 @@ namespace org.valvador.core.io.castorgenerated
 		{
 			try
 			{
-				RegularisationConstantXMLChoice target = (RegularisationConstantXMLChoice)@object;
-				target.setStdDev((StandardDeviationAndTransformationXML)value);
+				BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
+				target.setId((string)value);
 			}
 			catch (System.Exception caught)
 			{
@@ -45,7 +45,7 @@ namespace org.valvador.core.io.castorgenerated
 
 		public override object newInstance(object parent)
 		{
-			return new StandardDeviationAndTransformationXML();
+			return null;
 		}
 	}
 }

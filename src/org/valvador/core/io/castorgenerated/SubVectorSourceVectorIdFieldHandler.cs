@@ -5,13 +5,13 @@ using org.exolab.castor.xml;
 namespace org.valvador.core.io.castorgenerated
 {
 	/// <summary>
-	/// Reads and writes the id attribute of BlackBoxStochModelSubVectorXML.
+	/// Reads and writes the sourceVectorId attribute of BlackBoxStochModelSubVectorXML.
 	/// </summary>
-	internal sealed class agj : XMLFieldHandler
+	internal sealed class SubVectorSourceVectorIdFieldHandler : XMLFieldHandler
 	{
 		internal BlackBoxStochModelSubVectorXMLDescriptor descriptor;
 
-		internal agj(BlackBoxStochModelSubVectorXMLDescriptor descriptor)
+		internal SubVectorSourceVectorIdFieldHandler(BlackBoxStochModelSubVectorXMLDescriptor descriptor)
 			: base()
 		{
 			this.descriptor = descriptor;
@@ -21,7 +21,7 @@ namespace org.valvador.core.io.castorgenerated
 		public override object getValue(object @object)
 		{
 			BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
-			return target.getId();
+			return target.getSourceVectorId();
 		}
 
 		[Throws(new string[] { "java.lang.IllegalStateException", "java.lang.IllegalArgumentException" })]
@@ -30,7 +30,7 @@ namespace org.valvador.core.io.castorgenerated
 			try
 			{
 				BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
-				target.setId((string)value);
+				target.setSourceVectorId((string)value);
 			}
 			catch (System.Exception caught)
 			{

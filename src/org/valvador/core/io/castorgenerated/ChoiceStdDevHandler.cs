@@ -5,13 +5,13 @@ using org.exolab.castor.xml;
 namespace org.valvador.core.io.castorgenerated
 {
 	/// <summary>
-	/// Reads and writes the sourceVectorId attribute of BlackBoxStochModelSubVectorXML.
+	/// Reads and writes the stdDev alternative of RegularisationConstantXMLChoice.
 	/// </summary>
-	internal sealed class agk : XMLFieldHandler
+	internal sealed class ChoiceStdDevHandler : XMLFieldHandler
 	{
-		internal BlackBoxStochModelSubVectorXMLDescriptor descriptor;
+		internal RegularisationConstantXMLChoiceDescriptor descriptor;
 
-		internal agk(BlackBoxStochModelSubVectorXMLDescriptor descriptor)
+		internal ChoiceStdDevHandler(RegularisationConstantXMLChoiceDescriptor descriptor)
 			: base()
 		{
 			this.descriptor = descriptor;
@@ -20,8 +20,8 @@ namespace org.valvador.core.io.castorgenerated
 		[Throws(new string[] { "java.lang.IllegalStateException" })]
 		public override object getValue(object @object)
 		{
-			BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
-			return target.getSourceVectorId();
+			RegularisationConstantXMLChoice target = (RegularisationConstantXMLChoice)@object;
+			return target.getStdDev();
 		}
 
 		[Throws(new string[] { "java.lang.IllegalStateException", "java.lang.IllegalArgumentException" })]
@@ -29,8 +29,8 @@ namespace org.valvador.core.io.castorgenerated
 		{
 			try
 			{
-				BlackBoxStochModelSubVectorXML target = (BlackBoxStochModelSubVectorXML)@object;
-				target.setSourceVectorId((string)value);
+				RegularisationConstantXMLChoice target = (RegularisationConstantXMLChoice)@object;
+				target.setStdDev((StandardDeviationAndTransformationXML)value);
 			}
 			catch (System.Exception caught)
 			{
@@ -45,7 +45,7 @@ namespace org.valvador.core.io.castorgenerated
 
 		public override object newInstance(object parent)
 		{
-			return null;
+			return new StandardDeviationAndTransformationXML();
 		}
 	}
 }
