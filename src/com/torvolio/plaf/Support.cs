@@ -43,9 +43,9 @@ namespace com.torvolio.plaf
 	}
 
 	/// <summary>Bounds the look-and-feel set (and may replace) as a window's maximized bounds.</summary>
-	public class d : Rectangle, javax.swing.plaf.UIResource
+	public class MaximizedBoundsResource : Rectangle, javax.swing.plaf.UIResource
 	{
-		public d()
+		public MaximizedBoundsResource()
 		{
 		}
 	}

@@ -3,19 +3,19 @@ using java.awt;
 namespace com.torvolio.plaf.a
 {
 	/// <summary>Paints a small pattern into a rectangle; type 1, 3, 5 and 7 are arrows pointing north, east, south and west.</summary>
-	public interface a
+	public interface PatternPainter
 	{
-		void a(Graphics g, int x, int y, int w, int h, int type, Color c1, Color c2, Color c3);
+		void PaintPattern(Graphics g, int x, int y, int w, int h, int type, Color c1, Color c2, Color c3);
 	}
 
 	/// <summary>Draws the arrow as a triangle of lines in c1, with c2 (when given) as a one-pixel shade beside it.</summary>
-	public class b : java.lang.Object, a
+	public class ArrowPatternPainter : java.lang.Object, PatternPainter
 	{
-		public b()
+		public ArrowPatternPainter()
 		{
 		}
 
-		public void a(Graphics g, int x, int y, int w, int h, int type, Color c1, Color c2, Color c3)
+		public void PaintPattern(Graphics g, int x, int y, int w, int h, int type, Color c1, Color c2, Color c3)
 		{
 			int size = System.Math.Max(1, System.Math.Min(w, h) / 2);
 			int cx = x + w / 2, cy = y + h / 2;

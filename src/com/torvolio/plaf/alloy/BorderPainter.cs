@@ -63,7 +63,7 @@ using com.torvolio.plaf;
 		public const int CornerTopRight = 128;
 
 		// Painter used for border patterns
-        private static readonly com.torvolio.plaf.a.a patternPainter;
+        private static readonly com.torvolio.plaf.a.PatternPainter patternPainter;
 
 		/// <summary>
 		/// Top side constant 
@@ -99,7 +99,7 @@ using com.torvolio.plaf;
 		static BorderPainter()
 		{
 			// The pattern painter is created once and shared by every call to PaintBorderPattern.
-			patternPainter = new com.torvolio.plaf.a.b();
+			patternPainter = new com.torvolio.plaf.a.ArrowPatternPainter();
 			string os = java.lang.System.getProperty("os.name");
 
 
@@ -200,7 +200,7 @@ using com.torvolio.plaf;
         [MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal static void PaintBorderPattern(Graphics g, int x, int y, int width, int height, int top, Color c1, Color c2, Color c3)
 		{
-			patternPainter.a(g, x, y, width, height, top, c1, c2, c3);
+			patternPainter.PaintPattern(g, x, y, width, height, top, c1, c2, c3);
 		}
 
 		/// <summary>
@@ -763,7 +763,7 @@ using com.torvolio.plaf;
 				{
 					// A new bounds object stands in when none is set, and the UIResource check
 					// below then decides whether it is replaced.
-					maxBounds = new com.torvolio.plaf.d();
+					maxBounds = new com.torvolio.plaf.MaximizedBoundsResource();
 				}
 				// Only bounds that are a UIResource are replaced; other bounds are left as they
 				// are.

@@ -104,7 +104,7 @@ namespace com.torvolio.plaf.alloy
 		{
 			Color arrow = isEnabled ? getForeground() ?? Color.black : Color.gray;
 			int arrowSize = System.Math.Max(4, System.Math.Min(width, height) / 2);
-			new com.torvolio.plaf.a.b().a(g, (width - arrowSize) / 2, (height - arrowSize) / 2, arrowSize, arrowSize, direction, arrow, null, null);
+			new com.torvolio.plaf.a.ArrowPatternPainter().PaintPattern(g, (width - arrowSize) / 2, (height - arrowSize) / 2, arrowSize, arrowSize, direction, arrow, null, null);
 		}
 
 		/// <summary>Lays the rollover indicator colour around the inside of the button.</summary>
