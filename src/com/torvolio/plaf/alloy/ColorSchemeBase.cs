@@ -291,17 +291,6 @@ namespace com.torvolio.plaf.alloy
 			return DefaultBlack;
 		}
 
-		// The painters call five colours by single letters: a() pressed/focus base, d() painter base, j() disabled shade, m() light tint, n() dark tint.
-		public ColorUIResource a() => PrimaryColor();
-
-		public ColorUIResource d() => ControlFill();
-
-		public ColorUIResource j() => DisabledColor();
-
-		public ColorUIResource m() => WhiteDefault();
-
-		public ColorUIResource n() => BlackDefault();
-
 		static ColorSchemeBase()
 		{
 			DefaultWhite = new ColorUIResource(Color.white);

@@ -21,7 +21,7 @@ namespace com.torvolio.plaf.alloy
 		/// Builds a two-stop fill from the color source's d() and takes dsh from j().
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public DisabledColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.d())
+		public DisabledColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
 			// dsg is read before it is replaced below. Both adjusted stops and the composite
@@ -41,7 +41,7 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.j();
+			dsh = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

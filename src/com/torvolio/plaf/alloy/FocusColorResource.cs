@@ -22,17 +22,17 @@ namespace com.torvolio.plaf.alloy
 		/// and only dsk uses color4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public FocusColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.a())
+		public FocusColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.PrimaryColor())
 		{
 			this.theme = o;
 			// Read once, before dsg is replaced. Every blend and all three composites use this
 			// color.
 			java.awt.Color color = dsg;
-			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 48);
-			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.n(), color, 32);
+			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 48);
+			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.BlackDefault(), color, 32);
 			// color4 blends the same m() color as color2 and differs only in the third BlendColors
 			// argument.
-			java.awt.Color color4 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.m(), color, 80);
+			java.awt.Color color4 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 80);
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
 			{
 				color,
@@ -59,7 +59,7 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsm = new com.torvolio.plaf.CompositePaint(color, l2);
-			dsh = o.colorSource.j();
+			dsh = o.colorSource.DisabledColor();
 			// Same layout as l, but color4 sits at the 0.2 stop in place of color2.
 			com.torvolio.plaf.MultiStopGradient l3 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
 			{

@@ -52,7 +52,7 @@ accentEnd
 0.0f,
 0.9f});
       dsj = new CompositePaint(accentEnd, accentGradient);
-      dsh = theme.colorSource.j();
+      dsh = theme.colorSource.DisabledColor();
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static GradientColorResource() {

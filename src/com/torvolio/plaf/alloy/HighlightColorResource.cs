@@ -22,7 +22,7 @@ namespace com.torvolio.plaf.alloy
 		/// AdjustHsb arguments and the stop positions differ.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public HighlightColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.d())
+		public HighlightColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
 			// Captured before dsg is overwritten, so the last stop and the composite both use the
@@ -44,7 +44,7 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.j();
+			dsh = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

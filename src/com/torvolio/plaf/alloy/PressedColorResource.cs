@@ -22,7 +22,7 @@ namespace com.torvolio.plaf.alloy
 		/// selection painters.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public PressedColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.a())
+		public PressedColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.PrimaryColor())
 		{
 			this.theme = o;
 			java.awt.Color color = dsg;
@@ -42,7 +42,7 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.j();
+			dsh = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

@@ -18,7 +18,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SelectionColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.d())
+		public SelectionColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
 			// Here the composite's solid color is itself adjusted from dsg. Both stops below
@@ -40,7 +40,7 @@ namespace com.torvolio.plaf.alloy
 				1f
 			});
 			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.j();
+			dsh = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

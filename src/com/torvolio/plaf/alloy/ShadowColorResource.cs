@@ -26,7 +26,7 @@ namespace com.torvolio.plaf.alloy
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public ShadowColorResource(AlloyTheme2 theme)
-: base(theme.colorSource.d())    {
+: base(theme.colorSource.ControlFill())    {
       this.theme = theme;
       // dsg still holds the colour passed to the base constructor; capture it here because dsg is
       // replaced with a paint below.
@@ -45,7 +45,7 @@ darkColor
 1.0f});
       dsg = new CompositePaint(baseColor, mainGradient);
       dsj = baseColor;
-      dsh = theme.colorSource.j();
+      dsh = theme.colorSource.DisabledColor();
       // Same colours with the first two stops moved to 0.1 and 0.4, so the fade starts later than
       // in mainGradient.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {

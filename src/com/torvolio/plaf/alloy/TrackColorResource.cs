@@ -26,7 +26,7 @@ namespace com.torvolio.plaf.alloy
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public TrackColorResource(AlloyTheme2 theme)
-: base(theme.colorSource.d())    {
+: base(theme.colorSource.ControlFill())    {
       this.theme = theme;
       // Read the base colour out of dsg before dsg is overwritten with the composite paint.
       java.awt.Color baseColor = dsg;
@@ -43,8 +43,8 @@ darkColor
 0.3f,
 1.0f});
       dsg = new CompositePaint(baseColor, mainGradient);
-      dsj = theme.colorSource.d();
-      dsh = theme.colorSource.j();
+      dsj = theme.colorSource.ControlFill();
+      dsh = theme.colorSource.DisabledColor();
       // Stops shifted to 0.1 and 0.4; the colours match mainGradient, and only the positions
       // differ.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {

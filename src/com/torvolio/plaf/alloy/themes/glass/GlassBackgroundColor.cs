@@ -28,13 +28,13 @@ namespace com.torvolio.plaf.alloy.themes.glass
 
 		/// <summary>The glass background: the painter base d() under a light top band.</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public GlassBackgroundColor(GlassColorTheme theme) : base(GlassColorTheme.GetAlloyThemeC(theme).d())
+		public GlassBackgroundColor(GlassColorTheme theme) : base(GlassColorTheme.GetAlloyThemeC(theme).ControlFill())
 		{
 			this.theme = theme;
 			java.awt.Color background = dsg;
-			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeD(theme).m(), background, 48);
+			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeD(theme).WhiteDefault(), background, 48);
 			dsg = new CompositePaint(background, new MultiStopGradient(new java.awt.Color[] { light, background, background }, new float[] { 0f, 0.5f, 1f }));
-			dsh = GlassColorTheme.GetAlloyThemeE(theme).j();
+			dsh = GlassColorTheme.GetAlloyThemeE(theme).DisabledColor();
 		}
 
 		[HideFromJava]

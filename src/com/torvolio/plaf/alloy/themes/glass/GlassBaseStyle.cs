@@ -19,11 +19,11 @@ namespace com.torvolio.plaf.alloy.themes.glass
 
 		/// <summary>The glass base: the painter base d() as a flat colour, disabled in j().</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public GlassBaseStyle(GlassColorTheme theme)
-			: base(GlassColorTheme.GetAlloyThemeA(theme).d())
+			: base(GlassColorTheme.GetAlloyThemeA(theme).ControlFill())
 		{
 			this.theme = theme;
 			dsj = dsg;
-			dsh = GlassColorTheme.GetAlloyThemeB(theme).j();
+			dsh = GlassColorTheme.GetAlloyThemeB(theme).DisabledColor();
 		}
 
 		[HideFromJava] protected GlassBaseStyle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

@@ -18,13 +18,13 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		private readonly GlassColorTheme theme;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public GlassRaisedGradient(GlassColorTheme theme)
-			: base(GlassColorTheme.GetAlloyThemeM(theme).d())
+			: base(GlassColorTheme.GetAlloyThemeM(theme).ControlFill())
 		{
 			this.theme = theme;
-			javax.swing.plaf.ColorUIResource background = GlassColorTheme.GetAlloyThemeN(theme).d();
-			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeO(theme).n(), background, 24);
-			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeP(theme).n(), background, 48);
-			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeQ(theme).m(), background, 128);
+			javax.swing.plaf.ColorUIResource background = GlassColorTheme.GetAlloyThemeN(theme).ControlFill();
+			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeO(theme).BlackDefault(), background, 24);
+			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeP(theme).BlackDefault(), background, 48);
+			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeQ(theme).WhiteDefault(), background, 128);
 			// The six colours pair one-to-one with six stops rising from 0 to 1: base colour at
 			// the start, tint bands packed into the last half, strongest tint at 0.9.
 			MultiStopGradient gradient = new MultiStopGradient(new java.awt.Color[]
@@ -47,7 +47,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			// The flat colour dsj is the gradient's own base colour.
 			dsg = new CompositePaint(background, gradient);
 			dsj = background;
-			dsh = GlassColorTheme.GetAlloyThemeR(theme).j();
+			dsh = GlassColorTheme.GetAlloyThemeR(theme).DisabledColor();
 		}
 
 		[HideFromJava] protected GlassRaisedGradient(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

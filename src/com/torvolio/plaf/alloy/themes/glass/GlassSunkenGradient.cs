@@ -18,13 +18,13 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		private readonly GlassColorTheme theme;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public GlassSunkenGradient(GlassColorTheme theme)
-			: base(GlassColorTheme.GetAlloyThemeG(theme).d())
+			: base(GlassColorTheme.GetAlloyThemeG(theme).ControlFill())
 		{
 			this.theme = theme;
-			javax.swing.plaf.ColorUIResource background = GlassColorTheme.GetAlloyThemeH(theme).d();
-			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeI(theme).n(), background, 24);
-			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeJ(theme).n(), background, 48);
-			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeK(theme).m(), background, 128);
+			javax.swing.plaf.ColorUIResource background = GlassColorTheme.GetAlloyThemeH(theme).ControlFill();
+			java.awt.Color lightTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeI(theme).BlackDefault(), background, 24);
+			java.awt.Color midTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeJ(theme).BlackDefault(), background, 48);
+			java.awt.Color strongTint = ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeK(theme).WhiteDefault(), background, 128);
 			// Mirrors the raised stops: strongest tint at 0.1, tint bands packed into the first
 			// half, base colour alone at 1. Keep both arrays six long and the stops rising.
 			MultiStopGradient gradient = new MultiStopGradient(new java.awt.Color[]
@@ -47,7 +47,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			// The flat colour dsj is the gradient's own base colour.
 			dsg = new CompositePaint(background, gradient);
 			dsj = background;
-			dsh = GlassColorTheme.GetAlloyThemeL(theme).j();
+			dsh = GlassColorTheme.GetAlloyThemeL(theme).DisabledColor();
 		}
 
 		[HideFromJava] protected GlassSunkenGradient(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
