@@ -84,7 +84,7 @@ namespace Tests
 			}
 			Assert.IsType<java.lang.Integer>(UIManager.get("ScrollBar.width"));
 			Assert.IsAssignableFrom<StatefulColor>(UIManager.getColor("Button.background"));
-			Assert.IsAssignableFrom<GradientPainter>(((StatefulColor)UIManager.getColor("Button.background")).a());
+			Assert.IsAssignableFrom<GradientPainter>(((StatefulColor)UIManager.getColor("Button.background")).NormalColor());
 			Assert.Equal("Dialog", UIManager.getFont("Button.font").getName());
 			Assert.IsType<AlloyStateIcon>(UIManager.getIcon("CheckBox.icon"));
 			foreach (string key in new[] { "TextField.border", "ComboBox.border", "ToolBar.border", "MenuBar.border", "PopupMenu.border", "Button.border", "ToggleButton.border" })
@@ -207,7 +207,7 @@ namespace Tests
 			foreach (var painter in new[] { glass.GetBaseColor(), glass.GetShadowColor(), glass.GetPrimaryGradient(), glass.GetTrackShadow() })
 			{
 				var stateful = (StatefulColor)painter;
-				Assert.NotEqual(stateful.a().getRGB(), stateful.b().getRGB());
+				Assert.NotEqual(stateful.NormalColor().getRGB(), stateful.DisabledColor().getRGB());
 			}
 			// laf glass: the default theme with the glass painters as its background theme.
 			Install(AlloyCommands.ParseTheme("glass", null));

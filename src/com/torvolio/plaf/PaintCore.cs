@@ -5,26 +5,25 @@ using System.Runtime.Serialization;
 namespace com.torvolio.plaf
 {
 	/// <summary>
-	/// A colour that has a look per button state: a() normal, b() disabled, c() disabled and
-	/// selected, d() selected, e() rollover, g() pressed.
+	/// A colour that has a look per button state.
 	/// </summary>
 	public interface StatefulColor
 	{
-		Color a();
+		Color NormalColor();
 
-		Color b();
+		Color DisabledColor();
 
-		Color c();
+		Color DisabledSelectedColor();
 
-		Color d();
+		Color SelectedColor();
 
-		Color e();
+		Color RolloverColor();
 
-		Color g();
+		Color PressedColor();
 	}
 
 	/// <summary>
-	/// A fill that paints itself: a() runs the gradient left to right (vertical bars), b() top to
+	/// A fill that paints itself: NormalColor() runs the gradient left to right (vertical bars), DisabledColor() top to
 	/// bottom (horizontal bars and most fills).
 	/// </summary>
 	public interface GradientPainter
@@ -176,21 +175,21 @@ namespace com.torvolio.plaf
 		{
 		}
 
-		public virtual Color a() => dsg ?? this;
+		public virtual Color NormalColor() => dsg ?? this;
 
-		public virtual Color b() => dsh ?? a();
+		public virtual Color DisabledColor() => dsh ?? NormalColor();
 
-		public virtual Color c() => dsh ?? a();
+		public virtual Color DisabledSelectedColor() => dsh ?? NormalColor();
 
-		public virtual Color d() => dsj ?? a();
+		public virtual Color SelectedColor() => dsj ?? NormalColor();
 
-		public virtual Color e() => dsk ?? a();
+		public virtual Color RolloverColor() => dsk ?? NormalColor();
 
-		public virtual Color g() => dsm ?? a();
+		public virtual Color PressedColor() => dsm ?? NormalColor();
 
-		public virtual void a(Graphics g, int x, int y, int w, int h) => PaintWith(a(), g, x, y, w, h, false);
+		public virtual void a(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, false);
 
-		public virtual void b(Graphics g, int x, int y, int w, int h) => PaintWith(a(), g, x, y, w, h, true);
+		public virtual void b(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, true);
 
 		internal static void PaintWith(Color c, Graphics g, int x, int y, int w, int h, bool topToBottom)
 		{
@@ -205,7 +204,7 @@ namespace com.torvolio.plaf
 			g.setColor(old);
 		}
 
-		public override string toString() => GetType().Name + "[" + Graphics.Describe(this) + " normal=" + Graphics.Describe(a()) + "]";
+		public override string toString() => GetType().Name + "[" + Graphics.Describe(this) + " normal=" + Graphics.Describe(NormalColor()) + "]";
 	}
 
 	/// <summary>A translucent overlay colour of a colour theme.</summary>

@@ -69,20 +69,20 @@ namespace com.torvolio.plaf.alloy
 		{
 		}
 
-		public virtual Color a() => dry ?? this;
+		public virtual Color NormalColor() => dry ?? this;
 
-		public virtual Color b() => drz ?? a();
+		public virtual Color DisabledColor() => drz ?? NormalColor();
 
-		public virtual Color c() => dsc ?? b();
+		public virtual Color DisabledSelectedColor() => dsc ?? DisabledColor();
 
-		public virtual Color d() => dse ?? a();
+		public virtual Color SelectedColor() => dse ?? NormalColor();
 
-		public virtual Color e() => dsa ?? a();
+		public virtual Color RolloverColor() => dsa ?? NormalColor();
 
-		public virtual Color g() => dsb ?? a();
+		public virtual Color PressedColor() => dsb ?? NormalColor();
 
-		public virtual void a(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(a(), g, x, y, w, h, false);
+		public virtual void a(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, false);
 
-		public virtual void b(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(a(), g, x, y, w, h, true);
+		public virtual void b(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, true);
 	}
 }

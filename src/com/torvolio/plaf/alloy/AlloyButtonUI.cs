@@ -446,7 +446,7 @@ namespace com.torvolio.plaf.alloy
 						StatefulColor statefulBackground = background as StatefulColor;
 						if (statefulBackground != null)
 						{
-							background = ((!((Component)parent).isEnabled()) ? statefulBackground.b() : statefulBackground.a());
+							background = ((!((Component)parent).isEnabled()) ? statefulBackground.DisabledColor() : statefulBackground.NormalColor());
 						}
 						if (background is GradientPainter && parent.isOpaque())
 						{
@@ -488,20 +488,20 @@ namespace com.torvolio.plaf.alloy
 							{
 								if ((jcomponent as AbstractButton) != null && ((AbstractButton)jcomponent).getModel().isPressed())
 								{
-									color = statefulColor.g();
+									color = statefulColor.PressedColor();
 								}
 								else if ((jcomponent as AbstractButton) != null && ((AbstractButton)jcomponent).getModel().isRollover())
 								{
-									color = statefulColor.e();
+									color = statefulColor.RolloverColor();
 								}
 								else
 								{
-									color = statefulColor.a();
+									color = statefulColor.NormalColor();
 								}
 							}
 							else
 							{
-								color = statefulColor.b();
+								color = statefulColor.DisabledColor();
 							}
 						}
 						GradientPainter colorPainter = color as GradientPainter;

@@ -21,7 +21,7 @@ namespace com.torvolio.plaf.alloy
 			global::java.awt.Color color = null;
 			if (background is global::com.torvolio.plaf.StatefulColor)
 			{
-				color = ((global::com.torvolio.plaf.StatefulColor)(object)background).b();
+				color = ((global::com.torvolio.plaf.StatefulColor)(object)background).DisabledColor();
 			}
 			global::com.torvolio.plaf.alloy.GradientBorderScheme background2 = new global::com.torvolio.plaf.alloy.GradientBorderScheme(c, color);
 			((global::javax.swing.JComponent)ab).setBackground((global::java.awt.Color)(object)background2);

@@ -36,9 +36,9 @@ namespace com.torvolio.plaf.alloy
                     {
                         StatefulColor statefulColor = (StatefulColor)background;
                         if (jc.isEnabled())
-                            background = statefulColor.a();
+                            background = statefulColor.NormalColor();
                         else
-                            background = statefulColor.b();
+                            background = statefulColor.DisabledColor();
                     }
                     // When OrientationHelper.IsOldRuntime is set, even a gradient colour is drawn as a flat
                     // fill.

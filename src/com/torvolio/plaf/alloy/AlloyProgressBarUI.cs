@@ -166,11 +166,11 @@ namespace com.torvolio.plaf.alloy
 			{
 				if (((global::java.awt.Component)jc).isEnabled())
 				{
-					color = ((StatefulColor)color).a();
+					color = ((StatefulColor)color).NormalColor();
 				}
 				else
 				{
-					color = ((StatefulColor)color).b();
+					color = ((StatefulColor)color).DisabledColor();
 				}
 			}
 			// A null border colour means the cell fills its whole box; otherwise the fill is inset
@@ -300,11 +300,11 @@ namespace com.torvolio.plaf.alloy
 						StatefulColor obj = (StatefulColor)color;
 						if (((global::java.awt.Component)jc).isEnabled())
 						{
-							color = obj.a();
+							color = obj.NormalColor();
 						}
 						else
 						{
-							color = obj.b();
+							color = obj.DisabledColor();
 						}
 					}
 					if (!(color is GradientPainter))

@@ -176,11 +176,11 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
         // Dragging takes priority over hover. Hover only counts when "ScrollBar.isThumbRollover"
         // is enabled.
         if (isDragging)
-          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).g();
+          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).PressedColor();
         else if (thumbRolloverEnabled && hoverTracker.IsThumbHovered(jc))
-          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).e();
+          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).RolloverColor();
         else
-          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).a();
+          c = ((global::com.torvolio.plaf.StatefulColor)(object)ThumbBackground).NormalColor();
       }
       else
         c = ThumbBackground;
@@ -284,7 +284,7 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
     if ((object)c != null)
     {
       if ((object)c is global::com.torvolio.plaf.StatefulColor)
-        c = ((global::com.torvolio.plaf.StatefulColor)(object)c).a();
+        c = ((global::com.torvolio.plaf.StatefulColor)(object)c).NormalColor();
       if ((object)c is global::com.torvolio.plaf.GradientPainter)
       {
         if (scrollbar.getOrientation() == 0)

@@ -689,15 +689,15 @@ namespace com.torvolio.plaf.alloy
 			{
 				if (isSelected)
 				{
-					color = ((StatefulColor)color).d();
+					color = ((StatefulColor)color).SelectedColor();
 				}
 				else if (tabIndex == rolloverTabIndex)
 				{
-					color = ((StatefulColor)color).e();
+					color = ((StatefulColor)color).RolloverColor();
 				}
 				else
 				{
-					color = ((StatefulColor)color).a();
+					color = ((StatefulColor)color).NormalColor();
 				}
 			}
 			// A GradientPainter paints itself over the fill area. Any other color is filled flat.

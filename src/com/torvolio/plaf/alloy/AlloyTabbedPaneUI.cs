@@ -670,11 +670,11 @@ namespace com.torvolio.plaf.alloy
             if ((object)background is StatefulColor)
             {
                 if (isSelected)
-                    background = ((StatefulColor)(object)background).d();
+                    background = ((StatefulColor)(object)background).SelectedColor();
                 else if (tabIndex == this.rolloverTab)
-                    background = ((StatefulColor)(object)background).e();
+                    background = ((StatefulColor)(object)background).RolloverColor();
                 else
-                    background = ((StatefulColor)(object)background).a();
+                    background = ((StatefulColor)(object)background).NormalColor();
             }
             // A GradientPainter paints the rectangle itself. Any other colour is filled flat.
             if ((object)background is GradientPainter)

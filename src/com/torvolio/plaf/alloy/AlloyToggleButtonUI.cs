@@ -376,11 +376,11 @@ namespace com.torvolio.plaf.alloy
                             var statefulColor = (StatefulColor) parentBackground;
                             if (parent.isEnabled())
                             {
-                                parentBackground = statefulColor.a();
+                                parentBackground = statefulColor.NormalColor();
                             }
                             else
                             {
-                                parentBackground = statefulColor.b();
+                                parentBackground = statefulColor.DisabledColor();
                             }
                         }
 
@@ -415,11 +415,11 @@ namespace com.torvolio.plaf.alloy
                             var statefulColor = (StatefulColor) buttonBackground;
                             if (jc.isEnabled())
                             {
-                                buttonBackground = statefulColor.a();
+                                buttonBackground = statefulColor.NormalColor();
                             }
                             else
                             {
-                                buttonBackground = statefulColor.b();
+                                buttonBackground = statefulColor.DisabledColor();
                             }
                         }
 
@@ -466,28 +466,28 @@ namespace com.torvolio.plaf.alloy
                             {
                                 if (jc is javax.swing.AbstractButton && ((javax.swing.AbstractButton) jc).getModel().isPressed())
                                 {
-                                    background = statefulColor.g();
+                                    background = statefulColor.PressedColor();
                                 }
                                 else if (selected)
                                 {
-                                    background = statefulColor.d();
+                                    background = statefulColor.SelectedColor();
                                 }
                                 else if (jc is javax.swing.AbstractButton && ((javax.swing.AbstractButton) jc).getModel().isRollover())
                                 {
-                                    background = statefulColor.e();
+                                    background = statefulColor.RolloverColor();
                                 }
                                 else
                                 {
-                                    background = statefulColor.a();
+                                    background = statefulColor.NormalColor();
                                 }
                             }
                             else if (selected)
                             {
-                                background = statefulColor.c();
+                                background = statefulColor.DisabledSelectedColor();
                             }
                             else
                             {
-                                background = statefulColor.b();
+                                background = statefulColor.DisabledColor();
                             }
                         }
 

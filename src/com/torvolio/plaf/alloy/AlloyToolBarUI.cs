@@ -108,11 +108,11 @@ namespace com.torvolio.plaf.alloy
 						StatefulColor statefulColor = (StatefulColor)color;
 						if (jc.isEnabled())
 						{
-							color = statefulColor.a();
+							color = statefulColor.NormalColor();
 						}
 						else
 						{
-							color = statefulColor.b();
+							color = statefulColor.DisabledColor();
 						}
 					}
 					if (color is GradientPainter)

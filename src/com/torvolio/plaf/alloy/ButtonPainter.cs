@@ -41,26 +41,26 @@ namespace com.torvolio.plaf.alloy
                     {
                         if (isPressed)
                         {
-                            c = stateful.g();
+                            c = stateful.PressedColor();
                             chosen = !invert;
                         }
 
                         if (!chosen && this.useRollover && isRollover)
                         {
-                            c = stateful.e();
+                            c = stateful.RolloverColor();
                             chosen = !invert;
                         }
 
                         if (!chosen)
                         {
-                            c = stateful.a();
+                            c = stateful.NormalColor();
                             chosen = !invert;
                         }
                     }
 
                     if (!chosen)
                     {
-                        c = stateful.b();
+                        c = stateful.DisabledColor();
                     }
                 }
 

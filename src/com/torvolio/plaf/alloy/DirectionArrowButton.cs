@@ -85,7 +85,7 @@ namespace com.torvolio.plaf.alloy
 			Color c = d;
 			if (d is StatefulColor stateful)
 			{
-				c = !isEnabled ? stateful.b() : isPressed && isArmed ? stateful.g() : isRollover ? stateful.e() : stateful.a();
+				c = !isEnabled ? stateful.DisabledColor() : isPressed && isArmed ? stateful.PressedColor() : isRollover ? stateful.RolloverColor() : stateful.NormalColor();
 			}
 			BasePainter.PaintWith(c, g, 1, 1, width - 2, height - 2, direction == 1 || direction == 5);
 		}

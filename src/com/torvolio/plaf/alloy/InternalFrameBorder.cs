@@ -55,8 +55,8 @@ namespace com.torvolio.plaf.alloy
       // both states.
       if (color is StatefulColor)
       {
-        this.TitleBackground = ((StatefulColor) color).d();
-        this.InactiveTitleBackground = ((StatefulColor) color).a();
+        this.TitleBackground = ((StatefulColor) color).SelectedColor();
+        this.InactiveTitleBackground = ((StatefulColor) color).NormalColor();
       }
       else
       {

@@ -488,8 +488,8 @@ public abstract class TitlePane : JComponent
 		// for both.
 		if ((object)color is StatefulColor stateful)
 		{
-			ActiveBackground = stateful.d();
-			InactiveBackground = stateful.a();
+			ActiveBackground = stateful.SelectedColor();
+			InactiveBackground = stateful.NormalColor();
 		}
 		else
 		{
