@@ -23,14 +23,14 @@ namespace com.torvolio.plaf
 	}
 
 	/// <summary>
-	/// A fill that paints itself: NormalColor() runs the gradient left to right (vertical bars), DisabledColor() top to
+	/// A fill that paints itself, its gradient running left to right (vertical bars) or top to
 	/// bottom (horizontal bars and most fills).
 	/// </summary>
 	public interface GradientPainter
 	{
-		void a(Graphics g, int x, int y, int w, int h);
+		void PaintLeftToRight(Graphics g, int x, int y, int w, int h);
 
-		void b(Graphics g, int x, int y, int w, int h);
+		void PaintTopToBottom(Graphics g, int x, int y, int w, int h);
 	}
 
 	/// <summary>Colours at rising stops within [0, 1].</summary>
@@ -96,9 +96,9 @@ namespace com.torvolio.plaf
 
 		public virtual MultiStopGradient getGradient() => gradient;
 
-		public virtual void a(Graphics g, int x, int y, int w, int h) => Fill(g, x, y, w, h, false);
+		public virtual void PaintLeftToRight(Graphics g, int x, int y, int w, int h) => Fill(g, x, y, w, h, false);
 
-		public virtual void b(Graphics g, int x, int y, int w, int h) => Fill(g, x, y, w, h, true);
+		public virtual void PaintTopToBottom(Graphics g, int x, int y, int w, int h) => Fill(g, x, y, w, h, true);
 
 		private void Fill(Graphics g, int x, int y, int w, int h, bool topToBottom)
 		{
@@ -187,15 +187,15 @@ namespace com.torvolio.plaf
 
 		public virtual Color PressedColor() => dsm ?? NormalColor();
 
-		public virtual void a(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, false);
+		public virtual void PaintLeftToRight(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, false);
 
-		public virtual void b(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, true);
+		public virtual void PaintTopToBottom(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, true);
 
 		internal static void PaintWith(Color c, Graphics g, int x, int y, int w, int h, bool topToBottom)
 		{
 			if (c is GradientPainter gp)
 			{
-				if (topToBottom) gp.b(g, x, y, w, h); else gp.a(g, x, y, w, h);
+				if (topToBottom) gp.PaintTopToBottom(g, x, y, w, h); else gp.PaintLeftToRight(g, x, y, w, h);
 				return;
 			}
 			Color old = g.getColor();

@@ -81,8 +81,8 @@ namespace com.torvolio.plaf.alloy
 
 		public virtual Color PressedColor() => dsb ?? NormalColor();
 
-		public virtual void a(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, false);
+		public virtual void PaintLeftToRight(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, false);
 
-		public virtual void b(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, true);
+		public virtual void PaintTopToBottom(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, true);
 	}
 }

@@ -456,11 +456,11 @@ namespace com.torvolio.plaf.alloy
 							// buttons.
 							if (((JToolBar)parent).getOrientation() == 1)
 							{
-								painter.a(graphics, -jcomponent.getX(), 0, parent.getWidth(), jcomponent.getHeight());
+								painter.PaintLeftToRight(graphics, -jcomponent.getX(), 0, parent.getWidth(), jcomponent.getHeight());
 							}
 							else
 							{
-								painter.b(graphics, 0, -jcomponent.getY(), jcomponent.getWidth(), parent.getHeight());
+								painter.PaintTopToBottom(graphics, 0, -jcomponent.getY(), jcomponent.getWidth(), parent.getHeight());
 							}
 						}
 						else
@@ -507,7 +507,7 @@ namespace com.torvolio.plaf.alloy
 						GradientPainter colorPainter = color as GradientPainter;
 						if (colorPainter != null)
 						{
-							colorPainter.b(graphics, num, num2, num3, num4);
+							colorPainter.PaintTopToBottom(graphics, num, num2, num3, num4);
 						}
 						else
 						{

@@ -53,7 +53,7 @@ namespace com.torvolio.plaf.alloy
                     bool gradient = background is GradientPainter;
                     if (gradient)
                     {
-                        ((GradientPainter)(object)background).a(g, x, y, w, h);
+                        ((GradientPainter)(object)background).PaintLeftToRight(g, x, y, w, h);
                     }
                     // A flat fill is used when there is no gradient, and also in fast-paint mode,
                     // where it paints over the gradient.
@@ -72,7 +72,7 @@ namespace com.torvolio.plaf.alloy
             if (background2 is GradientPainter)
             {
                 Color color2 = g.getColor();
-                ((GradientPainter)(object)background2).b(g, x, y, w, h);
+                ((GradientPainter)(object)background2).PaintTopToBottom(g, x, y, w, h);
                 g.setColor(color2);
             }
             // The gradient is drawn first so the cell component can paint over it.

@@ -127,7 +127,7 @@ namespace com.torvolio.plaf.alloy
 				Color background = jc.getBackground();
 				if (background != null)
 					if (background is GradientPainter)
-						((GradientPainter)background).b(g, 0, 0, jc.getWidth(), jc.getHeight());
+						((GradientPainter)background).PaintTopToBottom(g, 0, 0, jc.getWidth(), jc.getHeight());
 					else
 					{
 						g.setColor(background);

@@ -44,7 +44,7 @@ namespace com.torvolio.plaf.alloy
                     // fill.
                     if (background is GradientPainter && !OrientationHelper.IsOldRuntime)
                     {
-                        ((GradientPainter)background).b(g, 0, 0, jc.getWidth(), jc.getHeight());
+                        ((GradientPainter)background).PaintTopToBottom(g, 0, 0, jc.getWidth(), jc.getHeight());
                     }
                     else
                     {

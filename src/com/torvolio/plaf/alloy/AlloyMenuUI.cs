@@ -79,7 +79,7 @@ namespace com.torvolio.plaf.alloy
                 }
                 if (fillColor is GradientPainter)
                 {
-                    ((GradientPainter)fillColor).b(g, x, y, width, height);
+                    ((GradientPainter)fillColor).PaintTopToBottom(g, x, y, width, height);
                 }
                 else
                 {

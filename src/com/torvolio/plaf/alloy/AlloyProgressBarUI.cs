@@ -188,20 +188,20 @@ namespace com.torvolio.plaf.alloy
 				{
 					if (horizontal)
 					{
-						painter.b(g, x + 1, y + 1, width - 2, height - 2);
+						painter.PaintTopToBottom(g, x + 1, y + 1, width - 2, height - 2);
 					}
 					else
 					{
-						painter.a(g, x + 1, y + 1, width - 2, height - 2);
+						painter.PaintLeftToRight(g, x + 1, y + 1, width - 2, height - 2);
 					}
 				}
 				else if (horizontal)
 				{
-					painter.b(g, x, y, width, height);
+					painter.PaintTopToBottom(g, x, y, width, height);
 				}
 				else
 				{
-					painter.a(g, x, y, width, height);
+					painter.PaintLeftToRight(g, x, y, width, height);
 				}
 			}
 			else
@@ -314,11 +314,11 @@ namespace com.torvolio.plaf.alloy
 					}
 					else if (progressBar.getOrientation() == HorizontalOrientation)
 					{
-						((GradientPainter)color).b(g, 0, 0, jc.getWidth(), jc.getHeight());
+						((GradientPainter)color).PaintTopToBottom(g, 0, 0, jc.getWidth(), jc.getHeight());
 					}
 					else
 					{
-						((GradientPainter)color).a(g, 0, 0, jc.getWidth(), jc.getHeight());
+						((GradientPainter)color).PaintLeftToRight(g, 0, 0, jc.getWidth(), jc.getHeight());
 					}
 				}
 			}

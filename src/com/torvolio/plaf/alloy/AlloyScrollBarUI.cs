@@ -188,9 +188,9 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
       {
         // 0 is JScrollBar.HORIZONTAL.
         if (scrollbar.getOrientation() == 0)
-          ((global::com.torvolio.plaf.GradientPainter)(object)c).b(g, r.x, r.y + 1, r.width, r.height - 2);
+          ((global::com.torvolio.plaf.GradientPainter)(object)c).PaintTopToBottom(g, r.x, r.y + 1, r.width, r.height - 2);
         else
-          ((global::com.torvolio.plaf.GradientPainter)(object)c).a(g, r.x + 1, r.y, r.width - 2, r.height);
+          ((global::com.torvolio.plaf.GradientPainter)(object)c).PaintLeftToRight(g, r.x + 1, r.y, r.width - 2, r.height);
       }
       else
       {
@@ -288,9 +288,9 @@ public class AlloyScrollBarUI : global::javax.swing.plaf.basic.BasicScrollBarUI
       if ((object)c is global::com.torvolio.plaf.GradientPainter)
       {
         if (scrollbar.getOrientation() == 0)
-          ((global::com.torvolio.plaf.GradientPainter)(object)c).b(g, r.x, r.y, r.width, r.height);
+          ((global::com.torvolio.plaf.GradientPainter)(object)c).PaintTopToBottom(g, r.x, r.y, r.width, r.height);
         else
-          ((global::com.torvolio.plaf.GradientPainter)(object)c).a(g, r.x, r.y, r.width, r.height);
+          ((global::com.torvolio.plaf.GradientPainter)(object)c).PaintLeftToRight(g, r.x, r.y, r.width, r.height);
       }
       else
       {

@@ -703,7 +703,7 @@ namespace com.torvolio.plaf.alloy
 			// A GradientPainter paints itself over the fill area. Any other color is filled flat.
 			if (color is GradientPainter)
 			{
-				((GradientPainter)color).b(g, fillX, fillY, fillWidth, fillHeight);
+				((GradientPainter)color).PaintTopToBottom(g, fillX, fillY, fillWidth, fillHeight);
 			}
 			else
 			{

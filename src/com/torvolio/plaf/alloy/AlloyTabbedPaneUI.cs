@@ -678,7 +678,7 @@ namespace com.torvolio.plaf.alloy
             }
             // A GradientPainter paints the rectangle itself. Any other colour is filled flat.
             if ((object)background is GradientPainter)
-                ((GradientPainter)(object)background).b(g, fillX, fillY, fillWidth, fillHeight);
+                ((GradientPainter)(object)background).PaintTopToBottom(g, fillX, fillY, fillWidth, fillHeight);
             else
                 BorderPainter.FillColorRect(g, background, fillX, fillY, fillWidth, fillHeight);
         }

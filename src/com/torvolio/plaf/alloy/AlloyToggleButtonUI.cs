@@ -393,11 +393,11 @@ namespace com.torvolio.plaf.alloy
                                 // behind it. Vertical bars do the same along x.
                                 if (((javax.swing.JToolBar) parent).getOrientation() == 0)
                                 {
-                                    ((GradientPainter) parentBackground).b(g, 0, -jc.getY(), jc.getWidth(), parent.getHeight());
+                                    ((GradientPainter) parentBackground).PaintTopToBottom(g, 0, -jc.getY(), jc.getWidth(), parent.getHeight());
                                 }
                                 else
                                 {
-                                    ((GradientPainter) parentBackground).a(g, -jc.getX(), 0, parent.getWidth(), jc.getHeight());
+                                    ((GradientPainter) parentBackground).PaintLeftToRight(g, -jc.getX(), 0, parent.getWidth(), jc.getHeight());
                                 }
                             }
                             else
@@ -441,7 +441,7 @@ namespace com.torvolio.plaf.alloy
                         var height = jc.getHeight() - (insets.top + insets.bottom);
                         if (toolBarSelectedBackground is GradientPainter)
                         {
-                            ((GradientPainter) toolBarSelectedBackground).b(g, x, y, width, height);
+                            ((GradientPainter) toolBarSelectedBackground).PaintTopToBottom(g, x, y, width, height);
                         }
                         else
                         {
@@ -493,7 +493,7 @@ namespace com.torvolio.plaf.alloy
 
                         if (background is GradientPainter)
                         {
-                            ((GradientPainter) background).b(g, x2, y2, width2, height2);
+                            ((GradientPainter) background).PaintTopToBottom(g, x2, y2, width2, height2);
                         }
                         else
                         {

@@ -121,11 +121,11 @@ namespace com.torvolio.plaf.alloy
 						// and vertical bars, or non-toolbar components, use a().
 						if (jc is JToolBar && ((JToolBar)jc).getOrientation() == 0)
 						{
-							((GradientPainter)color).b(g, 0, 0, jc.getWidth(), jc.getHeight());
+							((GradientPainter)color).PaintTopToBottom(g, 0, 0, jc.getWidth(), jc.getHeight());
 						}
 						else
 						{
-							((GradientPainter)color).a(g, 0, 0, jc.getWidth(), jc.getHeight());
+							((GradientPainter)color).PaintLeftToRight(g, 0, 0, jc.getWidth(), jc.getHeight());
 						}
 					}
 					else

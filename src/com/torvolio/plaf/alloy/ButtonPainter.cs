@@ -73,7 +73,7 @@ namespace com.torvolio.plaf.alloy
                     // gradient.b().
                     if (direction == 1 || direction == 5)
                     {
-                        gradient.a(g, 1, 1, width - 2, height - 2);
+                        gradient.PaintLeftToRight(g, 1, 1, width - 2, height - 2);
                         painted = !invert;
                     }
 
@@ -82,7 +82,7 @@ namespace com.torvolio.plaf.alloy
                         return;
                     }
 
-                    gradient.b(g, 1, 1, width - 2, height - 2);
+                    gradient.PaintTopToBottom(g, 1, 1, width - 2, height - 2);
 
                     if (!invert)
                     {

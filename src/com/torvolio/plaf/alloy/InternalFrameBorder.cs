@@ -104,7 +104,7 @@ namespace com.torvolio.plaf.alloy
       g.translate(x, y);
       if (background is GradientPainter)
       {
-        ((GradientPainter) background).b(g, 0, 0, width, titleHeight);
+        ((GradientPainter) background).PaintTopToBottom(g, 0, 0, width, titleHeight);
       }
       else
       {
@@ -231,7 +231,7 @@ namespace com.torvolio.plaf.alloy
       // area is filled in three pieces.
       if (background is GradientPainter)
       {
-        ((GradientPainter) background).b(g, 0, 0, width, titleHeight + this.ContentInsets.top);
+        ((GradientPainter) background).PaintTopToBottom(g, 0, 0, width, titleHeight + this.ContentInsets.top);
       }
       else
       {

@@ -562,7 +562,7 @@ public abstract class TitlePane : JComponent
 		int height = getHeight();
 		if ((object)color is GradientPainter gradient)
 		{
-			gradient.b(g, 0, 0, width, height);
+			gradient.PaintTopToBottom(g, 0, 0, width, height);
 		}
 		else
 		{
@@ -687,7 +687,7 @@ public abstract class TitlePane : JComponent
 		int height = getHeight();
 		if ((object)color is GradientPainter gradient)
 		{
-			gradient.b(g, 0, 0, width, height);
+			gradient.PaintTopToBottom(g, 0, 0, width, height);
 		}
 		else
 		{
