@@ -150,42 +150,42 @@ namespace com.torvolio.plaf
 
 	/// <summary>
 	/// A painter colour for one role of the background theme: its fields hold the look per state
-	/// (dsg normal, dsh disabled, dsj selected, dsk rollover, dsm pressed); a field left null
+	/// (normalColor normal, disabledColor disabled, selectedColor selected, rolloverColor rollover, pressedColor pressed); a field left null
 	/// falls back to the normal look.
 	/// </summary>
 	[System.Serializable]
 	public abstract class BasePainter : ColorUIResource, StatefulColor, GradientPainter
 	{
-		protected internal Color dsg;
+		protected internal Color normalColor;
 
-		protected internal Color dsh;
+		protected internal Color disabledColor;
 
-		protected internal Color dsj;
+		protected internal Color selectedColor;
 
-		protected internal Color dsk;
+		protected internal Color rolloverColor;
 
-		protected internal Color dsm;
+		protected internal Color pressedColor;
 
 		public BasePainter(Color c) : base(c)
 		{
-			dsg = c;
+			normalColor = c;
 		}
 
 		protected BasePainter(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		public virtual Color NormalColor() => dsg ?? this;
+		public virtual Color NormalColor() => normalColor ?? this;
 
-		public virtual Color DisabledColor() => dsh ?? NormalColor();
+		public virtual Color DisabledColor() => disabledColor ?? NormalColor();
 
-		public virtual Color DisabledSelectedColor() => dsh ?? NormalColor();
+		public virtual Color DisabledSelectedColor() => disabledColor ?? NormalColor();
 
-		public virtual Color SelectedColor() => dsj ?? NormalColor();
+		public virtual Color SelectedColor() => selectedColor ?? NormalColor();
 
-		public virtual Color RolloverColor() => dsk ?? NormalColor();
+		public virtual Color RolloverColor() => rolloverColor ?? NormalColor();
 
-		public virtual Color PressedColor() => dsm ?? NormalColor();
+		public virtual Color PressedColor() => pressedColor ?? NormalColor();
 
 		public virtual void PaintLeftToRight(Graphics g, int x, int y, int w, int h) => PaintWith(NormalColor(), g, x, y, w, h, false);
 

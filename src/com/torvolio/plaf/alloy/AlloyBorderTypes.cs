@@ -41,45 +41,45 @@ namespace com.torvolio.plaf.alloy
 	}
 
 	/// <summary>
-	/// The look of a 3D background made from one colour (see GradientBorderScheme): dry normal,
-	/// drz disabled, dsa highlight (rollover), dsb shade (pressed), dsc contrast (disabled and
-	/// selected), dse inverted (selected).
+	/// The look of a 3D background made from one colour (see GradientBorderScheme): normalColor normal,
+	/// disabledColor disabled, rolloverColor highlight (rollover), pressedColor shade (pressed), disabledSelectedColor contrast (disabled and
+	/// selected), selectedColor inverted (selected).
 	/// </summary>
 	[System.Serializable]
 	public abstract class ColorBorderBase : Color, StatefulColor, GradientPainter
 	{
-		protected internal Color dry;
+		protected internal Color normalColor;
 
-		protected internal Color drz;
+		protected internal Color disabledColor;
 
-		protected internal Color dsa;
+		protected internal Color rolloverColor;
 
-		protected internal Color dsb;
+		protected internal Color pressedColor;
 
-		protected internal Color dsc;
+		protected internal Color disabledSelectedColor;
 
-		protected internal Color dse;
+		protected internal Color selectedColor;
 
 		public ColorBorderBase(Color c1) : base(c1.getRGB(), true)
 		{
-			dry = c1;
+			normalColor = c1;
 		}
 
 		protected ColorBorderBase(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 
-		public virtual Color NormalColor() => dry ?? this;
+		public virtual Color NormalColor() => normalColor ?? this;
 
-		public virtual Color DisabledColor() => drz ?? NormalColor();
+		public virtual Color DisabledColor() => disabledColor ?? NormalColor();
 
-		public virtual Color DisabledSelectedColor() => dsc ?? DisabledColor();
+		public virtual Color DisabledSelectedColor() => disabledSelectedColor ?? DisabledColor();
 
-		public virtual Color SelectedColor() => dse ?? NormalColor();
+		public virtual Color SelectedColor() => selectedColor ?? NormalColor();
 
-		public virtual Color RolloverColor() => dsa ?? NormalColor();
+		public virtual Color RolloverColor() => rolloverColor ?? NormalColor();
 
-		public virtual Color PressedColor() => dsb ?? NormalColor();
+		public virtual Color PressedColor() => pressedColor ?? NormalColor();
 
 		public virtual void PaintLeftToRight(Graphics g, int x, int y, int w, int h) => BasePainter.PaintWith(NormalColor(), g, x, y, w, h, false);
 

@@ -25,14 +25,14 @@ namespace com.torvolio.plaf.alloy
 		public BaseColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
-			java.awt.Color color = dsg;
+			java.awt.Color color = normalColor;
 			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 64);
 			java.awt.Color dark = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.BlackDefault(), color, 24);
 			java.awt.Color lighter = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 128);
-			dsg = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { light, color, dark }, new float[] { 0f, 0.5f, 1f }));
-			dsm = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { dark, color, light }, new float[] { 0f, 0.5f, 1f }));
-			dsk = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { lighter, light, color }, new float[] { 0f, 0.5f, 1f }));
-			dsh = o.colorSource.DisabledColor();
+			normalColor = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { light, color, dark }, new float[] { 0f, 0.5f, 1f }));
+			pressedColor = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { dark, color, light }, new float[] { 0f, 0.5f, 1f }));
+			rolloverColor = new com.torvolio.plaf.CompositePaint(color, new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[] { lighter, light, color }, new float[] { 0f, 0.5f, 1f }));
+			disabledColor = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

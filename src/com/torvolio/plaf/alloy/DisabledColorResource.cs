@@ -18,15 +18,15 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Builds a two-stop fill from the color source's d() and takes dsh from j().
+		/// Builds a two-stop fill from the color source's d() and takes disabledColor from j().
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DisabledColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
-			// dsg is read before it is replaced below. Both adjusted stops and the composite
+			// normalColor is read before it is replaced below. Both adjusted stops and the composite
 			// therefore start from the same unmodified color.
-			java.awt.Color color = dsg;
+			java.awt.Color color = normalColor;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.1f, 0f, -0.05f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.07f);
 			// The color and fraction arrays pair up by index and must stay the same length, with
@@ -40,8 +40,8 @@ namespace com.torvolio.plaf.alloy
 				0f,
 				1f
 			});
-			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.DisabledColor();
+			normalColor = new com.torvolio.plaf.CompositePaint(color, l);
+			disabledColor = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

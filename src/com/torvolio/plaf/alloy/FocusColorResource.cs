@@ -18,16 +18,16 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Fills dsg, dsm and dsk from one color taken from a(). All three share color and color3,
-		/// and only dsk uses color4.
+		/// Fills normalColor, pressedColor and rolloverColor from one color taken from a(). All three share color and color3,
+		/// and only rolloverColor uses color4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FocusColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.PrimaryColor())
 		{
 			this.theme = o;
-			// Read once, before dsg is replaced. Every blend and all three composites use this
+			// Read once, before normalColor is replaced. Every blend and all three composites use this
 			// color.
-			java.awt.Color color = dsg;
+			java.awt.Color color = normalColor;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 48);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.BlackDefault(), color, 32);
 			// color4 blends the same m() color as color2 and differs only in the third BlendColors
@@ -44,7 +44,7 @@ namespace com.torvolio.plaf.alloy
 				0.2f,
 				1f
 			});
-			dsg = new com.torvolio.plaf.CompositePaint(color, l);
+			normalColor = new com.torvolio.plaf.CompositePaint(color, l);
 			// Mirrors l: the same colors in reverse, with the middle stop at 0.8 since 1 - 0.2 =
 			// 0.8. The fill runs the other way.
 			com.torvolio.plaf.MultiStopGradient l2 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
@@ -58,8 +58,8 @@ namespace com.torvolio.plaf.alloy
 				0.8f,
 				1f
 			});
-			dsm = new com.torvolio.plaf.CompositePaint(color, l2);
-			dsh = o.colorSource.DisabledColor();
+			pressedColor = new com.torvolio.plaf.CompositePaint(color, l2);
+			disabledColor = o.colorSource.DisabledColor();
 			// Same layout as l, but color4 sits at the 0.2 stop in place of color2.
 			com.torvolio.plaf.MultiStopGradient l3 = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]
 			{
@@ -72,7 +72,7 @@ namespace com.torvolio.plaf.alloy
 				0.2f,
 				1f
 			});
-			dsk = new com.torvolio.plaf.CompositePaint(color, l3);
+			rolloverColor = new com.torvolio.plaf.CompositePaint(color, l3);
 		}
 
 		[HideFromJava]

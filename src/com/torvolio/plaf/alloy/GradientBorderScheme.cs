@@ -17,8 +17,8 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Every derived color comes from c1. c2 only feeds drz and, through it, the highlight
-		/// paint dsa.
+		/// Every derived color comes from c1. c2 only feeds disabledColor and, through it, the highlight
+		/// paint rolloverColor.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public GradientBorderScheme(Color c1, Color c2)
@@ -43,7 +43,7 @@ namespace com.torvolio.plaf.alloy
 				0.3f,
 				1f
 			});
-			dry = new CompositePaint(c1, normalGradient);
+			normalColor = new CompositePaint(c1, normalGradient);
 			MultiStopGradient contrastGradient = new MultiStopGradient(new Color[3]
 			{
 				brighterColor,
@@ -55,7 +55,7 @@ namespace com.torvolio.plaf.alloy
 				0.4f,
 				1f
 			});
-			dsc = new CompositePaint(c1, contrastGradient);
+			disabledSelectedColor = new CompositePaint(c1, contrastGradient);
 			// Mirrors the normal gradient: the ends are swapped and the base stop moves from 0.3
 			// to 0.7, which is 1 minus 0.3.
 			MultiStopGradient invertedGradient = new MultiStopGradient(new Color[3]
@@ -69,7 +69,7 @@ namespace com.torvolio.plaf.alloy
 				0.7f,
 				1f
 			});
-			dse = new CompositePaint(c1, invertedGradient);
+			selectedColor = new CompositePaint(c1, invertedGradient);
 			MultiStopGradient shadeGradient = new MultiStopGradient(new Color[2]
 			{
 				deepShadeColor,
@@ -79,21 +79,21 @@ namespace com.torvolio.plaf.alloy
 				0f,
 				1f
 			});
-			dsb = new CompositePaint(c1, shadeGradient);
-			// drz is c1 whenever c2 is null.
-			drz = ((c2 != null) ? c2 : c1);
+			pressedColor = new CompositePaint(c1, shadeGradient);
+			// disabledColor is c1 whenever c2 is null.
+			disabledColor = ((c2 != null) ? c2 : c1);
 			Color highlightColor = ColorUtil.AdjustHsb(c1, 0f, 1f, 0f, 1f, -0.1f, 1f);
 			// These stops run from 0.2 to 0.7 rather than from 0 to 1 as in the other gradients.
 			MultiStopGradient highlightGradient = new MultiStopGradient(new Color[2]
 			{
 				highlightColor,
-				drz
+				disabledColor
 			}, new float[2]
 			{
 				0.2f,
 				0.7f
 			});
-			dsa = new CompositePaint(drz, highlightGradient);
+			rolloverColor = new CompositePaint(disabledColor, highlightGradient);
 			if (BorderPainter.UseLegacyRendering)
 			{
 				AlloyTheme2.UseFastPaint = !fastPaint;

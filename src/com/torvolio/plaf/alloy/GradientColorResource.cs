@@ -28,8 +28,8 @@ namespace com.torvolio.plaf.alloy
     public GradientColorResource(AlloyTheme2 theme, java.awt.Color accentColor, java.awt.Color baseColor)
 : base(baseColor)    {
       this.theme = theme;
-      // dsg holds baseColor here and must be read before it is replaced with the main paint.
-      java.awt.Color startColor = dsg;
+      // normalColor holds baseColor here and must be read before it is replaced with the main paint.
+      java.awt.Color startColor = normalColor;
       java.awt.Color endColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(startColor, 0.0f, 0.0f, 0.0f, -0.1f, 0.0f, -0.15f);
       java.awt.Color accentStart = accentColor;
       // The accent uses larger cuts (-0.2 and -0.25 against -0.1 and -0.15), so it darkens more
@@ -44,15 +44,15 @@ endColor
 0.9f});
       // The flat colour paired with this gradient is the dark end, not the start colour as in the
       // other two painters.
-      dsg = new CompositePaint(endColor, mainGradient);
+      normalColor = new CompositePaint(endColor, mainGradient);
       MultiStopGradient accentGradient = new MultiStopGradient(new java.awt.Color[] {
 accentStart,
 accentEnd
 }, new float[] {
 0.0f,
 0.9f});
-      dsj = new CompositePaint(accentEnd, accentGradient);
-      dsh = theme.colorSource.DisabledColor();
+      selectedColor = new CompositePaint(accentEnd, accentGradient);
+      disabledColor = theme.colorSource.DisabledColor();
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static GradientColorResource() {

@@ -25,9 +25,9 @@ namespace com.torvolio.plaf.alloy
 		public HighlightColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
-			// Captured before dsg is overwritten, so the last stop and the composite both use the
+			// Captured before normalColor is overwritten, so the last stop and the composite both use the
 			// unadjusted color.
-			java.awt.Color color = dsg;
+			java.awt.Color color = normalColor;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.15f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.3f, 0f, -0.05f);
 			// With stops at 0, 0.7 and 1, color3 shades into color2 over the first 70% of the
@@ -43,8 +43,8 @@ namespace com.torvolio.plaf.alloy
 				0.7f,
 				1f
 			});
-			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.DisabledColor();
+			normalColor = new com.torvolio.plaf.CompositePaint(color, l);
+			disabledColor = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

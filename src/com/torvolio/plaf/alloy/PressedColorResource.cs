@@ -25,7 +25,7 @@ namespace com.torvolio.plaf.alloy
 		public PressedColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.PrimaryColor())
 		{
 			this.theme = o;
-			java.awt.Color color = dsg;
+			java.awt.Color color = normalColor;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.2f, 0f, -0.17f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.03f);
 			// The order is reversed from the highlight fill. The plain color runs into color3 over
@@ -41,8 +41,8 @@ namespace com.torvolio.plaf.alloy
 				0.3f,
 				1f
 			});
-			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.DisabledColor();
+			normalColor = new com.torvolio.plaf.CompositePaint(color, l);
+			disabledColor = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

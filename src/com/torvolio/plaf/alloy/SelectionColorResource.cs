@@ -21,9 +21,9 @@ namespace com.torvolio.plaf.alloy
 		public SelectionColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())
 		{
 			this.theme = o;
-			// Here the composite's solid color is itself adjusted from dsg. Both stops below
+			// Here the composite's solid color is itself adjusted from normalColor. Both stops below
 			// derive from this adjusted color, so their shifts apply on top of it.
-			java.awt.Color color = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(dsg, 0f, 0f, 0f, 0f, 0f, 0.5f);
+			java.awt.Color color = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(normalColor, 0f, 0f, 0f, 0f, 0f, 0.5f);
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, 0f, 0f, 0.08f);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(color, 0f, 0f, 0f, -0.3f, 0f, -0.08f);
 			// Stops at 0, 0.7 and 1 match the highlight fill, so the two states differ only in
@@ -39,8 +39,8 @@ namespace com.torvolio.plaf.alloy
 				0.7f,
 				1f
 			});
-			dsg = new com.torvolio.plaf.CompositePaint(color, l);
-			dsh = o.colorSource.DisabledColor();
+			normalColor = new com.torvolio.plaf.CompositePaint(color, l);
+			disabledColor = o.colorSource.DisabledColor();
 		}
 
 		[HideFromJava]

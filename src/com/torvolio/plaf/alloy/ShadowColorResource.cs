@@ -28,9 +28,9 @@ namespace com.torvolio.plaf.alloy
     public ShadowColorResource(AlloyTheme2 theme)
 : base(theme.colorSource.ControlFill())    {
       this.theme = theme;
-      // dsg still holds the colour passed to the base constructor; capture it here because dsg is
+      // normalColor still holds the colour passed to the base constructor; capture it here because normalColor is
       // replaced with a paint below.
-      java.awt.Color baseColor = dsg;
+      java.awt.Color baseColor = normalColor;
       java.awt.Color lightColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, 0.0f, 0.02f, 0.1f);
       java.awt.Color darkColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, -0.6f, 0.0f, -0.15f);
       // Three colours at fractions 0.0, 0.3 and 1.0; each fraction pairs with the colour at the
@@ -43,9 +43,9 @@ darkColor
 0.0f,
 0.3f,
 1.0f});
-      dsg = new CompositePaint(baseColor, mainGradient);
-      dsj = baseColor;
-      dsh = theme.colorSource.DisabledColor();
+      normalColor = new CompositePaint(baseColor, mainGradient);
+      selectedColor = baseColor;
+      disabledColor = theme.colorSource.DisabledColor();
       // Same colours with the first two stops moved to 0.1 and 0.4, so the fade starts later than
       // in mainGradient.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -56,7 +56,7 @@ darkColor
 0.1f,
 0.4f,
 1.0f});
-      dsk = new CompositePaint(baseColor, shiftedGradient);
+      rolloverColor = new CompositePaint(baseColor, shiftedGradient);
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static ShadowColorResource() {

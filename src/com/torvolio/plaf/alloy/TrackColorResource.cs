@@ -9,7 +9,7 @@ using com.torvolio.plaf;
 namespace com.torvolio.plaf.alloy
 {
   /// <summary>
-  /// Track painter: same shading as the shadow painter, but dsj is read again from the colour
+  /// Track painter: same shading as the shadow painter, but selectedColor is read again from the colour
   /// source instead of using the captured base colour.
   /// </summary>
   [
@@ -28,8 +28,8 @@ namespace com.torvolio.plaf.alloy
     public TrackColorResource(AlloyTheme2 theme)
 : base(theme.colorSource.ControlFill())    {
       this.theme = theme;
-      // Read the base colour out of dsg before dsg is overwritten with the composite paint.
-      java.awt.Color baseColor = dsg;
+      // Read the base colour out of normalColor before normalColor is overwritten with the composite paint.
+      java.awt.Color baseColor = normalColor;
       java.awt.Color lightColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, 0.0f, 0.02f, 0.1f);
       java.awt.Color darkColor = com.torvolio.plaf.alloy.Imaging.ColorUtil.AdjustHsb(baseColor, 0.0f, 0.0f, 0.0f, -0.6f, 0.0f, -0.15f);
       // Stops 0.0, 0.3 and 1.0: light to base over the first 30%, base to dark over the remaining
@@ -42,9 +42,9 @@ darkColor
 0.0f,
 0.3f,
 1.0f});
-      dsg = new CompositePaint(baseColor, mainGradient);
-      dsj = theme.colorSource.ControlFill();
-      dsh = theme.colorSource.DisabledColor();
+      normalColor = new CompositePaint(baseColor, mainGradient);
+      selectedColor = theme.colorSource.ControlFill();
+      disabledColor = theme.colorSource.DisabledColor();
       // Stops shifted to 0.1 and 0.4; the colours match mainGradient, and only the positions
       // differ.
       MultiStopGradient shiftedGradient = new MultiStopGradient(new java.awt.Color[] {
@@ -55,7 +55,7 @@ darkColor
 0.1f,
 0.4f,
 1.0f});
-      dsk = new CompositePaint(baseColor, shiftedGradient);
+      rolloverColor = new CompositePaint(baseColor, shiftedGradient);
     }
     [IKVM.Attributes.HideFromJavaAttribute]
     static TrackColorResource() {

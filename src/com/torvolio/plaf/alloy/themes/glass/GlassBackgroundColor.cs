@@ -31,10 +31,10 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		public GlassBackgroundColor(GlassColorTheme theme) : base(GlassColorTheme.GetAlloyThemeC(theme).ControlFill())
 		{
 			this.theme = theme;
-			java.awt.Color background = dsg;
+			java.awt.Color background = normalColor;
 			java.awt.Color light = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors(GlassColorTheme.GetAlloyThemeD(theme).WhiteDefault(), background, 48);
-			dsg = new CompositePaint(background, new MultiStopGradient(new java.awt.Color[] { light, background, background }, new float[] { 0f, 0.5f, 1f }));
-			dsh = GlassColorTheme.GetAlloyThemeE(theme).DisabledColor();
+			normalColor = new CompositePaint(background, new MultiStopGradient(new java.awt.Color[] { light, background, background }, new float[] { 0f, 0.5f, 1f }));
+			disabledColor = GlassColorTheme.GetAlloyThemeE(theme).DisabledColor();
 		}
 
 		[HideFromJava]

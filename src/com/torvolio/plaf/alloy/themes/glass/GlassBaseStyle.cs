@@ -22,8 +22,8 @@ namespace com.torvolio.plaf.alloy.themes.glass
 			: base(GlassColorTheme.GetAlloyThemeA(theme).ControlFill())
 		{
 			this.theme = theme;
-			dsj = dsg;
-			dsh = GlassColorTheme.GetAlloyThemeB(theme).DisabledColor();
+			selectedColor = normalColor;
+			disabledColor = GlassColorTheme.GetAlloyThemeB(theme).DisabledColor();
 		}
 
 		[HideFromJava] protected GlassBaseStyle(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

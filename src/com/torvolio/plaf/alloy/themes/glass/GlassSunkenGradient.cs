@@ -44,10 +44,10 @@ namespace com.torvolio.plaf.alloy.themes.glass
 				0.5f,
 				1f
 			});
-			// The flat colour dsj is the gradient's own base colour.
-			dsg = new CompositePaint(background, gradient);
-			dsj = background;
-			dsh = GlassColorTheme.GetAlloyThemeL(theme).DisabledColor();
+			// The flat colour selectedColor is the gradient's own base colour.
+			normalColor = new CompositePaint(background, gradient);
+			selectedColor = background;
+			disabledColor = GlassColorTheme.GetAlloyThemeL(theme).DisabledColor();
 		}
 
 		[HideFromJava] protected GlassSunkenGradient(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
