@@ -149,9 +149,8 @@ namespace com.torvolio.plaf
 	}
 
 	/// <summary>
-	/// A painter colour for one role of the background theme: its fields hold the look per state
-	/// (normalColor normal, disabledColor disabled, selectedColor selected, rolloverColor rollover, pressedColor pressed); a field left null
-	/// falls back to the normal look.
+	/// A painter colour for one role of the background theme: its fields hold the look per state;
+	/// a field left null falls back to the normal look.
 	/// </summary>
 	[System.Serializable]
 	public abstract class BasePainter : ColorUIResource, StatefulColor, GradientPainter

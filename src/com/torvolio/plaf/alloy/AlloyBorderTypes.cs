@@ -41,9 +41,9 @@ namespace com.torvolio.plaf.alloy
 	}
 
 	/// <summary>
-	/// The look of a 3D background made from one colour (see GradientBorderScheme): normalColor normal,
-	/// disabledColor disabled, rolloverColor highlight (rollover), pressedColor shade (pressed), disabledSelectedColor contrast (disabled and
-	/// selected), selectedColor inverted (selected).
+	/// The look of a 3D background made from one colour (see GradientBorderScheme): the rollover
+	/// look is the highlight, pressed the shade, disabled and selected the contrast, selected the
+	/// inverted colour.
 	/// </summary>
 	[System.Serializable]
 	public abstract class ColorBorderBase : Color, StatefulColor, GradientPainter

@@ -101,7 +101,7 @@ namespace com.torvolio.plaf.alloy
 				Color color = jc.getBackground();
 				if (color != null)
 				{
-					// A StatefulColor resolves to a() when enabled and to b() when disabled, and
+					// A StatefulColor resolves to NormalColor() when enabled and to DisabledColor() when disabled, and
 					// that result may itself be a gradient.
 					if (color is StatefulColor)
 					{
@@ -117,8 +117,8 @@ namespace com.torvolio.plaf.alloy
 					}
 					if (color is GradientPainter)
 					{
-						// Orientation 0 is SwingConstants.HORIZONTAL, so horizontal bars use b()
-						// and vertical bars, or non-toolbar components, use a().
+						// Orientation 0 is SwingConstants.HORIZONTAL, so horizontal bars paint top to
+						// bottom and vertical bars, or non-toolbar components, left to right.
 						if (jc is JToolBar && ((JToolBar)jc).getOrientation() == 0)
 						{
 							((GradientPainter)color).PaintTopToBottom(g, 0, 0, jc.getWidth(), jc.getHeight());

@@ -18,7 +18,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// The plain control fill: a light band over the painter base d() that darkens towards the
+		/// The plain control fill: a light band over the painter base ControlFill() that darkens towards the
 		/// bottom; pressed runs the same colours the other way, rollover is lighter.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -69,8 +69,8 @@ namespace com.torvolio.plaf.alloy
                     com.torvolio.plaf.GradientPainter gradient = (com.torvolio.plaf.GradientPainter)(object)c;
                     bool painted = false;
 
-                    // Directions 1 and 5 take gradient.a(); every other direction takes
-                    // gradient.b().
+                    // Directions 1 and 5 paint left to right; every other direction paints top to
+                    // bottom.
                     if (direction == 1 || direction == 5)
                     {
                         gradient.PaintLeftToRight(g, 1, 1, width - 2, height - 2);

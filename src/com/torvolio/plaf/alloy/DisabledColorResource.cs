@@ -18,7 +18,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Builds a two-stop fill from the color source's d() and takes disabledColor from j().
+		/// Builds a two-stop fill from the color source's ControlFill() and takes disabledColor from DisabledColor().
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DisabledColorResource(AlloyTheme2 o) : base((java.awt.Color)o.colorSource.ControlFill())

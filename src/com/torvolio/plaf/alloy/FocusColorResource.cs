@@ -18,7 +18,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Fills normalColor, pressedColor and rolloverColor from one color taken from a(). All three share color and color3,
+		/// Fills normalColor, pressedColor and rolloverColor from one color taken from PrimaryColor(). All three share color and color3,
 		/// and only rolloverColor uses color4.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -30,7 +30,7 @@ namespace com.torvolio.plaf.alloy
 			java.awt.Color color = normalColor;
 			java.awt.Color color2 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 48);
 			java.awt.Color color3 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.BlackDefault(), color, 32);
-			// color4 blends the same m() color as color2 and differs only in the third BlendColors
+			// color4 blends the same WhiteDefault() color as color2 and differs only in the third BlendColors
 			// argument.
 			java.awt.Color color4 = com.torvolio.plaf.alloy.Imaging.ColorUtil.BlendColors((java.awt.Color)o.colorSource.WhiteDefault(), color, 80);
 			com.torvolio.plaf.MultiStopGradient l = new com.torvolio.plaf.MultiStopGradient(new java.awt.Color[]

@@ -18,7 +18,7 @@ namespace com.torvolio.plaf.alloy
 		}
 
 		/// <summary>
-		/// Starts from the color source's a() rather than d(), unlike the disabled, highlight and
+		/// Starts from the color source's PrimaryColor() rather than ControlFill(), unlike the disabled, highlight and
 		/// selection painters.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

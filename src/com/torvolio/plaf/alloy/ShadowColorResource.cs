@@ -9,7 +9,7 @@ using com.torvolio.plaf;
 namespace com.torvolio.plaf.alloy
 {
   /// <summary>
-  /// Shadow painter: derives light and dark shades from the colour source's d() colour and installs
+  /// Shadow painter: derives light and dark shades from the colour source's ControlFill() colour and installs
   /// two gradient fills built from them.
   /// </summary>
   [

@@ -26,7 +26,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 		{
 		}
 
-		/// <summary>The glass background: the painter base d() under a light top band.</summary>
+		/// <summary>The glass background: the painter base ControlFill() under a light top band.</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public GlassBackgroundColor(GlassColorTheme theme) : base(GlassColorTheme.GetAlloyThemeC(theme).ControlFill())
 		{

@@ -17,7 +17,7 @@ namespace com.torvolio.plaf.alloy.themes.glass
 
 		private readonly GlassColorTheme theme;
 
-		/// <summary>The glass base: the painter base d() as a flat colour, disabled in j().</summary>
+		/// <summary>The glass base: the painter base ControlFill() as a flat colour, disabled in DisabledColor().</summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public GlassBaseStyle(GlassColorTheme theme)
 			: base(GlassColorTheme.GetAlloyThemeA(theme).ControlFill())
 		{
