@@ -119,6 +119,12 @@ namespace Tests
 			Assert.Equal(0, rc);
 			Assert.Contains("9.0", vm);
 			Assert.Contains("15.0", vm);
+			// A sparse matrix by a vector: [[2,0],[0,3]] . (1,2) = (2,6).
+			var sparse = new SparseDoubleMatrix2D(2, 2);
+			sparse.internalSetElement(0, 0, 2.0);
+			sparse.internalSetElement(1, 1, 3.0);
+			Assert.Equal(new[] { 2.0, 6.0 }, new MatrixAlgebra().multiply(sparse, new DenseDoubleMatrix1D(new[] { 1.0, 2.0 })).toArray());
+			Assert.Equal(new[] { 2.0, 6.0 }, new MatrixAlgebra().multiply(new DenseDoubleMatrix1D(new[] { 1.0, 2.0 }), sparse).toArray());
 		}
 
 		[Fact]

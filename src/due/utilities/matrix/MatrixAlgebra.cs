@@ -85,9 +85,8 @@ namespace due.utilities.matrix
 				throw new java.lang.IllegalArgumentException(message);
 			}
 			double[] result = new double[leftRows];
-			// The casts assume both operands are dense; any other implementation raises an invalid
-			// cast here, since this overload has no element-by-element path.
-			double[][] leftValues = ((DenseDoubleMatrix2D)leftHandSide).toArray();
+			// Any matrix gives its values as an array; the vector is dense.
+			double[][] leftValues = leftHandSide.toArray();
 			double[] rightValues = ((DenseDoubleMatrix1D)rightHandSide).toArray();
 			for (int i = 0; i < leftRows; i++)
 			{
@@ -117,9 +116,9 @@ namespace due.utilities.matrix
 				throw new java.lang.IllegalArgumentException(message);
 			}
 			double[] result = new double[rightColumns];
-			// Both operands must be dense here as well.
+			// As above, the matrix may be of any kind.
 			double[] leftValues = ((DenseDoubleMatrix1D)leftHandSide).toArray();
-			double[][] rightValues = ((DenseDoubleMatrix2D)rightHandSide).toArray();
+			double[][] rightValues = rightHandSide.toArray();
 			for (int i = 0; i < rightColumns; i++)
 			{
 				double sum = 0.0;
